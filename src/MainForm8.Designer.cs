@@ -1,0 +1,541 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using SMcMaster;
+
+public sealed partial class MainForm8 : Form
+{
+	private static string Setting01;
+	private static string Setting02;
+	private static string Setting03;
+	private static string Setting04;
+	private static string Setting05;
+	private static string Setting06;
+	private static string Setting07;
+	private static string Setting08;
+	private static string Setting09;
+	private static string Setting10;
+	private static string Setting11;
+	private static string Setting12;
+	private static string Setting13;
+	private static string Setting14;
+	private static string Setting15;
+	private static string Setting16;
+	private static string Setting17;
+	private string selectedUnit;
+	private IContainer components;
+	private Button ResetButton;
+	private Button ApplyButton;
+	private Button CloseButton;
+	private Button BrowseButton;
+	private Button HelpButton;
+	private Button ToggleButton;
+	private Panel ScrollHost;
+	private Panel SectionPanel01;
+	private Panel SectionPanel02;
+	private Panel SectionPanel03;
+	private Panel SectionPanel04;
+	private Panel SectionPanel05;
+	private Panel SectionPanel06;
+	private Panel SectionPanel07;
+	private Panel SectionPanel08;
+	private Panel SectionPanel09;
+	private Panel SectionPanel10;
+	private Panel SectionPanel11;
+	private FlowLayoutPanel FlowPanel01;
+	private FlowLayoutPanel FlowPanel02;
+	private FlowLayoutPanel FlowPanel03;
+	private FlowLayoutPanel FlowPanel04;
+	private FlowLayoutPanel PopupPanel;
+	private Label UnitCaption1;
+	private Label FieldLabel01;
+	private Label UnitCaption2;
+	private Label FieldLabel02;
+	private Label FieldLabel03;
+	private Label FieldLabel04;
+	private Label UnitCaption3;
+	private Label FieldLabel05;
+	private Label FieldLabel06;
+	private Label FieldLabel07;
+	private Label UnitCaption4;
+	private Label FieldLabel08;
+	private Label FieldLabel09;
+	private Label UnitCaption5;
+	private Label UnitCaption6;
+	private Label FieldLabel10;
+	private Label FieldLabel11;
+	private Label FieldLabel12;
+	private Label UnitCaption7;
+	private Label FieldLabel13;
+	private Label FieldLabel14;
+	private Label FieldLabel15;
+	private Label UnitCaption8;
+	private Label FieldLabel16;
+	private CheckBox OptionCheck01;
+	private CheckBox OptionCheck02;
+	private CheckBox OptionCheck03;
+	private CheckBox OptionCheck04;
+	private CheckBox OptionCheck05;
+	private CheckBox OptionCheck06;
+	private CheckBox OptionCheck07;
+	private CheckBox OptionCheck08;
+	private CheckBox OptionCheck09;
+	private CheckBox OptionCheck10;
+	private CheckBox OptionCheck11;
+	private CheckBox OptionCheck12;
+	private CheckBox OptionCheck13;
+	private CheckBox OptionCheck14;
+	private CheckBox OptionCheck15;
+	private CheckBox OptionCheck16;
+	private CheckBox OptionCheck17;
+	private CheckBox OptionCheck18;
+	private CheckBox OptionCheck19;
+	private CheckBox OptionCheck20;
+	private CheckBox OptionCheck21;
+	private CheckBox OptionCheck22;
+	private CheckBox OptionCheck23;
+	private CheckBox OptionCheck24;
+	private CheckBox OptionCheck25;
+	private CheckBox OptionCheck26;
+	private CheckBox OptionCheck27;
+	private RadioButton RadioOption01;
+	private RadioButton RadioOption02;
+	private RadioButton RadioOption03;
+	private RadioButton RadioOption04;
+	private RadioButton RadioOption05;
+	private CheckBox OptionCheck28;
+	private CheckBox OptionCheck29;
+	private CheckBox OptionCheck30;
+	private CheckBox OptionCheck31;
+	private RadioButton RadioOption06;
+	private RadioButton RadioOption07;
+	private RadioButton RadioOption08;
+	private RadioButton RadioOption09;
+	private RadioButton RadioOption10;
+	private RadioButton RadioOption11;
+	private RadioButton RadioOption12;
+	private RadioButton RadioOption13;
+	private RadioButton RadioOption14;
+	private NumericUpDown Spin01;
+	private NumericUpDown Spin02;
+	private NumericUpDown Spin03;
+	private NumericUpDown Spin04;
+	private NumericUpDown Spin05;
+	private NumericUpDown Spin06;
+	private NumericUpDown Spin07;
+	private NumericUpDown Spin08;
+	private NumericUpDown Spin09;
+	private NumericUpDown Spin10;
+	private NumericUpDown Spin11;
+	private NumericUpDown Spin12;
+	private NumericUpDown Spin13;
+	private NumericUpDown Spin14;
+	private NumericUpDown Spin15;
+	private NumericUpDown Spin16;
+	private NumericUpDown Spin17;
+	private NumericUpDown Spin18;
+	private NumericUpDown Spin19;
+	private NumericUpDown Spin20;
+	private TextBox InputText;
+	private ComboBox Choice01;
+	private ComboBox Choice02;
+	private ComboBox Choice03;
+	private ComboBox Choice04;
+	private ComboBox Choice05;
+	private ComboBox Choice06;
+	private ComboBox Choice07;
+	private ComboBox Choice08;
+	private ComboBox Choice09;
+	private ComboBox Choice10;
+	private ComboBox Choice11;
+	private ComboBox Choice12;
+	private ComboBox Choice13;
+	private ComboBox Choice14;
+	private ComboBox Choice15;
+	private ComboBox Choice16;
+	private ComboBox Choice17;
+	private ComboBox Choice18;
+	private ComboBox Choice19;
+	private ComboBox Choice20;
+	private Panel PopupAnchor;
+	private DateTimePicker DatePicker;
+	private CheckBox OptionCheck32;
+	private CheckBox OptionCheck33;
+	private CheckBox OptionCheck34;
+	private CheckBox OptionCheck35;
+	private CheckBox OptionCheck36;
+	private CheckBox OptionCheck37;
+	private CheckBox OptionCheck38;
+	private CheckBox OptionCheck39;
+	private CheckBox OptionCheck40;
+	private CheckBox OptionCheck41;
+	private CheckBox OptionCheck42;
+	private ComboBox Choice21;
+	private ComboBox Choice22;
+	private CheckBox OptionCheck43;
+	private CheckBox OptionCheck44;
+	private CheckBox OptionCheck45;
+	private CheckBox OptionCheck46;
+	private Label StatusLabel1;
+	private Label StatusLabel2;
+	private PictureBox Icon01;
+	private PictureBox Icon02;
+	private ToolTip ToolTipHelp;
+
+	public MainForm8()
+	{
+		InitializeComponent();
+		if (MainForm4.GetIsRegistered())
+		{
+			ColumnLayoutManager layoutManager = new ColumnLayoutManager();
+			layoutManager.bvr(this);
+			layoutManager.bvr(PopupAnchor);
+			layoutManager.bvs(ScrollHost);
+			layoutManager.bvr(FlowPanel01);
+			layoutManager.bvs(FlowPanel02);
+			layoutManager.bvt(new FlowLayoutPanel[] { FlowPanel03, FlowPanel04 });
+			layoutManager.bvu(PopupPanel);
+			layoutManager.bvt(SectionPanel11);
+			layoutManager.bvr(OptionCheck40);
+			layoutManager.bvr(HelpButton);
+			layoutManager.bvs(ToggleButton);
+			layoutManager.bvt(BrowseButton);
+			layoutManager.bvu(ResetButton);
+			layoutManager.bvv(ApplyButton);
+			layoutManager.bvw(CloseButton);
+			FlowPanelLayoutManager flowManager = new FlowPanelLayoutManager(layoutManager);
+			flowManager.xus();
+			flowManager.akp();
+		}
+		new TabOrderManager(this).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
+		AppUtilities.HookComboBoxWheel(this);
+		yqh();
+	}
+
+	public static string GetSetting01()
+	{
+		return Setting01;
+	}
+
+	public static void SetSetting01(string text)
+	{
+		Setting01 = text;
+	}
+
+	public static string GetSetting02()
+	{
+		return Setting02;
+	}
+
+	public static void SetSetting02(string text)
+	{
+		Setting02 = text;
+	}
+
+	public static string GetSetting03()
+	{
+		return Setting03;
+	}
+
+	public static void SetSetting03(string text)
+	{
+		Setting03 = text;
+	}
+
+	public static string GetSetting04()
+	{
+		return Setting04;
+	}
+
+	public static void SetSetting04(string text)
+	{
+		Setting04 = text;
+	}
+
+	public static string GetSetting05()
+	{
+		return Setting05;
+	}
+
+	public static void SetSetting05(string text)
+	{
+		Setting05 = text;
+	}
+
+	public static string GetSetting06()
+	{
+		return Setting06;
+	}
+
+	public static void SetSetting06(string text)
+	{
+		Setting06 = text;
+	}
+
+	public static string GetSetting07()
+	{
+		return Setting07;
+	}
+
+	public static void SetSetting07(string text)
+	{
+		Setting07 = text;
+	}
+
+	public static string GetSetting08()
+	{
+		return Setting08;
+	}
+
+	public static void SetSetting08(string text)
+	{
+		Setting08 = text;
+	}
+
+	public static string GetSetting09()
+	{
+		return Setting09;
+	}
+
+	public static void SetSetting09(string text)
+	{
+		Setting09 = text;
+	}
+
+	public static string GetSetting10()
+	{
+		return Setting10;
+	}
+
+	public static void SetSetting10(string text)
+	{
+		Setting10 = text;
+	}
+
+	public static string GetSetting11()
+	{
+		return Setting11;
+	}
+
+	public static void SetSetting11(string text)
+	{
+		Setting11 = text;
+	}
+
+	public static string GetSetting12()
+	{
+		return Setting12;
+	}
+
+	public static void SetSetting12(string text)
+	{
+		Setting12 = text;
+	}
+
+	public static string GetSetting13()
+	{
+		return Setting13;
+	}
+
+	public static void SetSetting13(string text)
+	{
+		Setting13 = text;
+	}
+
+	public static string GetSetting14()
+	{
+		return Setting14;
+	}
+
+	public static void SetSetting14(string text)
+	{
+		Setting14 = text;
+	}
+
+	public static string GetSetting15()
+	{
+		return Setting15;
+	}
+
+	public static void SetSetting15(string text)
+	{
+		Setting15 = text;
+	}
+
+	public static string GetSetting16()
+	{
+		return Setting16;
+	}
+
+	public static void SetSetting16(string text)
+	{
+		Setting16 = text;
+	}
+
+	public static string GetSetting17()
+	{
+		return Setting17;
+	}
+
+	public static void SetSetting17(string text)
+	{
+		Setting17 = text;
+	}
+
+	private void ClearCheckBoxes()
+	{
+		OptionCheck36.Checked = false;
+		OptionCheck32.Checked = false;
+		OptionCheck37.Checked = false;
+		OptionCheck33.Checked = false;
+		OptionCheck38.Checked = false;
+		OptionCheck34.Checked = false;
+		OptionCheck35.Checked = false;
+		OptionCheck39.Checked = false;
+	}
+
+	private void ApplyUnitSettings()
+	{
+		selectedUnit = MainForm4.GetTemplatePath();
+		if (MainForm4.GetTemplatePath() == StringTable.dqf(-417124067))
+		{
+			Spin14.DecimalPlaces = 1;
+			Spin15.DecimalPlaces = 1;
+			Spin16.DecimalPlaces = 1;
+			Spin04.DecimalPlaces = 1;
+			Spin05.DecimalPlaces = 1;
+			Spin06.DecimalPlaces = 1;
+			Spin17.DecimalPlaces = 1;
+			Spin18.DecimalPlaces = 1;
+			Spin19.DecimalPlaces = 1;
+			Spin07.DecimalPlaces = 1;
+			Spin08.DecimalPlaces = 1;
+			Spin09.DecimalPlaces = 1;
+			Spin03.DecimalPlaces = 2;
+			Spin13.DecimalPlaces = 2;
+			Spin11.DecimalPlaces = 1;
+			Spin12.DecimalPlaces = 1;
+			Spin02.DecimalPlaces = 1;
+			Spin01.DecimalPlaces = 1;
+			Spin14.Increment = new decimal(1, 0, 0, false, 1);
+			Spin15.Increment = new decimal(1, 0, 0, false, 1);
+			Spin16.Increment = new decimal(1, 0, 0, false, 1);
+			Spin04.Increment = new decimal(1, 0, 0, false, 1);
+			Spin05.Increment = new decimal(1, 0, 0, false, 1);
+			Spin06.Increment = new decimal(1, 0, 0, false, 1);
+			Spin17.Increment = new decimal(1, 0, 0, false, 1);
+			Spin18.Increment = new decimal(1, 0, 0, false, 1);
+			Spin19.Increment = new decimal(1, 0, 0, false, 1);
+			Spin07.Increment = new decimal(1, 0, 0, false, 1);
+			Spin08.Increment = new decimal(1, 0, 0, false, 1);
+			Spin09.Increment = new decimal(1, 0, 0, false, 1);
+			Spin03.Increment = new decimal(1, 0, 0, false, 2);
+			Spin13.Increment = new decimal(1, 0, 0, false, 2);
+			Spin11.Increment = new decimal(1, 0, 0, false, 1);
+			Spin12.Increment = new decimal(1, 0, 0, false, 1);
+			Spin02.Increment = new decimal(1, 0, 0, false, 1);
+			Spin01.Increment = new decimal(1, 0, 0, false, 1);
+		}
+		if (MainForm4.GetTemplatePath() == StringTable.dqf(-417124092))
+		{
+			Spin14.DecimalPlaces = 0;
+			Spin15.DecimalPlaces = 0;
+			Spin16.DecimalPlaces = 0;
+			Spin04.DecimalPlaces = 0;
+			Spin05.DecimalPlaces = 0;
+			Spin06.DecimalPlaces = 0;
+			Spin17.DecimalPlaces = 0;
+			Spin18.DecimalPlaces = 0;
+			Spin19.DecimalPlaces = 0;
+			Spin07.DecimalPlaces = 0;
+			Spin08.DecimalPlaces = 0;
+			Spin09.DecimalPlaces = 0;
+			Spin03.DecimalPlaces = 1;
+			Spin13.DecimalPlaces = 1;
+			Spin11.DecimalPlaces = 0;
+			Spin12.DecimalPlaces = 0;
+			Spin02.DecimalPlaces = 0;
+			Spin01.DecimalPlaces = 0;
+			Spin14.Increment = decimal.One;
+			Spin15.Increment = decimal.One;
+			Spin16.Increment = decimal.One;
+			Spin04.Increment = decimal.One;
+			Spin05.Increment = decimal.One;
+			Spin06.Increment = decimal.One;
+			Spin17.Increment = decimal.One;
+			Spin18.Increment = decimal.One;
+			Spin19.Increment = decimal.One;
+			Spin07.Increment = decimal.One;
+			Spin08.Increment = decimal.One;
+			Spin09.Increment = decimal.One;
+			Spin03.Increment = new decimal(1, 0, 0, false, 1);
+			Spin13.Increment = new decimal(1, 0, 0, false, 1);
+			Spin11.Increment = decimal.One;
+			Spin12.Increment = decimal.One;
+			Spin02.Increment = decimal.One;
+			Spin01.Increment = decimal.One;
+		}
+		((Control)UnitCaption7).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption3).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption8).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption4).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption6).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption2).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption1).Text = MainForm4.GetTemplatePath();
+		((Control)UnitCaption5).Text = MainForm4.GetTemplatePath();
+		((Control)Spin14).Text = (4 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin15).Text = (2.5 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin16).Text = (2 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin04).Text = (4 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin05).Text = (2.5 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin06).Text = (2 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin17).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin18).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin19).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin07).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin08).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin09).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin13).Text = (0.4 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin03).Text = (0.4 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin11).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin12).Text = (0.4 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		((Control)Spin02).Text = MainForm4.GetMaxItems().ToString(StringTable.dqf(-417124109));
+		((Control)Spin01).Text = (0.4 * MainForm4.GetMaxItems()).ToString(StringTable.dqf(-417124109));
+		AppUtilities.ColorNumericBoxes(this);
+		((Control)ScrollHost).Focus();
+	}
+
+	private void UpdateStatusLabels()
+	{
+		((Control)StatusLabel2).Text = StringTable.dqf(-416993788);
+		((Control)StatusLabel1).Text = StringTable.dqf(-416993788);
+		if (GetSetting10() == StringTable.dqf(-417240066))
+		{
+			((Control)StatusLabel2).Text = StringTable.dqf(-416996928);
+			((Control)StatusLabel1).Text = StringTable.dqf(-416996928);
+		}
+	}
+
+	private void TogglePopup(object sender, EventArgs e)
+	{
+		if (((Control)PopupPanel).Visible)
+		{
+			((Control)PopupPanel).Visible = false;
+			return;
+		}
+		((Control)PopupPanel).Left = (((Control)PopupAnchor).Width - ((Control)PopupPanel).Width) / 2;
+		((Control)PopupPanel).Top = ((Control)PopupAnchor).Top + ((Control)PopupAnchor).Height - ((Control)PopupPanel).Height;
+		((Control)PopupPanel).Visible = true;
+	}
+
+	private void ClearChecksClick(object sender, EventArgs e)
+	{
+		ClearCheckBoxes();
+	}
+
+	private void ResetScrollOnShown(object sender, EventArgs e)
+	{
+		yqi();
+		ScrollHost.VerticalScroll.Value = (ScrollHost.VerticalScroll.Value = 0);
+	}
+}

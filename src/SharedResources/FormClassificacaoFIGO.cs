@@ -1,0 +1,15 @@
+using NLog;
+using System.Windows.Forms;
+using TabOrder;
+
+namespace SharedResources
+{
+    public partial class FormClassificacaoFIGO : Form
+    {
+        /// <summary>
+        /// Holds the form's designer components so they are released when the form is disposed.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        private PictureBox pbxClassificacao;
+    }
+}
