@@ -1247,6 +1247,24 @@ public static class AppUtilities
         AtaSb.Append(AtaStr, AtaPos, AtaStr.Length - AtaPos);
         return AtaSb.ToString();
     }
+    // The string members below are the .NET Core overloads that the program's files call;
+    // .NET Framework 4.8 lacks them.
+    public static string Replace(this string AtaStr, string AtaAntigo, string AtaNovo, StringComparison AtaComparacao)
+    {
+        return ReplaceAllOccurrences(AtaStr, AtaAntigo, AtaNovo, AtaComparacao);
+    }
+    public static bool Contains(this string AtaStr, string AtaValor, StringComparison AtaComparacao)
+    {
+        return AtaStr.IndexOf(AtaValor, AtaComparacao) >= 0;
+    }
+    public static bool Contains(this string AtaStr, char AtaChar)
+    {
+        return AtaStr.IndexOf(AtaChar) >= 0;
+    }
+    public static bool StartsWith(this string AtaStr, char AtaChar)
+    {
+        return AtaStr.Length > 0 && AtaStr[0] == AtaChar;
+    }
     public static bool IsTimeSynchronized()
     {
         int AtaConta = 0;
@@ -1856,7 +1874,7 @@ public static class AppUtilities
     {
         byte[] AtaDados = new byte[48];
         AtaDados[0] = 27;
-        IPEndPoint AtaEndPoint = new IPEndPoint(Dns.GetHostEntry(AtaServidorNtp, AddressFamily.InterNetwork).AddressList[0], 123);
+        IPEndPoint AtaEndPoint = new IPEndPoint(Dns.GetHostEntry(AtaServidorNtp).AddressList.First(AtaIp => AtaIp.AddressFamily == AddressFamily.InterNetwork), 123);
         Socket AtaSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { SendTimeout = 4000, ReceiveTimeout = 4000 };
         AtaSocket.Connect(AtaEndPoint);
         AtaSocket.Send(AtaDados);
@@ -1911,7 +1929,7 @@ public static class AppUtilities
                 AtaRetorno = AtaPrincipal.IsInRole(WindowsBuiltInRole.Administrator);
                 if (!AtaRetorno)
                 {
-                    List<Claim> AtaClaims = new List<Claim>(AtaPrincipal.UserClaims);
+                    List<Claim> AtaClaims = new List<Claim>(AtaPrincipal.Claims);
                     if (AtaClaims.Find(AtaClaim => AtaClaim.Value.Contains("S-1-5-32-544")) != null)
                     {
                         AtaRetorno = true;
@@ -2952,6 +2970,63 @@ public static class AppUtilities
             return true;
         }
         return false;
+    }
+
+    public static void ToggleCheckBoxPanel(object sender, EventArgs e)
+    {
+        ToggleCheckBoxPanel(sender);
+    }
+
+    /// <summary>
+    /// A check box wired to ToggleOptionPanel folds and unfolds the panel it sits on; a spinner
+    /// gets the shared spinner handling (see HandleControlEvent).
+    /// </summary>
+    public static void ToggleOptionPanel(object sender, EventArgs e)
+    {
+        if (sender is CheckBox)
+        {
+            ToggleCheckBoxPanel(sender);
+        }
+        else
+        {
+            HandleControlEvent(sender, e);
+        }
+    }
+
+    /// <summary>
+    /// The shared handler that the exam forms' numbered relay handlers pass their sender and
+    /// arguments to: a spinner that was changed gets a value back if it was left empty (see
+    /// FixEmptyNumeric) and loses the red of an untouched box (see ColorNumericBoxes), so what the
+    /// caller computes next works from a recorded value. HandleOptionEvent, HandleInputEvent,
+    /// HandleSettingChanged and qhl are the same handler under the names other forms call.
+    /// </summary>
+    public static void HandleControlEvent(object sender, EventArgs e)
+    {
+        if (sender is NumericUpDown)
+        {
+            FixEmptyNumeric(sender, e);
+            ResetNumericColor(sender, e);
+        }
+    }
+
+    public static void HandleOptionEvent(object sender, EventArgs e)
+    {
+        HandleControlEvent(sender, e);
+    }
+
+    public static void HandleInputEvent(object sender, EventArgs e)
+    {
+        HandleControlEvent(sender, e);
+    }
+
+    public static void HandleSettingChanged(object sender, EventArgs e)
+    {
+        HandleControlEvent(sender, e);
+    }
+
+    public static void qhl(object sender, EventArgs e)
+    {
+        HandleControlEvent(sender, e);
     }
 
     public static void ToggleCheckBoxPanel(object sender)

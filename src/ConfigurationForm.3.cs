@@ -742,7 +742,7 @@ public sealed partial class ConfigurationForm : Form
 
     // Looked up among open forms by name; a missing form or one of another type gives null here.
     MainForm4 mainForm = Application.OpenForms[Lookup(-417106182)] as MainForm4;
-    mainForm.SetStatusMessage(Lookup(-417280169));
+    mainForm.ShowReport(Lookup(-417280169));
     if (ChoiceRadio01.Checked || ChoiceRadio03.Checked) {
       if (SubOptionCheckBox02.Checked) {
         InsertSideImage(mainForm, FirstImage);

@@ -4,13 +4,13 @@ using System.Windows.Forms;
 public sealed partial class ConfigurationForm : Form
 {
     /// <summary>
-    /// Looks up the open main window by its registered name and refreshes it. CompleteReload runs
+    /// Looks up the open main window by its registered name and refreshes it. ResetToDefaults runs
     /// only after RefreshView has returned, so anything it does sees the refreshed view.
     /// </summary>
     private void ReloadOpenForm(object sender, EventArgs e)
     {
         (Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).RefreshView();
-        CompleteReload();
+        ResetToDefaults();
     }
 
     /// <summary>

@@ -54,7 +54,7 @@ public sealed partial class ConfigurationForm : Form
 		// rearranging, because it depends on where controls finally sit. Moving this line above
 		// the layout block would follow the designer positions instead.
 		new TabOrderManager(this).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
-		xyf();
+		ResetToDefaults();
 		// Walks this form's controls to change how combo boxes handle the mouse wheel, so it has
 		// to run after every combo box exists and has its parent.
 		AppUtilities.HookComboBoxWheel(this);

@@ -393,7 +393,7 @@ public sealed partial class ConfigurationForm2 : Form
     {
         // The pair of radios stays enabled while any one of these seven checks is ticked. The
         // check is recomputed in full each time, so calling order does not matter.
-        if (optionCheck022.Checked || optionCheck028.Checked || optionCheck034.Checked || optionCheck040.Checked || optionCheck009.Checked || optionCheck015.Checked || pairedOptionCheck.Checked)
+        if (optionCheck022.Checked || optionCheck028.Checked || optionCheck034.Checked || optionCheck040.Checked || optionCheck009.Checked || optionCheck015.Checked || masterOptionCheck.Checked)
         {
             optionRadio25.Enabled = true;
             optionRadio26.Enabled = true;
@@ -406,12 +406,12 @@ public sealed partial class ConfigurationForm2 : Form
         // The same rule applies to the second pair of radios and its six checks.
         if (optionCheck044.Checked || optionCheck045.Checked || optionCheck046.Checked || optionCheck047.Checked || optionCheck049.Checked || optionCheck048.Checked)
         {
-            alternateOptionRadio.Enabled = true;
+            optionRadio20.Enabled = true;
             optionRadio21.Enabled = true;
         }
         else
         {
-            alternateOptionRadio.Enabled = false;
+            optionRadio20.Enabled = false;
             optionRadio21.Enabled = false;
         }
     }
@@ -478,7 +478,7 @@ public sealed partial class ConfigurationForm2 : Form
     private void ReloadOpenForm(object sender, EventArgs e)
     {
         (Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).ReloadSettings();
-        RefreshSettings();
+        ResetToDefaults();
     }
 
     private void ResetFirstMatchCheck(object sender, EventArgs e)
@@ -519,7 +519,7 @@ public sealed partial class ConfigurationForm2 : Form
         // Each of these handlers enables a combo only when both of its checks are ticked. The
         // expression is recomputed from current state, so it can be attached to either check's
         // event.
-        choiceCombo17.Enabled = optionCheck020.Checked && pairedOptionCheck.Checked;
+        choiceCombo17.Enabled = optionCheck020.Checked && masterOptionCheck.Checked;
     }
 
     private void UpdateJebEnabled(object sender, EventArgs e)
@@ -573,7 +573,7 @@ public sealed partial class ConfigurationForm2 : Form
 
     private void UpdateJfxEnabled(object sender, EventArgs e)
     {
-        datePicker03.Enabled = optionCheck068.Checked && alternateOptionRadio.Checked;
+        datePicker03.Enabled = optionCheck068.Checked && optionRadio20.Checked;
     }
 
     private void UpdateJfyEnabled(object sender, EventArgs e)

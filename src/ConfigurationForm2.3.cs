@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using WinTabOrder;
 
 public sealed partial class ConfigurationForm2 : System.Windows.Forms.Form
 {

@@ -103,7 +103,7 @@ public sealed partial class ConfigurationForm2 : Form
         optionRadio27.DataBindings.Add(StringTable.dqf(-417117701), optionCheck005, StringTable.dqf(-417117723));
         optionRadio28.DataBindings.Add(StringTable.dqf(-417117701), optionCheck005, StringTable.dqf(-417117723));
         // Large group governed by optionCheck022. It includes check boxes (optionCheck021, 023,
-        // 024, 025, 108 and subOptionCheck) that may govern further controls elsewhere. Here they
+        // 024, 025, 108 and groupBComboOptionCheck) that may govern further controls elsewhere. Here they
         // are bound only one level deep, to optionCheck022.
         textLabel17.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
         textLabel16.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
@@ -117,7 +117,7 @@ public sealed partial class ConfigurationForm2 : Form
         choiceCombo23.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
         choiceCombo19.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
         choiceCombo18.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
-        subOptionCheck.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
+        groupBComboOptionCheck.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
         optionCheck108.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
         optionCheck021.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
         optionCheck023.DataBindings.Add(StringTable.dqf(-417117701), optionCheck022, StringTable.dqf(-417117723));
@@ -217,18 +217,18 @@ public sealed partial class ConfigurationForm2 : Form
         optionCheck014.DataBindings.Add(StringTable.dqf(-417117701), optionCheck015, StringTable.dqf(-417117723));
         optionCheck016.DataBindings.Add(StringTable.dqf(-417117701), optionCheck015, StringTable.dqf(-417117723));
         optionCheck018.DataBindings.Add(StringTable.dqf(-417117701), optionCheck015, StringTable.dqf(-417117723));
-        // Smaller group governed by sectionCheck. It has two number fields, two drop-downs, three
+        // Smaller group governed by masterOptionCheck. It has two number fields, two drop-downs, three
         // labels and three check boxes.
-        textLabel15.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        numberBox11.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        textLabel13.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        numberBox12.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        textLabel14.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        choiceCombo14.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        choiceCombo15.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        optionCheck019.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        optionCheck107.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
-        optionCheck020.DataBindings.Add(StringTable.dqf(-417117701), sectionCheck, StringTable.dqf(-417117723));
+        textLabel15.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        numberBox11.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        textLabel13.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        numberBox12.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        textLabel14.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        choiceCombo14.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        choiceCombo15.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        optionCheck019.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        optionCheck107.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
+        optionCheck020.DataBindings.Add(StringTable.dqf(-417117701), masterOptionCheck, StringTable.dqf(-417117723));
         // From here on, some governing controls are radio buttons. The dependent control then
         // follows whichever radio button is chosen, not a free-standing tick.
         entryTextBox.DataBindings.Add(StringTable.dqf(-417117701), optionRadio19, StringTable.dqf(-417117723));

@@ -645,7 +645,7 @@ public sealed partial class ConfigurationForm2 : Form
 		optionCheck060.Checked = true;
 		optionCheck061.Checked = true;
 		optionCheck062.Checked = true;
-		auxOptionCheck1.Checked = false;
+		masterOptionCheck.Checked = false;
 		optionCheck022.Checked = true;
 		optionCheck028.Checked = true;
 		optionCheck034.Checked = true;
@@ -666,7 +666,7 @@ public sealed partial class ConfigurationForm2 : Form
 		optionCheck048.Checked = false;
 		optionCheck019.Checked = false;
 		optionCheck107.Checked = false;
-		auxOptionCheck2.Checked = true;
+		groupBComboOptionCheck.Checked = true;
 		optionCheck025.Checked = true;
 		optionCheck023.Checked = false;
 		optionCheck108.Checked = false;

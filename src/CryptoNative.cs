@@ -8,18 +8,23 @@ using System.ServiceProcess;
 using System.Windows.Forms;
 using System.Net.Mail;
 using DevExpress.XtraPrinting.Preview;
-using SMcStuff;
 using SMcMaster;
 
 
 internal static class CryptoNative
 {
-	[DllImport("Queo64.dll", EntryPoint = "Decripta", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
-	public static extern int Decripta(string source, string key, StringBuilder result, int resultSize);
+	// The native Queo64.dll cannot be had; its two entry points are served by the managed
+	// replacement in stubs/Queo64.
+	public static int Decripta(string source, string key, StringBuilder result, int resultSize)
+	{
+		return Queo64.Cipher.Decripta(source, key, result, resultSize);
+	}
 
 	/// <summary>
-	/// Both imports fill a caller-sized StringBuilder; resultSize must not exceed its capacity.
+	/// Both fill a caller-sized StringBuilder; resultSize must not exceed its capacity.
 	/// </summary>
-	[DllImport("Queo64.dll", EntryPoint = "Encripta", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
-	public static extern int Encripta(string source, string key, StringBuilder result, int resultSize);
+	public static int Encripta(string source, string key, StringBuilder result, int resultSize)
+	{
+		return Queo64.Cipher.Encripta(source, key, result, resultSize);
+	}
 }

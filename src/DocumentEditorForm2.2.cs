@@ -52,12 +52,12 @@ public sealed partial class DocumentEditorForm2 : Form
 
 	private void ReleaseFourthEditor(object sender, EventArgs e)
 	{
-		FormHelper.gcw(put);
+		FormHelper.gcw(tenthEditor);
 	}
 
 	private void ActivateFourthEditor(object sender, EventArgs e)
 	{
-		barController.Control = put;
+		barController.Control = tenthEditor;
 	}
 
 	private void FlagFourthEditorModified(object sender, EventArgs e)

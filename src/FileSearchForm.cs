@@ -293,8 +293,8 @@ public sealed class FileSearchForm : Form
 
         // Both scans include subfolders, so the same name in different folders yields separate
         // rows told apart by the folder column.
-        string[] submitFiles = Directory.GetFiles(folder, submitPattern, new EnumerationOptions {RecurseSubdirectories = true});
-        string[] reviewFiles = Directory.GetFiles(folder, reviewPattern, new EnumerationOptions {RecurseSubdirectories = true});
+        string[] submitFiles = Directory.GetFiles(folder, submitPattern, SearchOption.AllDirectories);
+        string[] reviewFiles = Directory.GetFiles(folder, reviewPattern, SearchOption.AllDirectories);
 
         List<string> files = new();
         files.AddRange(submitFiles);

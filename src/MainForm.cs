@@ -227,7 +227,7 @@ public sealed partial class MainForm : Form
 
     /// <summary>
     /// Order in the constructor: designer controls first, then the optional layout, then tab order,
-    /// then ini, then the wheel hook. Each step relies on the ones before it having run.
+    /// then the profile format, then the wheel hook. Each step relies on the ones before it having run.
     /// </summary>
     public MainForm()
     {
@@ -268,9 +268,9 @@ public sealed partial class MainForm : Form
         TabOrderManager tabber = new TabOrderManager(this);
         tabber.SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
 
-        // ini runs after layout and tab order are fixed, so anything it sets up starts from the
-        // final arrangement.
-        ini();
+        // The profile format runs after layout and tab order are fixed, so anything it sets up
+        // starts from the final arrangement.
+        ApplyFormatByProfile();
         
         // The combo box wheel hook is added last, after every control exists and sits in its final
         // place.
@@ -723,10 +723,28 @@ public sealed partial class MainForm : Form
 
     private void OnScrollTopClick(object sender, EventArgs e)
     {
-        executeAndWrite();
+        ApplyFormatByProfile();
         VScrollProperties verticalScroll = ScrollHostPanel.VerticalScroll;
         // Both assignments write 0, so the panel scrolls back to its top. This runs after
-        // executeAndWrite, so any scrolling that call causes is undone.
+        // ApplyFormatByProfile, so any scrolling that call causes is undone.
         verticalScroll.Value = (verticalScroll.Value = 0);
+    }
+
+    /// <summary>
+    /// The follow-up after a report: the main window reloads first, then the form goes back to the
+    /// profile's defaults.
+    /// </summary>
+    private void OnAfterGenerateClick(object sender, EventArgs e)
+    {
+        (Application.OpenForms[StringTable.GetString(-417106182)] as MainForm4).ReloadSelection();
+        ApplyFormatByProfile();
+    }
+
+    /// <summary>
+    /// Called by the main window's reset: the same defaults the form starts with.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        ApplyFormatByProfile();
     }
 }

@@ -354,7 +354,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	/// </summary>
 	private void OnScrollTopClick(object sender, System.EventArgs e)
 	{
-		 ResetValues();
+		 InitializeValues();
 		 this.contentPanel01.VerticalScroll.Value = this.contentPanel01.VerticalScroll.Value = 0;
 	}
 }

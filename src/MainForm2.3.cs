@@ -9,7 +9,7 @@ public sealed partial class MainForm2 : Form
         (Application.OpenForms[StringTable.GetString(-417106182)] as MainForm4).ReloadSelection();
         // The main window is reloaded before the local selection is applied, so the selection is
         // applied to current data rather than stale data.
-        this.ApplySelection();
+        this.InitializeValues();
     }
 
     private void SyncPrimaryInputEnabled(object? @as, EventArgs by)
@@ -703,6 +703,30 @@ public sealed partial class MainForm2 : Form
         this.UpdateGroupFDependents(null, null);
     }
 
+    private void UpdateGroupGState(object? @as, EventArgs by)
+    {
+        this.enabledOption8.Enabled = this.optionCheck36.Checked && this.optionCheck36.Enabled;
+        this.OnEnabledOption8Changed(null, null);
+    }
+
+    private void UpdateGroupHState(object? @as, EventArgs by)
+    {
+        this.enabledOption4.Enabled = this.optionCheck18.Checked && this.optionCheck18.Enabled;
+        this.OnEnabledOption4Changed(null, null);
+    }
+
+    private void OnEnabledOption8Changed(object? @as, EventArgs by)
+    {
+        this.numericInput45.Enabled = this.enabledOption8.Enabled && this.enabledOption8.Checked;
+        this.label42.Enabled = this.enabledOption8.Enabled && this.enabledOption8.Checked;
+    }
+
+    private void OnEnabledOption4Changed(object? @as, EventArgs by)
+    {
+        this.numericInput19.Enabled = this.enabledOption4.Enabled && this.enabledOption4.Checked;
+        this.label19.Enabled = this.enabledOption4.Enabled && this.enabledOption4.Checked;
+    }
+
     private void UpdateGroupEDependents(object? @as, EventArgs by)
     {
         this.numericInput33.Enabled = this.enabledOption6.Enabled && this.enabledOption6.Checked;
@@ -775,5 +799,55 @@ public sealed partial class MainForm2 : Form
             // label18 are all disabled.
             this.SyncSenaryInputEnabled(null, null);
         }
+    }
+
+    /// <summary>
+    /// The closing choices: the dated closing (choiceRadio56) uses the date, the noted closing
+    /// (choiceRadio57) the date and the note; the other two use neither.
+    /// </summary>
+    private void OnChoiceRadio56Changed(object? @as, EventArgs by)
+    {
+        this.optionCheck37.Enabled = true;
+        this.datePicker.Enabled = true;
+        this.entryText.Enabled = false;
+    }
+
+    private void OnChoiceRadio57Changed(object? @as, EventArgs by)
+    {
+        this.optionCheck37.Enabled = true;
+        this.datePicker.Enabled = true;
+        this.entryText.Enabled = true;
+    }
+
+    private void OnChoiceRadio58Changed(object? @as, EventArgs by)
+    {
+        this.optionCheck37.Enabled = false;
+        this.datePicker.Enabled = false;
+        this.entryText.Enabled = false;
+    }
+
+    private void OnChoiceRadio59Changed(object? @as, EventArgs by)
+    {
+        this.optionCheck37.Enabled = false;
+        this.datePicker.Enabled = false;
+        this.entryText.Enabled = false;
+    }
+
+    private void OnFormLoad(object? @as, EventArgs by)
+    {
+        this.InitializeValues();
+    }
+
+    private void OnContentPanelClick(object? @as, EventArgs by)
+    {
+        (@as as Panel).Focus();
+    }
+
+    /// <summary>
+    /// Called by the main window's reset: the same defaults the form starts with.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        this.InitializeValues();
     }
 }

@@ -1,12 +1,9 @@
 using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using DevExpress.SpellChecker;
-using DevExpress.SpellChecker.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Printing;
 using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraSpellChecker;
 using MathNet.Numerics;

@@ -43,9 +43,9 @@ ResetCheckBoxes();
 }
 private void ResetScrollPosition(object @as, EventArgs by)
 {
-SelectAllFilters();
+ApplyDisplaySettings();
 var vScrollProperties = MainView.VerticalScroll;
-// Jumps back to the top after selecting all filters.
+// Jumps back to the top after the display settings are applied.
 vScrollProperties.Value = vScrollProperties.Value = 0;
 }
 private void ShowFirstDialog(object @as, EventArgs by)
@@ -56,7 +56,7 @@ splashForm.ShowDialog();
 private void ApplyToOpenForm(object @as, EventArgs by)
 {
 (Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).RefreshContent();
-UpdateFromMainForm();
+ResetToDefaults();
 }
 private void ShowSecondDialog(object @as, EventArgs by)
 {
@@ -157,7 +157,6 @@ ModeDependentControl.Enabled = false;
 }
 private void RefreshAndFocusMain(object @as, EventArgs by)
 {
-SyncCheckboxesFromSelection();
 ApplyModeSelection();
 MainView.Focus();
 }

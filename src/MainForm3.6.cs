@@ -529,7 +529,7 @@ public sealed partial class MainForm3 : Form
 			AggregateCheck.Enabled = true;
 			// When result options are turned on, AggregateCheck starts ticked unless the preset
 			// value equals the StringTable entry; unticking leaves AggregateCheck as it was.
-			AggregateCheck.Checked = (this.PresetValue66() != StringTable.Get(-417081370));
+			AggregateCheck.Checked = (PresetValue66() != StringTable.Get(-417081370));
 			ConditionalCheck.Checked = false;
 			ExtraGroupCheck.Checked = false;
 			ExtraGroupSubCheck.Checked = false;

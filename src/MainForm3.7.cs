@@ -154,6 +154,27 @@ public sealed partial class MainForm3 : System.Windows.Forms.Form
 	}
 
 	/// <summary>
+	/// The first product's three factors, wired as the second product's are below.
+	/// </summary>
+	private void ForwardAndRefresh011(object sender, EventArgs e)
+	{
+		AppUtilities.HandleSettingChanged(sender, e);
+		ComputeFirstProduct();
+	}
+
+	private void ForwardAndRefresh021(object sender, EventArgs e)
+	{
+		AppUtilities.HandleSettingChanged(sender, e);
+		ComputeFirstProduct();
+	}
+
+	private void ForwardAndRefresh031(object sender, EventArgs e)
+	{
+		AppUtilities.HandleSettingChanged(sender, e);
+		ComputeFirstProduct();
+	}
+
+	/// <summary>
 	/// The shared handler runs first, so ComputeSecondProduct works from the value it has just
 	/// recorded. Reversing these two lines would compute from the old value.
 	/// </summary>

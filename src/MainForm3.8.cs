@@ -28,7 +28,7 @@ public sealed partial class MainForm3 : Form
     }
 
     // Move the panel into the flow panel at the given index.
-    internal static void ShowPanelAt(Panel panel, FlowLayoutPanel flowPanel, int index)
+    internal void ShowPanelAt(Panel panel, FlowLayoutPanel flowPanel, int index)
     {
         panel.Visible = true;
         panel.Enabled = true;
@@ -39,7 +39,7 @@ public sealed partial class MainForm3 : Form
         flowPanel.Controls.SetChildIndex(panel, index);
     }
     // Hide the panel.
-    internal static void HidePanel(Panel panel)
+    internal void HidePanel(Panel panel)
     {
         panel.Visible = false; panel.Enabled = false;
     }

@@ -613,7 +613,6 @@ public sealed partial class MainForm3 : Form
         this.filterCheck11.Checked = false;
         this.filterCheck12.Checked = false;
         this.filterCheck13.Checked = false;
-        SyncCheckboxesFromSelection();
         ApplyModeSelection();
     }
 
@@ -621,5 +620,17 @@ public sealed partial class MainForm3 : Form
     {
         var panel = sender as Panel;
         panel.Focus();
+    }
+
+    /// <summary>
+    /// Called by the main window's reset and after the main window refreshes: the combos, the
+    /// filter boxes, the numeric formats and defaults and the amount go back to their defaults.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        ResetComboSelections();
+        ClearCheckboxes();
+        ApplyDisplaySettings();
+        RefreshAmountDisplay();
     }
 }

@@ -9,6 +9,236 @@ public sealed partial class MainForm3 : Form
 
     private int retryLimit = 3;
 
+    private static string presetValue1;
+
+    private static string presetValue2;
+
+    private static string presetValue3;
+
+    private static string presetValue4;
+
+    private static string presetValue5;
+
+    private static string presetValue6;
+
+    private static string presetValue7;
+
+    private static string presetValue8;
+
+    private static string presetValue9;
+
+    private static string presetValue10;
+
+    private static string presetValue11;
+
+    private static string presetValue12;
+
+    private static string presetValue13;
+
+    private static string presetValue14;
+
+    private static string presetValue15;
+
+    private static string presetValue16;
+
+    private static string presetValue17;
+
+    private static string presetValue18;
+
+    private static string presetValue19;
+
+    private static string presetValue20;
+
+    private static string presetValue21;
+
+    private static string presetValue22;
+
+    private static string presetValue23;
+
+    private static string presetValue24;
+
+    private static string presetValue25;
+
+    private static string presetValue26;
+
+    private static string presetValue27;
+
+    private static string presetValue28;
+
+    private static string presetValue29;
+
+    private static string presetValue30;
+
+    private static string presetValue31;
+
+    private static string presetValue32;
+
+    private static string presetValue33;
+
+    private static string presetValue34;
+
+    private static string presetValue35;
+
+    private static string presetValue36;
+
+    private static string presetValue37;
+
+    private static string presetValue38;
+
+    private static string presetValue39;
+
+    private static string presetValue40;
+
+    private static string presetValue41;
+
+    private static string presetValue42;
+
+    private static string presetValue43;
+
+    private static string presetValue44;
+
+    private static string presetValue45;
+
+    private static string presetValue46;
+
+    private static string presetValue47;
+
+    private static string presetValue48;
+
+    private static string presetValue49;
+
+    private static string presetValue50;
+
+    private static string presetValue51;
+
+    private static string presetValue52;
+
+    private static string presetValue53;
+
+    private static string presetValue54;
+
+    private static string presetValue55;
+
+    private static string presetValue56;
+
+    private static string presetValue57;
+
+    private static string presetValue58;
+
+    private static string presetValue59;
+
+    private static string presetValue60;
+
+    private static string presetValue61;
+
+    private static string presetValue62;
+
+    private static string presetValue63;
+
+    private static string presetValue64;
+
+    private static string presetValue65;
+
+    private static string presetValue66;
+
+    private static string presetValue67;
+
+    private static string presetValue68;
+
+    private static string presetValue69;
+
+    private static string presetValue70;
+
+    private static string presetValue71;
+
+    private static string presetValue72;
+
+    private static string presetValue73;
+
+    private static string presetValue74;
+
+    private static string presetValue75;
+
+    private static string presetValue76;
+
+    private static string presetValue77;
+
+    private static string presetValue78;
+
+    private static string presetValue79;
+
+    private static string presetValue80;
+
+    private static string presetValue81;
+
+    private static string presetValue82;
+
+    private static string presetValue83;
+
+    private static string presetValue84;
+
+    private static string presetValue85;
+
+    private static string presetValue86;
+
+    private static string presetValue87;
+
+    private static string presetValue88;
+
+    private static string presetValue89;
+
+    private static string presetValue90;
+
+    private static string presetValue91;
+
+    private static string presetValue92;
+
+    private static string presetValue93;
+
+    private static string presetValue94;
+
+    private static string presetValue95;
+
+    private static string presetValue96;
+
+    private static string presetValue97;
+
+    private static string presetValue98;
+
+    private static string presetValue99;
+
+    private static string presetValue100;
+
+    private static string presetValue101;
+
+    private static string presetValue102;
+
+    private static string presetValue103;
+
+    /// <summary>
+    /// The template path that ApplyDisplaySettings last ran with.
+    /// </summary>
+    private string kjy;
+
+    private bool kjr;
+
+    private bool exclusiveModeConfirmed;
+
+    private bool strictModeConfirmed;
+
+    private string currentSetting;
+
+    private string storedSetting;
+
+    /// <summary>
+    /// The count the default amount is scaled by: the main window's item maximum, as the other
+    /// forms scale their defaults.
+    /// </summary>
+    private int NumberofControls
+    {
+        get { return MainForm4.GetMaxItems(); }
+    }
+
     public static string PresetValue1()
     {
         return presetValue1;
@@ -1040,8 +1270,8 @@ public sealed partial class MainForm3 : Form
     }
 
     /// <summary>
-    /// Layout grouping runs only for a registered install; tab order, combo wheel hook and data
-    /// binding always run, and binding comes last so it acts on the arranged controls.
+    /// Layout grouping runs only for a registered install; tab order and the combo wheel hook
+    /// always run.
     /// </summary>
     public MainForm3()
     {
@@ -1074,7 +1304,6 @@ public sealed partial class MainForm3 : Form
         // across before down.
         new TabOrderManager((Control)this).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
         AppUtilities.HookComboBoxWheel((Control)this);
-        BindControlsToData();
     }
 
     /// <summary>

@@ -300,7 +300,13 @@ public sealed partial class MainForm4 : Form
                 // When maximized, both size elements get the same fixed string instead of pixel
                 // sizes, so the maximized size is not recorded in the file.
                 if (form.WindowState == System.Windows.Forms.FormWindowState.Maximized) { writer.WriteElementString(StringTable.Get(-416905343), StringTable.Get(-416901631)); writer.WriteElementString(StringTable.Get(-416905355), StringTable.Get(-416901631)); }
-                else { writer.WriteElementString(StringTable.Get(-416905343), (form.Width / AppUtilities.GetDpi(form)).ToString(new System.Globalization.CultureInfo(StringTable.Get(-417079594)))); writer.WriteElementString(StringTable.Get(-416905355), (form.Height / AppUtilities.GetDpi(form)).ToString(new System.Globalization.CultureInfo(StringTable.Get(-417079594)))); }
+                else
+                {
+                    // Where the culture is missing the ratios are not written and the file is still
+                    // completed.
+                    try { writer.WriteElementString(StringTable.Get(-416905343), (form.Width / AppUtilities.GetDpi(form)).ToString(new System.Globalization.CultureInfo(StringTable.Get(-417079594)))); writer.WriteElementString(StringTable.Get(-416905355), (form.Height / AppUtilities.GetDpi(form)).ToString(new System.Globalization.CultureInfo(StringTable.Get(-417079594)))); }
+                    catch (System.Globalization.CultureNotFoundException ex) { AppUtilities.WriteLog(LocalizedText.ErrorPrefix() + ex.Message); }
+                }
                 writer.WriteEndElement();
                 writer.WriteEndElement();
                 writer.Flush();
@@ -312,5 +318,198 @@ public sealed partial class MainForm4 : Form
         // failed, because it sits in its own try.
         try { using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(AppUtilities.AppDataFolder2() + StringTable.Get(-416875687))) { streamWriter.WriteLine(GlobalState.SettingsKey); } }
         catch (System.Exception ex) { AppUtilities.WriteLog(LocalizedText.ErrorPrefix() + ex.Message); }
+    }
+
+    /// <summary>
+    /// Empties the section slots in place before a report writes into them. The array object is
+    /// kept, so a reference a caller took from GetRecentFiles stays valid.
+    /// </summary>
+    public static void ClearParts()
+    {
+        for (int i = 0; i < RecentFiles.Length; i++) { RecentFiles[i] = string.Empty; }
+    }
+
+    public static void yjb() => ClearParts();
+
+    public static void ResetSections() => ClearParts();
+
+    public static void PrepareSections() => ClearParts();
+
+    public static void ResetRecentFiles() => ClearParts();
+
+    public static void ResetParts() => ClearParts();
+
+    public static void InitializeSections() => ClearParts();
+
+    public static void FlushSections() => ClearParts();
+
+    public static void UpdateParts() => ClearParts();
+
+    // The pass each report runs between ApplyStyleReplacements and ApplyTextCorrections.
+    public static void yhx() => ApplySearchReplacements();
+
+    public static void ApplyFormatReplacements() => ApplySearchReplacements();
+
+    public static void ApplyLayoutReplacements() => ApplySearchReplacements();
+
+    public static void ApplyFinalReplacements() => ApplySearchReplacements();
+
+    public static void ApplyExtraReplacements() => ApplySearchReplacements();
+
+    public static void ApplyFormatting() => ApplySearchReplacements();
+
+    public static void CheckSpotRuns() => AppendCombinedParts();
+
+    /// <summary>
+    /// Adds the conclusion heading that ComposeHeaderText builds to the summary buffer instead of
+    /// the stamp; the stamp is left as it was.
+    /// </summary>
+    public static void AppendSummaryHeader()
+    {
+        string stamp = GetStamp();
+        SetStamp(string.Empty);
+        ComposeHeaderText();
+        SetSummaryText(GetSummaryText() + GetStamp());
+        SetStamp(stamp);
+    }
+
+    /// <summary>
+    /// Hands a finished report (the stamp, in RTF) to the editor. An empty editor is reset, takes
+    /// the report name for the generated file name and, when set so, the template first; otherwise
+    /// the report goes in at the caret. The placeholders are then filled and the editor tab shown.
+    /// </summary>
+    public void ShowReport(string name)
+    {
+        if (documentEditor.IsSelectionInHeaderOrFooter)
+        {
+            MessageBox.Show(LocalizedText.HeaderFooterSelectionMessage(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return;
+        }
+        bool empty = documentEditor.Text.Length == 0;
+        if (empty)
+        {
+            ResetEditor();
+            SetLastInfo(name);
+            // A report is saved through the dated-folder path, not the Save As path of a new
+            // document.
+            SetShowWelcome(false);
+            if (DocumentEditorForm2.GetTemplateName() == StringTable.Get(-417093443))
+            {
+                try { LoadTemplate(); }
+                catch (Exception ex) { AppUtilities.WriteLog(LocalizedText.ErrorPrefix() + ex.Message); }
+            }
+            documentEditor.Document.AppendRtfText(GetStamp(), InsertOptions.KeepSourceFormatting);
+        }
+        else
+        {
+            documentEditor.Document.InsertRtfText(documentEditor.Document.CaretPosition, GetStamp(), InsertOptions.KeepSourceFormatting);
+        }
+        ReplaceFieldPlaceholders();
+        MainTabs.SelectedTab = mainTabPage;
+        documentEditor.DeselectAll();
+        documentEditor.Document.CaretPosition = documentEditor.Document.Range.Start;
+        documentEditor.ScrollToCaret();
+    }
+
+    public void yhk(string name) => ShowReport(name);
+
+    public void DisplayResult(string name) => ShowReport(name);
+
+    public void ShowStatus(string name) => ShowReport(name);
+
+    public void UpdateOutput(string name) => ShowReport(name);
+
+    public void RefreshOutput(string name) => ShowReport(name);
+
+    public void UpdatePreview(string name) => ShowReport(name);
+
+    public void InsertReport(string name) => ShowReport(name);
+
+    /// <summary>
+    /// Clears the editor and the patient fields for a new examination, as a new document does
+    /// but without asking.
+    /// </summary>
+    public void ResetDocument()
+    {
+        SetShowWelcome(true);
+        ResetDocumentFields();
+        SetLastError(string.Empty);
+        ResetEditor();
+        statusLabel.Text = string.Empty;
+        actionButton.Visible = false;
+    }
+
+    public void RefreshView() => ResetDocument();
+
+    public void ykt() => ResetDocument();
+
+    public void ykm() => ResetDocument();
+
+    public void ReloadSettings() => ResetDocument();
+
+    public void RefreshContent() => ResetDocument();
+
+    public void ReloadSelection() => ResetDocument();
+
+    public void ResetOpenForm() => ResetDocument();
+
+    public void OnChildFormClosed() => ResetDocument();
+
+    public void ykr() => ResetDocumentFields();
+
+    public void yku() => ResetDocumentView();
+
+    private void ResetDocumentFields()
+    {
+        titleTextBox.Text = string.Empty;
+        SearchBox.Text = string.Empty;
+        FontCombo.SelectedIndex = -1;
+        LanguageCombo.Text = string.Empty;
+        DatePicker.Value = DateTime.Now;
+    }
+
+    private void ResetEditor()
+    {
+        documentEditor.CreateNewDocument(false);
+        FormHelper.InitializeEditor(documentEditor);
+        documentEditor.Modified = false;
+    }
+
+    /// <summary>
+    /// Lists the report templates (the files DocumentEditorForm saves and InsertTemplate loads) on
+    /// the eight template items, each caption a ten-character number field followed by the name
+    /// ("&amp;" shown as "_"), the form InsertTemplate reads back. Items without a template are hidden.
+    /// </summary>
+    public void RefreshDocumentList()
+    {
+        ToolStripMenuItem[] items = { fileMenuRecent1, boldMenuItem, fileMenuRecent3, fileMenuRecent4, fileMenuRecent5, fileMenuRecent6, fileMenuRecent7, fileMenuRecent8 };
+        string prefix = AppUtilities.AppDataFolder2() + StringTable.Get(-416826806);
+        string suffix = StringTable.Get(-416826822);
+        string folder = System.IO.Path.GetDirectoryName(prefix);
+        string start = System.IO.Path.GetFileName(prefix);
+        string[] files = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, start + "*" + suffix) : new string[0];
+        Array.Sort(files, StringComparer.OrdinalIgnoreCase);
+        for (int i = 0; i < items.Length; i++)
+        {
+            items[i].Visible = i < files.Length;
+            if (i < files.Length)
+            {
+                string name = System.IO.Path.GetFileName(files[i]);
+                name = name.Substring(start.Length, name.Length - start.Length - suffix.Length);
+                items[i].Text = ((i + 1) + ".").PadRight(10) + name.Replace("&", "_");
+            }
+        }
+    }
+
+    public void ykl() => RefreshDocumentList();
+
+    public void yks() => ShowPendingNotifications();
+
+    /// <summary>
+    /// Writes an entry to the program log for an option change that is kept for review.
+    /// </summary>
+    public void AddAuditLogRecord(string text)
+    {
+        AppUtilities.WriteLog(text);
     }
 }

@@ -11,14 +11,6 @@ using DevExpress.XtraRichEdit.Commands;
 
 public sealed partial class MainForm4 : Form
 {
-    private RichEditControl documentEditor;
-
-    [DllImport("user32.dll")]
-    private static extern bool ReleaseCapture();
-
-    [DllImport("user32.dll")]
-    private static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
-
     public void InsertImageGrid(Image image4, Image image3, Image image2, Image image2_, Image image4_, string note)
     {
         // Moving the caret to the document end first makes the page break, caption and table

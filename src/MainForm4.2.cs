@@ -1040,6 +1040,222 @@ public sealed partial class MainForm4 : Form
         Digest = value;
     }
 
+    /// <summary>
+    /// Backing field of GetConfigPath/SetConfigPath. The static constructor and both settings
+    /// loaders assign it.
+    /// </summary>
+    private static string off;
+
+    // Report buffers that ReportForm3 fills in two stages and joins into the stamp.
+    private static string SpotText = string.Empty;
+    private static string SummaryText = string.Empty;
+    private static string FirstSummary = string.Empty;
+    private static string SecondSummary = string.Empty;
+    private static string PendingText = string.Empty;
+
+    public static string GetSpotText()
+    {
+        return SpotText;
+    }
+
+    public static void SetSpotText(string value)
+    {
+        SpotText = value;
+    }
+
+    public static string GetSummaryText()
+    {
+        return SummaryText;
+    }
+
+    public static void SetSummaryText(string value)
+    {
+        SummaryText = value;
+    }
+
+    public static string GetFirstSummary()
+    {
+        return FirstSummary;
+    }
+
+    public static void SetFirstSummary(string value)
+    {
+        FirstSummary = value;
+    }
+
+    public static string GetSecondSummary()
+    {
+        return SecondSummary;
+    }
+
+    public static void SetSecondSummary(string value)
+    {
+        SecondSummary = value;
+    }
+
+    public static string GetPendingText()
+    {
+        return PendingText;
+    }
+
+    // The four report sections ReportForm3 clears before it rebuilds a report.
+    public static void SetReportSectionA(string value)
+    {
+        HostName = value;
+    }
+
+    public static void SetReportSectionB(string value)
+    {
+        UserHome = value;
+    }
+
+    public static void SetReportSectionC(string value)
+    {
+        SessionId = value;
+    }
+
+    public static void SetReportSectionD(string value)
+    {
+        ClientVersion = value;
+    }
+
+    public static void SetSignatureFlag(bool value)
+    {
+        flagTwentyOne = value;
+    }
+
+    public static void SetIncludeStereologyTable(bool value)
+    {
+        SetSignatureFlag(value);
+    }
+
+    /// <summary>
+    /// Hidden value: the text that opens a report heading. GetHeaderPrefix and the other names
+    /// below read the same value.
+    /// </summary>
+    public static string pbs()
+    {
+        return "MainForm4.pbs";
+    }
+
+    /// <summary>
+    /// Hidden value: the text that opens a report body, after the heading.
+    /// </summary>
+    public static string pbr()
+    {
+        return "MainForm4.pbr";
+    }
+
+    public static string GetHeaderPrefix() => pbs();
+
+    public static string GetStampPrefix() => pbs();
+
+    public static string GetReportPrefix() => pbs();
+
+    public static string GetTablePrefix() => pbs();
+
+    public static string GetPrefixText() => pbs();
+
+    public static string GetStyleHeader() => pbs();
+
+    public static string GetLogMessage() => pbr();
+
+    public static string GetMessageText() => pbr();
+
+    public static string GetStampHeader() => pbr();
+
+    public static string GetBodyPrefix() => pbr();
+
+    public static string GetAmendments() => pbr();
+
+    // Each exam tab loads its settings on its first paint and then raises its flag here; the
+    // setup wizard lowers them all so every tab loads again.
+    public static void ozt(bool value) => flagOne = value;
+
+    public static void ozu(bool value) => flagTwo = value;
+
+    public static void ozv(bool value) => flagThree = value;
+
+    public static void ozw(bool value) => flagFour = value;
+
+    public static void ozx(bool value) => flagFive = value;
+
+    public static void ozy(bool value) => flagSix = value;
+
+    public static void ozz(bool value) => flagSeven = value;
+
+    public static void paa(bool value) => flagEight = value;
+
+    public static void pab(bool value) => flagNine = value;
+
+    public static void pac(bool value) => flagTen = value;
+
+    public static void pad(bool value) => flagEleven = value;
+
+    public static void pae(bool value) => flagTwelve = value;
+
+    public static void paf(bool value) => flagThirteen = value;
+
+    public static void pag(bool value) => flagFourteen = value;
+
+    public static void pah(bool value) => flagFifteen = value;
+
+    public static void pai(bool value) => flagSixteen = value;
+
+    public static void paj(bool value) => flagSeventeen = value;
+
+    public static void pak(bool value) => flagEighteen = value;
+
+    public static void pal(bool value) => flagNineteen = value;
+
+    public static void pam(bool value) => flagTwenty = value;
+
+    public static bool yjf() => flagTwelve;
+
+    public static bool AreSettingsLoaded() => flagOne;
+
+    public static bool IsSettingsLoaded() => flagOne;
+
+    public static void SetSettingsLoaded(bool value) => ozt(value);
+
+    public static bool IsLoaded() => flagTwo;
+
+    public static void SetLoaded(bool value) => ozu(value);
+
+    public static bool IsUpdating() => flagThree;
+
+    public static void SetRefreshed(bool value) => ozv(value);
+
+    public static bool IsConfigurationLoaded() => flagFive;
+
+    public static void SetConfigurationLoaded(bool value) => ozx(value);
+
+    public static bool IsSettingsForm4Loaded() => flagSix;
+
+    public static void SetSettingsForm4Loaded(bool value) => ozy(value);
+
+    public static bool IsDisplaySettingsLoaded() => flagSeven;
+
+    public static void SetDisplaySettingsLoaded(bool value) => ozz(value);
+
+    public static bool IsChildFormEightLoaded() => flagEight;
+
+    public static void SetChildFormEightLoaded(bool value) => paa(value);
+
+    public static bool IsChildFormElevenLoaded() => flagTen;
+
+    public static void SetChildFormElevenLoaded(bool value) => pac(value);
+
+    public static bool IsChildFormFifteenLoaded() => flagEleven;
+
+    public static void SetChildFormFifteenLoaded(bool value) => pad(value);
+
+    public static bool isFormLoaded
+    {
+        get => flagFour;
+        set => ozw(value);
+    }
+
     public string GetEditorRtf()
     {
         return documentEditor.RtfText;

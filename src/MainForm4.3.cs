@@ -11,24 +11,6 @@ using DevExpress.XtraSpellChecker;
 
 public sealed partial class MainForm4 : Form
 {
-    private Button actionButton;
-    private ToolStripMenuItem fileMenu2;
-    private Label statusLabel;
-    private TextBox titleTextBox;
-    private RichEditControl documentEditor;
-    private ComboBox FontCombo;
-    private ToolStripMenuItem toolsMenuItemOne;
-    private ToolStripSeparator helpMenuSeparatorOne;
-    private ToolStripMenuItem helpMenuItemOne;
-    public DateTimePicker DatePicker;
-    private TextBox SearchBox;
-    private ComboBox LanguageCombo;
-    public SpellChecker spellChecker;
-    private ToolStripMenuItem extraMenuItem;
-    [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
-    private extern static bool ReleaseCapture();
-    [DllImport("user32.dll", EntryPoint = "SendMessage")]
-    private extern static IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
     private void ShowSpellingOptions(object sender, ItemClickEventArgs e)
     {
         ((Form)spellChecker.FormsManager.OptionsForm).ShowDialog();
@@ -829,5 +811,51 @@ public sealed partial class MainForm4 : Form
             }
             Clipboard.SetText(html);
         }
+    }
+    /// <summary>
+    /// Puts the whole document on the clipboard as RTF and as plain text in one data object.
+    /// </summary>
+    private void CopyAllToClipboard()
+    {
+        DataObject data = new DataObject();
+        data.SetData(DataFormats.Rtf, documentEditor.RtfText);
+        data.SetData(DataFormats.UnicodeText, documentEditor.Document.Text);
+        Clipboard.SetDataObject(data, true);
+    }
+    /// <summary>
+    /// The plain select-and-copy of the editor's own copy command.
+    /// </summary>
+    private void CopyDocumentToClipboard()
+    {
+        documentEditor.SelectAll();
+        documentEditor.Copy();
+    }
+    private static bool IsEditingLocked(bool showMessage)
+    {
+        return IsRestricted(showMessage);
+    }
+    /// <summary>
+    /// The title offered when the title box is empty: the name of the report in the editor.
+    /// </summary>
+    private static string GetDefaultTitle()
+    {
+        return GetLastInfo();
+    }
+    /// <summary>
+    /// Records a finished save: the path (without extension) becomes the remembered path that
+    /// Save As offers, and the document counts as unmodified.
+    /// </summary>
+    private void SaveDocumentSnapshot(string path)
+    {
+        SetLastError(path);
+        documentEditor.Modified = false;
+    }
+    /// <summary>
+    /// The export entry copies the program's log file, so it is offered only while that file
+    /// exists.
+    /// </summary>
+    private void RefreshExportMenuState()
+    {
+        exportMenuItem.Enabled = exportMenuItem.Enabled && File.Exists(AppUtilities.AppDataFolder2() + StringTable.Get(-417081794));
     }
 }

@@ -162,7 +162,7 @@ public sealed partial class MainForm4 : Form
 
 	private void OnFormActivated(object sender, EventArgs e)
 	{
-		if (this.GetShowRuler() && base.Visible && !base.CanFocus)
+		if (GetShowRuler() && base.Visible && !base.CanFocus)
 		{
 			SendKeys.Send(StringTable.dqf(-416843432));
 		}
@@ -175,7 +175,7 @@ public sealed partial class MainForm4 : Form
 	private void OnFormClosed(object sender, FormClosedEventArgs e)
 	{
 		AppUtilities.WriteLog(StringTable.dqf(-416843446));
-		this.SaveSettings(this, false);
+		SaveSettings(this, false);
 		this.SaveSpellCheckerSettings();
 		if (Application.OpenForms[StringTable.dqf(-417139108)] != null)
 		{
@@ -196,7 +196,7 @@ public sealed partial class MainForm4 : Form
 		}
 		// Confirmation is asked only when the user closes the window and the toolbar mode is off.
 		// The default button is No, so pressing Enter keeps the window open.
-		if (e.CloseReason == CloseReason.UserClosing && !this.GetShowToolbar() && MessageBox.Show(StringTable.dqf(-416843499), StringTable.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+		if (e.CloseReason == CloseReason.UserClosing && !GetShowToolbar() && MessageBox.Show(StringTable.dqf(-416843499), StringTable.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
 		{
 			e.Cancel = true;
 			return;
@@ -232,19 +232,19 @@ public sealed partial class MainForm4 : Form
 		this.Services.Close();
 		// The ruler and read-only branches request Close but do not return. Execution continues to
 		// the checks below. Only the toolbar branch stops here.
-		if (this.GetShowRuler())
+		if (GetShowRuler())
 		{
 			AppState.drk(this.MainTabs);
 			base.Close();
 		}
-		if (this.GetIsReadOnlyMode())
+		if (GetIsReadOnlyMode())
 		{
 			AppState.xwo();
 			AppState.drk(this.MainTabs, StringTable.dqf(-417124092));
 			AppState.xwq();
 			base.Close();
 		}
-		if (this.GetShowToolbar())
+		if (GetShowToolbar())
 		{
 			ControlEnumerators.RunTabAudit(this, this.MainTabs);
 			base.Close();
@@ -296,33 +296,33 @@ public sealed partial class MainForm4 : Form
 		// file exists. In every other case, including when both exist, LoadSettings is used.
 		if (!File.Exists(AppUtilities.AppDataFolder2() + StringTable.dqf(-416868849)) && File.Exists(AppUtilities.AppDataFolder2() + StringTable.dqf(-416843565)))
 		{
-			this.LoadScaleSettings(this);
+			LoadScaleSettings(this);
 		}
 		else
 		{
-			this.LoadSettings(this);
+			LoadSettings(this);
 		}
 		// The registered, expired and licence flags are cleared and then saved right away. Later
 		// starts read them back already cleared.
 		if (GlobalState.IsEnabled)
 		{
-			this.SetIsRegistered(false);
-			this.SetIsExpired(false);
-			this.SetLicenseFlags(false, false);
-			this.SaveSettings(this, true);
+			SetIsRegistered(false);
+			SetIsExpired(false);
+			SetLicenseFlags(false, false);
+			SaveSettings(this, true);
 			AppUtilities.WriteLog(StringTable.dqf(-416843581));
 		}
 		if (!File.Exists(AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + StringTable.dqf(-417150628)) && File.Exists(AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + StringTable.dqf(-417150647)))
 		{
-			this.LoadConfiguration();
+			LoadConfiguration();
 		}
 		else
 		{
-			this.LoadSettings();
+			LoadSettings();
 		}
 		// The system print dialog runner is installed for every import format except this one
 		// value.
-		if (this.GetImportFormat() != StringTable.dqf(-417093443))
+		if (GetImportFormat() != StringTable.dqf(-417093443))
 		{
 			PrintDialogRunner.Instance = new SystemPrintDialogRunner();
 		}
@@ -339,7 +339,7 @@ public sealed partial class MainForm4 : Form
 		this.RestoreWindowState();
 		// In ruler or toolbar mode the confirmation dialog is skipped. Otherwise, answering
 		// anything but Yes ends the application through the branch at the bottom of this method.
-		if (this.GetShowRuler() || this.GetShowToolbar() || new YesNoDialog().ShowDialog() == DialogResult.Yes)
+		if (GetShowRuler() || GetShowToolbar() || new YesNoDialog().ShowDialog() == DialogResult.Yes)
 		{
 			this.UpdateTabHeight();
 			this.NotifyFrameReset();
@@ -697,7 +697,7 @@ public sealed partial class MainForm4 : Form
 					List<string> list = new List<string>();
 					// The list is read as Latin-1. A different encoding would change the accented
 					// characters before names are normalised.
-					using (StreamReader streamReader = new StreamReader(AppUtilities.AppDataFolder2() + StringTable.dqf(-416845385), Encoding.Latin1))
+					using (StreamReader streamReader = new StreamReader(AppUtilities.AppDataFolder2() + StringTable.dqf(-416845385), Encoding.GetEncoding(28591)))
 					{
 						string item;
 						while ((item = streamReader.ReadLine()) != null)
@@ -798,5 +798,115 @@ public sealed partial class MainForm4 : Form
 			return;
 		}
 		MessageBox.Show(LocalizedText.bel(), VolumeInfo.etd(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+	}
+
+	/// <summary>
+	/// Copies the program's files into folder under the names InstallFromFolder looks for, so a
+	/// backup made here restores there. With createFolder the files go into a new subfolder named
+	/// after the program and the time. The four flags choose the optional parts, which match the
+	/// restore dialog's options.
+	/// </summary>
+	private void BackupData(bool createFolder, string folder, bool includeParameters, bool includeIni, bool includeDataFolder, bool includeImages)
+	{
+		string target = folder;
+		if (createFolder)
+		{
+			target = folder + "\\" + Assembly.GetEntryAssembly().GetName().Name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss");
+		}
+		Cursor.Current = Cursors.WaitCursor;
+		try
+		{
+			Directory.CreateDirectory(target);
+			string name = Assembly.GetEntryAssembly().GetName().Name;
+			// The settings files go by the names the program gives them (LoadSettings, LoadConfiguration)
+			// and come out under the names InstallFromFolder reads.
+			MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + name + StringTable.dqf(-417150628), target + "\\" + name + ".xml");
+			MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + name + StringTable.dqf(-417150647), target + "\\" + name + ".enc");
+			MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + name + ".cfg", target + "\\" + name + ".cfg");
+			foreach (string text in MainForm4.ExtraFileNames)
+			{
+				MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + text, target + "\\" + text);
+			}
+			if (includeParameters)
+			{
+				MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + "\\Parameters.dat", target + "\\Pars.dat");
+			}
+			// Live name, backup name: the reverse of the renames in InstallFromFolder.
+			string[] pairs = new string[]
+			{
+				"\\Env.dll", "\\HdM.dll", "\\Cnx.dll", "\\DbMt.dll", "\\Cnbt.dll", "\\GnbMt.dll", "\\Ebl.dll", "\\HcM.dll",
+				StringTable.dqf(-417224113), "\\HdMs.dll", StringTable.dqf(-417226698), "\\DbMts.dll", StringTable.dqf(-417261895), "\\GnbMts.dll", StringTable.dqf(-417205168), "\\HcMs.dll",
+				"\\WEn.dll", "\\HdMt.dll", "\\WCx.dll", "\\DbMt_.dll", "\\WEns.dll", "\\HdMs_.dll", "\\WCxs.dll", "\\DbMts_.dll",
+				StringTable.dqf(-417263912), "\\HdMn.dll", StringTable.dqf(-417267057), "\\DbMn.dll", StringTable.dqf(-417260555), "\\GnbMn.dll", StringTable.dqf(-417259714), "\\HcMn.dll",
+				StringTable.dqf(-417263536), StringTable.dqf(-416846514), StringTable.dqf(-417240088), StringTable.dqf(-416846570), StringTable.dqf(-417242673), StringTable.dqf(-416846594),
+				StringTable.dqf(-417237053), StringTable.dqf(-416846650), StringTable.dqf(-417222684), StringTable.dqf(-416846674)
+			};
+			for (int i = 0; i < pairs.Length; i += 2)
+			{
+				MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + pairs[i], target + pairs[i + 1]);
+			}
+			if (includeImages && Directory.Exists(AppUtilities.AppDataFolder2() + "\\Img"))
+			{
+				Directory.CreateDirectory(target + "\\Img");
+				AppUtilities.CopyFiles(AppUtilities.AppDataFolder2() + "\\Img", target + "\\Img", true);
+			}
+			if (includeIni)
+			{
+				MainForm4.CopyBackupFile(AppUtilities.AppDataFolder2() + "\\yfv6g76.ini", target + "\\F5e2v5b.ini");
+			}
+			if (includeDataFolder && Directory.Exists(AppUtilities.AppDataFolder2() + "\\AIr5tfe"))
+			{
+				Directory.CreateDirectory(target + "\\AIr5tfe");
+				AppUtilities.CopyFiles(AppUtilities.AppDataFolder2() + "\\AIr5tfe", target + "\\AIr5tfe", true);
+			}
+			Cursor.Current = Cursors.Default;
+			MessageBox.Show(LocalizedText.ayk() + Environment.NewLine + target, VolumeInfo.etd());
+		}
+		catch (Exception ex)
+		{
+			Cursor.Current = Cursors.Default;
+			MessageBox.Show(LocalizedText.bdd() + ex.Message, VolumeInfo.etd(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			AppUtilities.WriteLog(LocalizedText.bcz() + ex.Message);
+		}
+	}
+
+	/// <summary>
+	/// A missing source is skipped; a copy error is logged and the backup goes on.
+	/// </summary>
+	private static void CopyBackupFile(string source, string destination)
+	{
+		if (File.Exists(source))
+		{
+			try
+			{
+				File.Copy(source, destination, true);
+			}
+			catch (Exception ex)
+			{
+				AppUtilities.WriteLog(LocalizedText.bcz() + ex.Message);
+			}
+		}
+	}
+
+	private void UpdateWindowTitle()
+	{
+		this.Text = VolumeInfo.etd();
+	}
+
+	private void OnStartupCheck()
+	{
+		this.OnStartBackgroundTasks(this, EventArgs.Empty);
+	}
+
+	/// <summary>
+	/// When an update check left the version file of a newer program, the tray balloon tells the
+	/// user about it.
+	/// </summary>
+	private void ApplyPendingUpdate()
+	{
+		if (File.Exists(AppUtilities.AppDataFolder2() + SplashForm2.GetMessage() + StringTable.dqf(-417150624)))
+		{
+			this.ShowTrayBalloon();
+		}
 	}
 }

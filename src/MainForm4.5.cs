@@ -138,7 +138,7 @@ public sealed partial class MainForm4 : Form
 						{
 							// Each copy has its own try, so one locked or missing target is logged
 							// and the rest of the restore still runs.
-							File.Copy(selectedPath + "\\" + Assembly.GetEntryAssembly().GetName().Name + ".xml", AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + ".xml", true);
+							File.Copy(selectedPath + "\\" + Assembly.GetEntryAssembly().GetName().Name + ".xml", AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + StringTable.GetString(-417150628), true);
 						}
 						catch (Exception ex)
 						{
@@ -149,10 +149,10 @@ public sealed partial class MainForm4 : Form
 					{
 						try
 						{
-							File.Copy(selectedPath + "\\" + Assembly.GetEntryAssembly().GetName().Name + ".enc", AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + ".enc", true);
+							File.Copy(selectedPath + "\\" + Assembly.GetEntryAssembly().GetName().Name + ".enc", AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + StringTable.GetString(-417150647), true);
 							// LoadConfiguration is called only on the .enc path and only after a
 							// successful copy; a copy failure jumps to the catch and skips it.
-							this.LoadConfiguration();
+							LoadConfiguration();
 						}
 						catch (Exception ex2)
 						{
@@ -468,7 +468,7 @@ public sealed partial class MainForm4 : Form
 					// Reloading happens only after every copy has been tried, so the settings,
 					// menus, string table and autocorrect table read the restored files together.
 					MessageBox.Show(LocalizedText.RestoreCompletedMessage(), VolumeInfo.GetCaption());
-					this.LoadSettings();
+					LoadSettings();
 					this.UpdateViewMenu();
 					this.RefreshRecentMenu();
 					StringTable2.Reload();
@@ -539,7 +539,7 @@ public sealed partial class MainForm4 : Form
 		// strip, so every menu caption must carry a ten-character prefix; a shorter caption throws
 		// ArgumentOutOfRangeException here, before the try blocks.
 		DocumentEditorForm.SetPendingFileName(DocumentEditorForm.GetPendingFileName().Remove(0, 10).Trim());
-		if (File.Exists(AppUtilities.AppDataFolder2() + "\\Export\\" + DocumentEditorForm.GetPendingFileName() + ".rtf"))
+		if (File.Exists(AppUtilities.AppDataFolder2() + StringTable.GetString(-416826806) + DocumentEditorForm.GetPendingFileName() + StringTable.GetString(-416826822)))
 		{
 			if (this.documentEditor.IsSelectionInHeaderOrFooter)
 			{
@@ -553,8 +553,8 @@ public sealed partial class MainForm4 : Form
 			if (flag)
 			{
 				this.ResetEditor();
-				this.SetLastInfo("");
-				if (DocumentEditorForm2.GetTemplateName() == "1")
+				SetLastInfo("");
+				if (DocumentEditorForm2.GetTemplateName() == StringTable.GetString(-417093443))
 				{
 					try
 					{
@@ -570,11 +570,11 @@ public sealed partial class MainForm4 : Form
 			{
 				if (flag)
 				{
-					this.documentEditor.Document.AppendRtfText(AppUtilities.ReadFileLines(AppUtilities.AppDataFolder2() + "\\Export\\" + DocumentEditorForm.GetPendingFileName() + ".rtf"), InsertOptions.KeepSourceFormatting);
+					this.documentEditor.Document.AppendRtfText(AppUtilities.ReadFileLines(AppUtilities.AppDataFolder2() + StringTable.GetString(-416826806) + DocumentEditorForm.GetPendingFileName() + StringTable.GetString(-416826822)), InsertOptions.KeepSourceFormatting);
 				}
 				else
 				{
-					this.documentEditor.Document.InsertRtfText(this.documentEditor.Document.CaretPosition, AppUtilities.ReadFileLines(AppUtilities.AppDataFolder2() + "\\Export\\" + DocumentEditorForm.GetPendingFileName() + ".rtf"), InsertOptions.KeepSourceFormatting);
+					this.documentEditor.Document.InsertRtfText(this.documentEditor.Document.CaretPosition, AppUtilities.ReadFileLines(AppUtilities.AppDataFolder2() + StringTable.GetString(-416826806) + DocumentEditorForm.GetPendingFileName() + StringTable.GetString(-416826822)), InsertOptions.KeepSourceFormatting);
 				}
 			}
 			catch (Exception ex2)
@@ -583,7 +583,7 @@ public sealed partial class MainForm4 : Form
 			}
 			// The saved primary block is appended only when the editor started empty, so inserting
 			// into an existing document never adds a second copy.
-			if (flag && this.GetUserName() == "1")
+			if (flag && GetUserName() == StringTable.GetString(-417093443))
 			{
 				// The caret is moved to the end and a paragraph appended first, so the saved block
 				// starts on its own line after the inserted text.
@@ -595,15 +595,15 @@ public sealed partial class MainForm4 : Form
 			// template, the inserted block and the saved block are all filled.
 			this.ReplaceFieldPlaceholders();
 			this.MainTabs.SelectedTab = this.mainTabPage;
-			// The copy or export step runs only when this setting is not "0"; the template setting
+			// The copy or export step runs only when this setting is not "no"; the template setting
 			// wins over the footer setting, and plain select-and-copy is the fallback.
-			if (this.GetIconPath() != "0")
+			if (GetIconPath() != StringTable.GetString(-417081370))
 			{
-				if (this.GetTemplate() == "1")
+				if (GetTemplate() == StringTable.GetString(-417093443))
 				{
 					this.ExportHtmlToFile();
 				}
-				else if (this.GetFooter() == "1")
+				else if (GetFooter() == StringTable.GetString(-417093443))
 				{
 					this.CopyAllToClipboard();
 				}
@@ -625,22 +625,22 @@ public sealed partial class MainForm4 : Form
 	{
 		// A primary block must be chosen in settings before anything is loaded; blank or
 		// whitespace counts as not set.
-		if (string.IsNullOrWhiteSpace(this.GetRegion()))
+		if (string.IsNullOrWhiteSpace(GetRegion()))
 		{
 			MessageBox.Show("Select primary signature in settings form", VolumeInfo.GetCaption(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			return;
 		}
-		this.LoadRecentFiles();
+		LoadRecentFiles();
 		try
 		{
-			if (this.GetPendingItems().Count > 0)
+			if (GetPendingItems().Count > 0)
 			{
-				foreach (string text in this.GetPendingItems())
+				foreach (string text in GetPendingItems())
 				{
 					// Only files whose name without extension equals the chosen primary block are
 					// appended; a duplicate match in another folder or extension is appended
 					// again.
-					if (Path.GetFileNameWithoutExtension(text) == this.GetRegion())
+					if (Path.GetFileNameWithoutExtension(text) == GetRegion())
 					{
 						string text2 = string.Empty;
 						using (StreamReader streamReader = new StreamReader(text))
@@ -732,70 +732,70 @@ public sealed partial class MainForm4 : Form
 		// Each preset stores its number, rewrites the report without the extra flag and refreshes
 		// the view menu so the check mark follows the choice.
 		DocumentEditorForm2.SetUserName("1");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset2(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("2");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset3(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("3");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset4(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("4");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset5(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("5");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset6(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("6");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset7(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("7");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset8(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("8");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset9(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName("9");
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
 	private void ApplyPreset10(object sender, EventArgs e)
 	{
 		DocumentEditorForm2.SetUserName(StringTable.GetString(-417165451));
-		this.WriteSystemReport(false);
+		WriteSystemReport(false);
 		this.UpdateViewMenu();
 	}
 
@@ -871,16 +871,25 @@ public sealed partial class MainForm4 : Form
 				PreserveWhitespace = true
 			};
 			xmlDocument.Load(AppUtilities.AppDataFolder2() + StringTable.GetString(-416868849));
-			MainWindow.SetSavedKey(AppUtilities.GetXmlNodeText(xmlDocument, "RmSettingsParameter", "0"));
-			MainForm4.SetSortOrder(AppUtilities.GetXmlNodeText(xmlDocument, "PrimarySignature", "1"));
-			MainWindow.SetSavedNote(AppUtilities.GetXmlNodeText(xmlDocument, "PrimaryDisclaimer", string.Empty));
+			MainWindow.SetSavedKey(AppUtilities.GetXmlNodeText(xmlDocument, StringTable.GetString(-416906196) + "/" + StringTable.GetString(-416906230), "0"));
+			MainForm4.SetSortOrder(AppUtilities.GetXmlNodeText(xmlDocument, StringTable.GetString(-416906196) + "/" + StringTable.GetString(-416905260), "1"));
+			MainWindow.SetSavedNote(AppUtilities.GetXmlNodeText(xmlDocument, StringTable.GetString(-416906196) + "/" + StringTable.GetString(-416905289), string.Empty));
 			// When the key is missing the default is the stored size divided by the current DPI,
 			// so the saved ratio does not depend on the display scale.
-			MainForm4.WidthRatio = AppUtilities.GetXmlNodeText(xmlDocument, "TabRightKey", (MainForm4.savedWidth / AppUtilities.GetDpi(dataForm)).ToString(new CultureInfo("bkv")));
-			MainForm4.HeightRatio = AppUtilities.GetXmlNodeText(xmlDocument, "TabRightValue", (MainForm4.savedHeight / AppUtilities.GetDpi(dataForm)).ToString(new CultureInfo("bkv")));
+			try
+			{
+				MainForm4.WidthRatio = AppUtilities.GetXmlNodeText(xmlDocument, StringTable.GetString(-416906196) + "/" + StringTable.GetString(-416905343), (MainForm4.savedWidth / AppUtilities.GetDpi(dataForm)).ToString(new CultureInfo("bkv")));
+				MainForm4.HeightRatio = AppUtilities.GetXmlNodeText(xmlDocument, StringTable.GetString(-416906196) + "/" + StringTable.GetString(-416905355), (MainForm4.savedHeight / AppUtilities.GetDpi(dataForm)).ToString(new CultureInfo("bkv")));
+			}
+			catch (CultureNotFoundException ex)
+			{
+				// Where the culture is missing the ratios stay unread and the settings after them
+				// still load.
+				AppUtilities.WriteLog(LocalizedText.ErrorLogPrefix() + ex.Message);
+			}
 			// The flag is true unless the node holds exactly "1", so a missing node also gives
 			// true.
-			MainForm4.IsFlagSet = !string.Equals(AppUtilities.GetXmlNodeText(xmlDocument, "FlagOmHeader", string.Empty), "1", StringComparison.Ordinal);
+			MainForm4.IsFlagSet = !string.Equals(AppUtilities.GetXmlNodeText(xmlDocument, StringTable.GetString(-416906196) + "/" + StringTable.GetString(-416875655), string.Empty), "1", StringComparison.Ordinal);
 			MainForm4.InitializeLicenseState(xmlDocument);
 		}
 		catch (Exception ex)

@@ -19,12 +19,9 @@ using System.Drawing.Drawing2D;
 using DevExpress.LookAndFeel;
 using System.ComponentModel.Design;
 using DevExpress.XtraRichEdit;
-using DevExpress.Skins;
 using System.Media;
 using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraSpellChecker;
-using DevExpress.SpellChecker;
 using Microsoft.VisualBasic;
 using System.Linq;
 using System.Security.AccessControl;
@@ -33,7 +30,6 @@ using System.Numerics;
 using MathNet.Numerics.LinearAlgebra.Double;
 using DevExpress.XtraRichEdit.API.Native;
 using System.ComponentModel.Design.Serialization;
-using DevExpress.Drawing;
 
 public sealed partial class MainForm4 : Form
 {
@@ -740,5 +736,28 @@ public sealed partial class MainForm4 : Form
 			// failure stay where they are.
 			AppUtilities.WriteLog(LocalizedText.GetErrorPrefix() + ex.Message);
 		}
+	}
+
+	/// <summary>
+	/// Draws the tab strips again after pages moved between them; the main page stays selected
+	/// when the selected page was moved away.
+	/// </summary>
+	private void RefreshMainTabs()
+	{
+		if (MainTabs.SelectedTab == null && MainTabs.TabPages.Count > 0)
+		{
+			MainTabs.SelectedTab = mainTabPage;
+		}
+		MainTabs.Invalidate();
+		ExtraTabControl.Invalidate();
+	}
+
+	/// <summary>
+	/// After a data folder was restored, the template menu lists the restored templates.
+	/// </summary>
+	private void RefreshAfterRestore()
+	{
+		RefreshDocumentList();
+		RefreshRecentMenu();
 	}
 }

@@ -6,13 +6,13 @@ public sealed partial class MainForm7 : Form
 {
     /// <summary>
     /// Precondition: the form found under this name in Application.OpenForms must be open and be a
-    /// MainForm4. The "as" cast yields null otherwise, and the call on it fails before CloseForm
-    /// runs. The owner is notified first so it updates its state while this form still exists.
+    /// MainForm4. The "as" cast yields null otherwise, and the call on it fails before the reset
+    /// runs. The owner is notified first, then the form puts itself back to its starting state.
     /// </summary>
     private void CloseOpenChildForm(object sender, EventArgs e)
     {
         (Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).OnChildFormClosed();
-        CloseForm();
+        ResetToDefaults();
     }
 
     /// <summary>
@@ -331,6 +331,94 @@ public sealed partial class MainForm7 : Form
         // The start date goes back 180 days from the local clock, keeping the time of day. For
         // example, if it is 10:00 on day 200, the start becomes 10:00 on day 20.
         datePicker.Value = DateTime.Now.AddDays(-180.0);
+    }
+
+    /// <summary>
+    /// Puts the form back as it starts: each choice group on its starting entry, every option
+    /// unchecked, the amounts on their starting values, the name cleared, the overlay hidden, and
+    /// then the filters, section toggles and scroll position as on loading. MainForm4's reset-all
+    /// and the form's own reset after a report call it.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        choiceRadio03.Checked = true;
+        choiceRadio04.Checked = true;
+        choiceRadio07.Checked = true;
+        choiceRadio11.Checked = true;
+        choiceRadio15.Checked = true;
+        choiceRadio18.Checked = true;
+        choiceRadio22.Checked = true;
+        choiceRadio25.Checked = true;
+        choiceRadio29.Checked = true;
+        choiceRadio32.Checked = true;
+        choiceRadio35.Checked = true;
+        choiceRadio38.Checked = true;
+        choiceRadio41.Checked = true;
+        choiceRadio44.Checked = true;
+        choiceRadio47.Checked = true;
+        choiceRadio49.Checked = true;
+        choiceRadio52.Checked = true;
+        choiceRadio56.Checked = true;
+        choiceRadio60.Checked = true;
+        choiceRadio63.Checked = true;
+        choiceRadio67.Checked = true;
+        choiceRadio70.Checked = true;
+        choiceRadio74.Checked = true;
+        choiceRadio77.Checked = true;
+        choiceRadio80.Checked = true;
+        choiceRadio83.Checked = true;
+        choiceRadio86.Checked = true;
+        choiceRadio89.Checked = true;
+        choiceRadio92.Checked = true;
+        choiceRadio96.Checked = true;
+        optionCheck01.Checked = false;
+        optionCheck02.Checked = false;
+        optionCheck03.Checked = false;
+        optionCheck04.Checked = false;
+        optionCheck05.Checked = false;
+        optionCheck06.Checked = false;
+        optionCheck07.Checked = false;
+        optionCheck08.Checked = false;
+        optionCheck09.Checked = false;
+        optionCheck10.Checked = false;
+        optionCheck11.Checked = false;
+        optionCheck12.Checked = false;
+        optionCheck13.Checked = false;
+        optionCheck14.Checked = false;
+        optionCheck15.Checked = false;
+        optionCheck16.Checked = false;
+        optionCheck17.Checked = false;
+        optionCheck18.Checked = false;
+        optionCheck19.Checked = false;
+        optionCheck20.Checked = false;
+        optionCheck21.Checked = false;
+        optionCheck22.Checked = false;
+        optionCheck23.Checked = false;
+        optionCheck24.Checked = false;
+        optionCheck25.Checked = false;
+        optionCheck26.Checked = false;
+        optionCheck27.Checked = false;
+        optionCheck28.Checked = false;
+        optionCheck29.Checked = false;
+        optionCheck31.Checked = false;
+        optionCheck32.Checked = false;
+        optionCheck33.Checked = false;
+        optionCheck35.Checked = false;
+        optionCheck36.Checked = false;
+        optionCheck37.Checked = false;
+        optionCheck75.Checked = false;
+        optionCheck76.Checked = false;
+        optionCheck77.Checked = false;
+        optionCheck78.Checked = false;
+        optionCheck79.Checked = false;
+        optionCheck80.Checked = false;
+        optionCheck81.Checked = false;
+        optionCheck82.Checked = false;
+        ApplyDisplayFormat();
+        nameInput.Clear();
+        HideNaPanel();
+        ResetFiltersToDefault(null, null);
+        sectionPanel01.VerticalScroll.Value = 0;
     }
 
     /// <summary>

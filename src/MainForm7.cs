@@ -681,6 +681,73 @@ public sealed partial class MainForm7 : Form
         SettingValue15 = value;
     }
 
+
+    // The report code reads the settings under these names; MainForm4 loads them under OptionNN
+    // (MainForm4.6.cs) and rbo..rcc (MainForm4.13.cs). All are the fifteen values above:
+    // OptionNN and the NNth of rbo..rcc are SettingValueNN. Setting 10 is the bullet mode that
+    // MainForm4 turns into the bullet (setting 11).
+    private static string GetDetailSummaryB() => SettingValue1;
+    private static string GetExtraSummaryB() => SettingValue2;
+    private static string GetExtraSummaryA() => SettingValue3;
+    private static string GetDetailSummaryA() => SettingValue4;
+    private static string GetNormalImpression() => SettingValue5;
+    private static string GetOrganName() => SettingValue6;
+    private static string GetAdditionalImpression() => SettingValue7;
+    private static string GetImpressionMode() => SettingValue8;
+    private static string GetSectionList() => SettingValue9;
+    private static string GetBullet() => SettingValue11;
+    private static string GetThirdTitle() => SettingValue12;
+    private static string GetSecondTitle() => SettingValue13;
+    private static string GetFirstTitle() => SettingValue14;
+    private static string GetHeaderMode() => SettingValue15;
+
+    public static void Option01(string value) => SettingValue1 = value;
+    public static void Option02(string value) => SettingValue2 = value;
+    public static void Option03(string value) => SettingValue3 = value;
+    public static void Option04(string value) => SettingValue4 = value;
+    public static void Option05(string value) => SettingValue5 = value;
+    public static void Option06(string value) => SettingValue6 = value;
+    public static void Option07(string value) => SettingValue7 = value;
+    public static void Option08(string value) => SettingValue8 = value;
+    public static void Option09(string value) => SettingValue9 = value;
+    public static void Option10(string value) => SettingValue10 = value;
+    public static void Option11(string value) => SettingValue11 = value;
+    public static void Option12(string value) => SettingValue12 = value;
+    public static void Option13(string value) => SettingValue13 = value;
+    public static void Option14(string value) => SettingValue14 = value;
+    public static void Option15(string value) => SettingValue15 = value;
+    public static string Option09() => SettingValue9;
+    public static string Option10() => SettingValue10;
+    public static void rbo(string value) => SettingValue1 = value;
+    public static void rbp(string value) => SettingValue2 = value;
+    public static void rbq(string value) => SettingValue3 = value;
+    public static void rbr(string value) => SettingValue4 = value;
+    public static void rbs(string value) => SettingValue5 = value;
+    public static void rbt(string value) => SettingValue6 = value;
+    public static void rbu(string value) => SettingValue7 = value;
+    public static void rbv(string value) => SettingValue8 = value;
+    public static void rbw(string value) => SettingValue9 = value;
+    public static void rbx(string value) => SettingValue10 = value;
+    public static void rby(string value) => SettingValue11 = value;
+    public static void rbz(string value) => SettingValue12 = value;
+    public static void rca(string value) => SettingValue13 = value;
+    public static void rcb(string value) => SettingValue14 = value;
+    public static void rcc(string value) => SettingValue15 = value;
+    public static string rbo() => SettingValue1;
+    public static string rbp() => SettingValue2;
+    public static string rbq() => SettingValue3;
+    public static string rbr() => SettingValue4;
+    public static string rbs() => SettingValue5;
+    public static string rbt() => SettingValue6;
+    public static string rbu() => SettingValue7;
+    public static string rbv() => SettingValue8;
+    public static string rbw() => SettingValue9;
+    public static string rbx() => SettingValue10;
+    public static string rbz() => SettingValue12;
+    public static string rca() => SettingValue13;
+    public static string rcb() => SettingValue14;
+    public static string rcc() => SettingValue15;
+
     #endregion Properties
 
     #region Private Methods

@@ -538,4 +538,579 @@ public sealed partial class MainForm8 : Form
 		yqi();
 		ScrollHost.VerticalScroll.Value = (ScrollHost.VerticalScroll.Value = 0);
 	}
+
+	/// <summary>
+	/// Each section box folds and unfolds the panel it heads.
+	/// </summary>
+	private void OptionCheck32Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck33Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck34Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck35Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck36Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck37Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck38Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	private void OptionCheck39Changed(object sender, EventArgs e)
+	{
+		AppUtilities.ToggleCheckBoxPanel(sender);
+	}
+
+	/// <summary>
+	/// Every spinner hands its change to the shared numeric-box handler.
+	/// </summary>
+	private void Spin01Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin02Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin03Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin04Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin05Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin06Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin07Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin08Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin09Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin10Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin11Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin12Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin13Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin14Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin15Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin16Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin17Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin18Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin19Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	private void Spin20Changed(object sender, EventArgs e)
+	{
+		AppUtilities.HandleOptionEvent(sender, e);
+	}
+
+	/// <summary>
+	/// Radios 04 and 05 (and 09 and 10 on the other side) choose between the plain line and the two
+	/// chosen lists, which only the second radio enables.
+	/// </summary>
+	private void RadioOption04Changed(object sender, EventArgs e)
+	{
+		UpdateFirstChoiceLists();
+	}
+
+	private void RadioOption05Changed(object sender, EventArgs e)
+	{
+		UpdateFirstChoiceLists();
+	}
+
+	private void RadioOption09Changed(object sender, EventArgs e)
+	{
+		UpdateSecondChoiceLists();
+	}
+
+	private void RadioOption10Changed(object sender, EventArgs e)
+	{
+		UpdateSecondChoiceLists();
+	}
+
+	private void UpdateFirstChoiceLists()
+	{
+		Choice09.Enabled = RadioOption05.Checked;
+		Choice10.Enabled = RadioOption05.Checked;
+	}
+
+	private void UpdateSecondChoiceLists()
+	{
+		Choice19.Enabled = RadioOption10.Checked;
+		Choice20.Enabled = RadioOption10.Checked;
+	}
+
+	/// <summary>
+	/// Radios 01 to 03 (06 to 08 on the other side): the size option is open to the second and third
+	/// radio, the marker list to the third only; the size spinner follows its option.
+	/// </summary>
+	private void RadioOption01Changed(object sender, EventArgs e)
+	{
+		UpdateFirstSizeOptions();
+	}
+
+	private void RadioOption02Changed(object sender, EventArgs e)
+	{
+		UpdateFirstSizeOptions();
+	}
+
+	private void RadioOption03Changed(object sender, EventArgs e)
+	{
+		UpdateFirstSizeOptions();
+	}
+
+	private void RadioOption06Changed(object sender, EventArgs e)
+	{
+		UpdateSecondSizeOptions();
+	}
+
+	private void RadioOption07Changed(object sender, EventArgs e)
+	{
+		UpdateSecondSizeOptions();
+	}
+
+	private void RadioOption08Changed(object sender, EventArgs e)
+	{
+		UpdateSecondSizeOptions();
+	}
+
+	private void UpdateFirstSizeOptions()
+	{
+		OptionCheck02.Enabled = RadioOption02.Checked || RadioOption03.Checked;
+		Choice21.Enabled = RadioOption02.Checked;
+		OptionCheck02Changed(null, null);
+	}
+
+	private void UpdateSecondSizeOptions()
+	{
+		OptionCheck14.Enabled = RadioOption07.Checked || RadioOption08.Checked;
+		Choice22.Enabled = RadioOption08.Checked;
+		OptionCheck14Changed(null, null);
+	}
+
+	private void OptionCheck02Changed(object sender, EventArgs e)
+	{
+		Spin03.Enabled = OptionCheck02.Enabled && OptionCheck02.Checked;
+		UnitCaption2.Enabled = OptionCheck02.Enabled && OptionCheck02.Checked;
+	}
+
+	private void OptionCheck14Changed(object sender, EventArgs e)
+	{
+		Spin13.Enabled = OptionCheck14.Enabled && OptionCheck14.Checked;
+		UnitCaption6.Enabled = OptionCheck14.Enabled && OptionCheck14.Checked;
+	}
+
+	/// <summary>
+	/// The closing radios: 11 takes the date, 12 the date and the text, 13 and 14 neither.
+	/// </summary>
+	private void RadioOption11Changed(object sender, EventArgs e)
+	{
+		UpdateClosingInputs();
+	}
+
+	private void RadioOption12Changed(object sender, EventArgs e)
+	{
+		UpdateClosingInputs();
+	}
+
+	private void RadioOption13Changed(object sender, EventArgs e)
+	{
+		UpdateClosingInputs();
+	}
+
+	private void RadioOption14Changed(object sender, EventArgs e)
+	{
+		UpdateClosingInputs();
+	}
+
+	private void UpdateClosingInputs()
+	{
+		OptionCheck23.Enabled = RadioOption11.Checked || RadioOption12.Checked;
+		DatePicker.Enabled = RadioOption11.Checked || RadioOption12.Checked;
+		InputText.Enabled = RadioOption12.Checked;
+	}
+
+	/// <summary>
+	/// A finding box opens the inputs that describe it while it is checked and enabled.
+	/// </summary>
+	private void OptionCheck05Changed(object sender, EventArgs e)
+	{
+		Choice07.Enabled = OptionCheck05.Enabled && OptionCheck05.Checked;
+	}
+
+	private void OptionCheck16Changed(object sender, EventArgs e)
+	{
+		Choice17.Enabled = OptionCheck16.Enabled && OptionCheck16.Checked;
+	}
+
+	private void OptionCheck11Changed(object sender, EventArgs e)
+	{
+		Choice06.Enabled = OptionCheck11.Enabled && OptionCheck11.Checked;
+	}
+
+	private void OptionCheck22Changed(object sender, EventArgs e)
+	{
+		Choice11.Enabled = OptionCheck22.Enabled && OptionCheck22.Checked;
+	}
+
+	private void OptionCheck08Changed(object sender, EventArgs e)
+	{
+		Choice01.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Choice02.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Choice03.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Choice04.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Choice05.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Spin07.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Spin08.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Spin09.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		Spin10.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		FieldLabel05.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		FieldLabel06.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		FieldLabel07.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		UnitCaption4.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		OptionCheck09.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+		OptionCheck10.Enabled = OptionCheck08.Enabled && OptionCheck08.Checked;
+	}
+
+	private void OptionCheck19Changed(object sender, EventArgs e)
+	{
+		Choice12.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Choice13.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Choice14.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Choice15.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Choice16.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Spin17.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Spin18.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Spin19.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		Spin20.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		FieldLabel13.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		FieldLabel14.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		FieldLabel15.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		UnitCaption8.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		OptionCheck20.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+		OptionCheck21.Enabled = OptionCheck19.Enabled && OptionCheck19.Checked;
+	}
+
+	private void OptionCheck25Changed(object sender, EventArgs e)
+	{
+		Spin01.Enabled = OptionCheck25.Checked;
+		Spin02.Enabled = OptionCheck25.Checked;
+		FieldLabel01.Enabled = OptionCheck25.Checked;
+		UnitCaption1.Enabled = OptionCheck25.Checked;
+	}
+
+	private void OptionCheck30Changed(object sender, EventArgs e)
+	{
+		Spin11.Enabled = OptionCheck30.Checked;
+		Spin12.Enabled = OptionCheck30.Checked;
+		FieldLabel09.Enabled = OptionCheck30.Checked;
+		UnitCaption5.Enabled = OptionCheck30.Checked;
+	}
+
+	private void OptionCheck27Changed(object sender, EventArgs e)
+	{
+		OptionCheck01.Enabled = OptionCheck27.Checked;
+	}
+
+	private void OptionCheck31Changed(object sender, EventArgs e)
+	{
+		OptionCheck12.Enabled = OptionCheck31.Checked;
+	}
+
+	/// <summary>
+	/// Boxes 45 and 43 mark a side without its organ: while one is checked, that side's findings,
+	/// measurements and the boxes the report reads only when enabled are closed.
+	/// </summary>
+	private void OptionCheck45Changed(object sender, EventArgs e)
+	{
+		OptionCheck04.Enabled = !OptionCheck45.Checked;
+		OptionCheck05.Enabled = !OptionCheck45.Checked;
+		OptionCheck06.Enabled = !OptionCheck45.Checked;
+		OptionCheck07.Enabled = !OptionCheck45.Checked;
+		OptionCheck08.Enabled = !OptionCheck45.Checked;
+		OptionCheck11.Enabled = !OptionCheck45.Checked;
+		OptionCheck24.Enabled = !OptionCheck45.Checked;
+		Spin04.Enabled = !OptionCheck45.Checked;
+		Spin05.Enabled = !OptionCheck45.Checked;
+		Spin06.Enabled = !OptionCheck45.Checked;
+		Choice08.Enabled = !OptionCheck45.Checked;
+	}
+
+	private void OptionCheck43Changed(object sender, EventArgs e)
+	{
+		OptionCheck15.Enabled = !OptionCheck43.Checked;
+		OptionCheck16.Enabled = !OptionCheck43.Checked;
+		OptionCheck17.Enabled = !OptionCheck43.Checked;
+		OptionCheck18.Enabled = !OptionCheck43.Checked;
+		OptionCheck19.Enabled = !OptionCheck43.Checked;
+		OptionCheck22.Enabled = !OptionCheck43.Checked;
+		OptionCheck28.Enabled = !OptionCheck43.Checked;
+		Spin14.Enabled = !OptionCheck43.Checked;
+		Spin15.Enabled = !OptionCheck43.Checked;
+		Spin16.Enabled = !OptionCheck43.Checked;
+		Choice18.Enabled = !OptionCheck43.Checked;
+	}
+
+	/// <summary>
+	/// Every list starts on its first entry, the status texts follow the volume setting and the
+	/// date starts 180 days back.
+	/// </summary>
+	private void MainFormLoad(object sender, EventArgs e)
+	{
+		Choice01.SelectedIndex = 0;
+		Choice02.SelectedIndex = 0;
+		Choice03.SelectedIndex = 0;
+		Choice04.SelectedIndex = 0;
+		Choice05.SelectedIndex = 0;
+		Choice06.SelectedIndex = 0;
+		Choice07.SelectedIndex = 0;
+		Choice08.SelectedIndex = 0;
+		Choice09.SelectedIndex = 0;
+		Choice10.SelectedIndex = 0;
+		Choice11.SelectedIndex = 0;
+		Choice12.SelectedIndex = 0;
+		Choice13.SelectedIndex = 0;
+		Choice14.SelectedIndex = 0;
+		Choice15.SelectedIndex = 0;
+		Choice16.SelectedIndex = 0;
+		Choice17.SelectedIndex = 0;
+		Choice18.SelectedIndex = 0;
+		Choice19.SelectedIndex = 0;
+		Choice20.SelectedIndex = 0;
+		Choice21.SelectedIndex = 0;
+		Choice22.SelectedIndex = 0;
+		DatePicker.Value = DateTime.Now.AddDays(-180.0);
+	}
+
+	/// <summary>
+	/// Loads the program's settings, sets the spinners up for the template they name when it differs
+	/// from the one last applied, and shows the volume status texts.
+	/// </summary>
+	private void yqh()
+	{
+		MainForm4.LoadSettings();
+		if (selectedUnit != MainForm4.GetTemplatePath())
+		{
+			ApplyUnitSettings();
+		}
+		UpdateStatusLabels();
+	}
+
+	/// <summary>
+	/// Checks the section boxes that ClearCheckBoxes clears, so every section is folded.
+	/// </summary>
+	private void yqi()
+	{
+		OptionCheck36.Checked = true;
+		OptionCheck32.Checked = true;
+		OptionCheck37.Checked = true;
+		OptionCheck33.Checked = true;
+		OptionCheck38.Checked = true;
+		OptionCheck34.Checked = true;
+		OptionCheck35.Checked = true;
+		OptionCheck39.Checked = true;
+	}
+
+	/// <summary>
+	/// True when the report is blocked for the configured signature; the user has been warned.
+	/// </summary>
+	private static bool IsInputInvalid()
+	{
+		if (string.Equals(MainForm4.GetSignature(), StringTable.dqf(-417079415), StringComparison.OrdinalIgnoreCase))
+		{
+			MessageBox.Show(StringTable.dqf(-417117909), StringTable.dqf(-417133728), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			return true;
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// Opens the tab's settings dialog. The wait cursor covers its construction; ShowDialog returns
+	/// when it closes.
+	/// </summary>
+	private void HelpButtonClick(object sender, EventArgs e)
+	{
+		Cursor.Current = Cursors.WaitCursor;
+		OptionsForm5 dialog = new OptionsForm5();
+		dialog.ShowDialog();
+	}
+
+	/// <summary>
+	/// The panel takes focus when clicked, so the wheel scrolls it.
+	/// </summary>
+	private void ScrollHostClick(object sender, EventArgs e)
+	{
+		(sender as Panel).Focus();
+	}
+
+	/// <summary>
+	/// The owner is notified first, then the form puts itself back to its starting state.
+	/// </summary>
+	private void ResetButtonClick(object sender, EventArgs e)
+	{
+		(Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).ykt();
+		ResetToDefaults();
+	}
+
+	/// <summary>
+	/// Puts the form back as it starts: every finding as the view sets it, each list on its first
+	/// entry, the spinners on their starting values, the text cleared, the pop-up hidden and every
+	/// section unfolded at the top. MainForm4's reset-all and the form's own reset call it.
+	/// </summary>
+	public void ResetToDefaults()
+	{
+		OptionCheck01.Checked = false;
+		OptionCheck02.Checked = false;
+		OptionCheck03.Checked = false;
+		OptionCheck04.Checked = false;
+		OptionCheck05.Checked = false;
+		OptionCheck06.Checked = false;
+		OptionCheck07.Checked = false;
+		OptionCheck08.Checked = false;
+		OptionCheck09.Checked = false;
+		OptionCheck10.Checked = false;
+		OptionCheck11.Checked = false;
+		OptionCheck12.Checked = false;
+		OptionCheck13.Checked = false;
+		OptionCheck14.Checked = false;
+		OptionCheck15.Checked = false;
+		OptionCheck16.Checked = false;
+		OptionCheck17.Checked = false;
+		OptionCheck18.Checked = false;
+		OptionCheck19.Checked = false;
+		OptionCheck20.Checked = false;
+		OptionCheck21.Checked = false;
+		OptionCheck22.Checked = false;
+		OptionCheck23.Checked = false;
+		OptionCheck24.Checked = false;
+		OptionCheck25.Checked = false;
+		OptionCheck26.Checked = false;
+		OptionCheck27.Checked = false;
+		OptionCheck28.Checked = false;
+		OptionCheck29.Checked = false;
+		OptionCheck30.Checked = false;
+		OptionCheck31.Checked = false;
+		OptionCheck43.Checked = false;
+		OptionCheck44.Checked = false;
+		OptionCheck45.Checked = false;
+		OptionCheck46.Checked = false;
+		OptionCheck04.Checked = true;
+		OptionCheck15.Checked = true;
+		OptionCheck24.Checked = true;
+		OptionCheck28.Checked = true;
+		RadioOption01.Checked = true;
+		RadioOption04.Checked = true;
+		RadioOption06.Checked = true;
+		RadioOption09.Checked = true;
+		RadioOption13.Checked = true;
+		Choice01.SelectedIndex = 0;
+		Choice02.SelectedIndex = 0;
+		Choice03.SelectedIndex = 0;
+		Choice04.SelectedIndex = 0;
+		Choice05.SelectedIndex = 0;
+		Choice06.SelectedIndex = 0;
+		Choice07.SelectedIndex = 0;
+		Choice08.SelectedIndex = 0;
+		Choice09.SelectedIndex = 0;
+		Choice10.SelectedIndex = 0;
+		Choice11.SelectedIndex = 0;
+		Choice12.SelectedIndex = 0;
+		Choice13.SelectedIndex = 0;
+		Choice14.SelectedIndex = 0;
+		Choice15.SelectedIndex = 0;
+		Choice16.SelectedIndex = 0;
+		Choice17.SelectedIndex = 0;
+		Choice18.SelectedIndex = 0;
+		Choice19.SelectedIndex = 0;
+		Choice20.SelectedIndex = 0;
+		Choice21.SelectedIndex = 0;
+		Choice22.SelectedIndex = 0;
+		InputText.Clear();
+		ApplyUnitSettings();
+		DatePicker.Value = DateTime.Now.AddDays(-180.0);
+		PopupPanel.Visible = false;
+		ClearCheckBoxes();
+		ScrollHost.VerticalScroll.Value = 0;
+	}
 }

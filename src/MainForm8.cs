@@ -3,8 +3,8 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using MathNet.Numerics;
-using TabOrder;
 using Thread = System.Threading.Thread;
+using Control = System.Windows.Forms.Control;
 
 public sealed partial class MainForm8 : Form
 {
@@ -1151,15 +1151,15 @@ public sealed partial class MainForm8 : Form
 		(Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).yhk(StringTable.dqf(-416989959));
 		// Focus is moved off the input controls after the report is handed to the main window.
 		PopupAnchor.Focus();
-		// Depending on GetComments, ProcessReport runs automatically or only after a Yes answer to
+		// Depending on GetComments, the reset runs automatically or only after a Yes answer to
 		// the confirmation. Any other value skips it.
 		if (MainForm4.GetComments() == StringTable.dqf(-417106214))
 		{
-			ProcessReport(null, null);
+			ResetButtonClick(null, null);
 		}
 		if (MainForm4.GetComments() == StringTable.dqf(-417106233) && AppUtilities.ConfirmYesNo())
 		{
-			ProcessReport(null, null);
+			ResetButtonClick(null, null);
 		}
 	}
 }

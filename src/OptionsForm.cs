@@ -7,6 +7,8 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 
 	private bool promptOnExit;
 
+	private readonly System.Collections.Generic.Dictionary<Control, object> defaultValues = new System.Collections.Generic.Dictionary<Control, object>();
+
 	private System.ComponentModel.IContainer components;
 
 	private System.Windows.Forms.Button exportButton;
@@ -420,7 +422,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 	public OptionsForm()
 	{
 		// Controls must be created first, because every later step uses them.
-		jyr();
+		InitializeComponent();
 		base.Icon = AppResources.xwe();
 		FormTitleBar.so(this, StringTable.dqf(-417210398), AppResources.xwe().ToBitmap());
 		// Tab order runs across each row before moving down, following the layout rather than
@@ -1016,5 +1018,895 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		// dialog closes in every case except a failed range check.
 		isModified = false;
 		Close();
+	}
+
+	/// <summary>
+	/// The "on" flag text that ConfirmAndSave stores for a ticked option.
+	/// </summary>
+	private static bool IsOn(string value)
+	{
+		return value == StringTable.dqf(-417093443);
+	}
+
+	/// <summary>
+	/// Ticks each box whose piece (a string id) appears in the stored list, the way ConfirmAndSave
+	/// built vwh, vwi and vwj from the same pieces.
+	/// </summary>
+	private static void LoadPieces(string list, CheckBox[] boxes, int[] pieces)
+	{
+		for (int i = 0; i < boxes.Length; i++)
+		{
+			boxes[i].Checked = (list ?? string.Empty).Contains(StringTable.dqf(pieces[i]));
+		}
+	}
+
+	/// <summary>
+	/// Refills a list box from a list that ConfirmAndSave joined with the separator.
+	/// </summary>
+	private static void LoadItems(ListBox listBox, string list)
+	{
+		listBox.Items.Clear();
+		foreach (string item in (list ?? string.Empty).Split(new string[] { StringTable.dqf(-417080001) }, StringSplitOptions.RemoveEmptyEntries))
+		{
+			listBox.Items.Add(item);
+		}
+	}
+
+	/// <summary>
+	/// Shows a stored limit in its spinner; a value that does not parse, or lies outside the
+	/// spinner's range, leaves the spinner as it is.
+	/// </summary>
+	private static void LoadLimit(NumericUpDown upDown, string value)
+	{
+		decimal number;
+		if (decimal.TryParse(value, out number) && number >= upDown.Minimum && number <= upDown.Maximum)
+		{
+			upDown.Value = number;
+		}
+	}
+
+	/// <summary>
+	/// Remembers the value each input has in the view, which the defaults button puts back.
+	/// </summary>
+	private void RememberDefaults(Control parent)
+	{
+		foreach (Control control in parent.Controls)
+		{
+			if (control is CheckBox)
+			{
+				defaultValues[control] = ((CheckBox)control).Checked;
+			}
+			else if (control is RadioButton)
+			{
+				defaultValues[control] = ((RadioButton)control).Checked;
+			}
+			else if (control is TextBox)
+			{
+				defaultValues[control] = control.Text;
+			}
+			else if (control is NumericUpDown)
+			{
+				defaultValues[control] = ((NumericUpDown)control).Value;
+			}
+			else if (control is ComboBox)
+			{
+				defaultValues[control] = ((ComboBox)control).SelectedIndex;
+			}
+			RememberDefaults(control);
+		}
+	}
+
+	/// <summary>
+	/// Fills the dialog with the settings ReportForm3 holds, the reverse of ConfirmAndSave, and
+	/// loads the two templates it saved. The values the view starts with are kept first as the
+	/// defaults.
+	/// </summary>
+	private void OptionsForm_Shown(object sender, EventArgs e)
+	{
+		if (defaultValues.Count == 0)
+		{
+			RememberDefaults(this);
+		}
+		titleBox.Text = ReportForm3.vvm();
+		textBox07.Text = ReportForm3.vvn();
+		valueBox22.Text = ReportForm3.vvo();
+		textBox06.Text = ReportForm3.vvp();
+		valueBox20.Text = ReportForm3.vva();
+		valueBox21.Text = ReportForm3.vvb();
+		valueBox19.Text = ReportForm3.vvc();
+		valueBox18.Text = ReportForm3.vvj();
+		valueBox17.Text = ReportForm3.vvr();
+		valueBox16.Text = ReportForm3.vvq();
+		valueBox15.Text = ReportForm3.vvs();
+		valueBox14.Text = ReportForm3.vvg();
+		valueBox13.Text = ReportForm3.vvk();
+		valueBox12.Text = ReportForm3.vvh();
+		valueBox11.Text = ReportForm3.vvl();
+		valueBox10.Text = ReportForm3.vvd();
+		valueBox06.Text = ReportForm3.StoredText26();
+		valueBox05.Text = ReportForm3.StoredText25();
+		valueBox04.Text = ReportForm3.StoredText30();
+		valueBox03.Text = ReportForm3.StoredText29();
+		valueBox02.Text = ReportForm3.StoredText28();
+		valueBox01.Text = ReportForm3.StoredText27();
+		yesOptionCheck01.Checked = IsOn(ReportForm3.vvz());
+		choiceRadio04.Checked = true;
+		choiceRadio03.Checked = ReportForm3.vvy() == StringTable.dqf(-417210424);
+		choiceRadio06.Checked = ReportForm3.vvy() == StringTable.dqf(-417210438);
+		choiceRadio05.Checked = ReportForm3.vvy() == StringTable.dqf(-417210453);
+		choiceRadio07.Checked = true;
+		choiceRadio08.Checked = ReportForm3.StoredText24() == StringTable.dqf(-417210476);
+		flagCheck01.Checked = IsOn(ReportForm3.vuy());
+		flagCheck02.Checked = IsOn(ReportForm3.vux());
+		flagCheck03.Checked = IsOn(ReportForm3.StoredText21());
+		flagCheck07.Checked = IsOn(ReportForm3.StoredText19());
+		flagCheck06.Checked = IsOn(ReportForm3.StoredText18());
+		flagCheck05.Checked = IsOn(ReportForm3.StoredText17());
+		flagCheck08.Checked = IsOn(ReportForm3.StoredText20());
+		flagCheck09.Checked = IsOn(ReportForm3.StoredText22());
+		choiceRadio09.Checked = true;
+		choiceRadio10.Checked = ReportForm3.vwe() == StringTable.dqf(-417210487);
+		modeBox.SelectedIndex = ReportForm3.vwd() == StringTable.dqf(-417166877) ? 1 : 0;
+		flagCheck04.Checked = IsOn(ReportForm3.vwk());
+		flagCheck11.Checked = IsOn(ReportForm3.vwl());
+		flagCheck10.Checked = IsOn(ReportForm3.StoredText01());
+		rangeCheck.Checked = IsOn(ReportForm3.vuz());
+		LoadLimit(minRangeUpDown01, ReportForm3.vwb());
+		LoadLimit(maxRangeUpDown01, ReportForm3.vwa());
+		LoadLimit(minRangeUpDown02, ReportForm3.StoredText03());
+		LoadLimit(maxRangeUpDown02, ReportForm3.StoredText02());
+		LoadLimit(minRangeUpDown03, ReportForm3.StoredText05());
+		LoadLimit(maxRangeUpDown03, ReportForm3.StoredText04());
+		optionCheck42.Checked = IsOn(ReportForm3.StoredText31());
+		subCheck01.Checked = IsOn(ReportForm3.vuq());
+		subCheck03.Checked = IsOn(ReportForm3.vur());
+		subCheck05.Checked = IsOn(ReportForm3.vup());
+		subCheck02.Checked = IsOn(ReportForm3.vuo());
+		subCheck04.Checked = IsOn(ReportForm3.vus());
+		subCheck06.Checked = IsOn(ReportForm3.vut());
+		groupCheck01.Checked = IsOn(ReportForm3.StoredText10());
+		groupCheck03.Checked = IsOn(ReportForm3.StoredText11());
+		groupCheck05.Checked = IsOn(ReportForm3.StoredText09());
+		groupCheck02.Checked = IsOn(ReportForm3.StoredText08());
+		groupCheck04.Checked = IsOn(ReportForm3.StoredText13());
+		groupCheck06.Checked = IsOn(ReportForm3.StoredText16());
+		groupCheck07.Checked = IsOn(ReportForm3.StoredText12());
+		choiceRadio02.Checked = true;
+		choiceRadio01.Checked = IsOn(ReportForm3.StoredText06());
+		optionCheck02.Checked = IsOn(ReportForm3.vuu());
+		optionCheck39.Checked = IsOn(ReportForm3.vuw());
+		optionCheck40.Checked = IsOn(ReportForm3.vuv());
+		optionCheck41.Checked = IsOn(ReportForm3.StoredText15());
+		optionCheck43.Checked = IsOn(ReportForm3.StoredText14());
+		formatBox.SelectedIndex = ReportForm3.vwc() == StringTable.dqf(-417210658) ? 1 : (ReportForm3.vwc() == StringTable.dqf(-417210683) ? 2 : 0);
+		categoryBox.Text = ReportForm3.StoredText07();
+		valueBox08.Text = ReportForm3.vvf();
+		valueBox09.Text = ReportForm3.vve();
+		valueBox07.Text = ReportForm3.vvi();
+		LoadPieces(ReportForm3.vwh(), new CheckBox[] { includeCheck01, includeCheck02, includeCheck05, includeCheck07, includeCheck03, includeCheck04, includeCheck06 },
+			new int[] { -417210676, -417210695, -417210714, -417210733, -417210728, -417210747, -417210766 });
+		int[] pieces = { -417210753, -417210780, -417210728, -417210800, -417210787, -417210806, -417210825, -417210820, -417210747, -417210839, -417210695, -417210858, -417210877, -417210872, -417213963, -417213982, -417210714, -417213969 };
+		LoadPieces(ReportForm3.vwi(), new CheckBox[] { optionCheck03, optionCheck04, optionCheck19, optionCheck05, optionCheck16, optionCheck06, optionCheck07, optionCheck17, optionCheck08, optionCheck13, optionCheck14, optionCheck18, optionCheck09, optionCheck10, optionCheck12, optionCheck15, optionCheck11, optionCheck20 }, pieces);
+		LoadPieces(ReportForm3.vwj(), new CheckBox[] { optionCheck21, optionCheck22, optionCheck37, optionCheck23, optionCheck34, optionCheck24, optionCheck25, optionCheck35, optionCheck26, optionCheck31, optionCheck32, optionCheck36, optionCheck27, optionCheck28, optionCheck30, optionCheck33, optionCheck29, optionCheck38 }, pieces);
+		textBox05.Text = ReportForm3.vvt();
+		textBox04.Text = ReportForm3.vvu();
+		textBox02.Text = ReportForm3.vvv();
+		textBox03.Text = ReportForm3.vvw();
+		textBox01.Text = ReportForm3.vvx();
+		LoadItems(listBoxB, ReportForm3.vwg());
+		LoadItems(listBoxA, ReportForm3.vwf());
+		try
+		{
+			if (System.IO.File.Exists(AppUtilities.AppDataFolder2() + StringTable.dqf(-417213996)))
+			{
+				richEditorB.RichEditControl.LoadDocument(AppUtilities.AppDataFolder2() + StringTable.dqf(-417213996), DevExpress.XtraRichEdit.DocumentFormat.Rtf);
+			}
+			if (System.IO.File.Exists(AppUtilities.AppDataFolder2() + StringTable.dqf(-417214012)))
+			{
+				richEditorA.RichEditControl.LoadDocument(AppUtilities.AppDataFolder2() + StringTable.dqf(-417214012), DevExpress.XtraRichEdit.DocumentFormat.Rtf);
+			}
+		}
+		catch (Exception ex)
+		{
+			AppUtilities.WriteLog(LocalizedText.bcz() + ex.Message);
+		}
+		// Filling the controls raised their change handlers; what is shown now is what is stored.
+		isModified = false;
+	}
+
+	/// <summary>
+	/// Closing with unsaved changes goes through the save path and its question, as the save
+	/// button does. Answering No still closes without saving.
+	/// </summary>
+	private void OptionsForm_FormClosing(object sender, FormClosingEventArgs e)
+	{
+		if (isModified)
+		{
+			ConfirmAndSave(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Puts back the values the view started with. They are only shown, not stored; marking the
+	/// dialog modified makes closing offer to save them.
+	/// </summary>
+	private void ExportButton_Click(object sender, EventArgs e)
+	{
+		foreach (System.Collections.Generic.KeyValuePair<Control, object> entry in defaultValues)
+		{
+			if (entry.Key is CheckBox)
+			{
+				((CheckBox)entry.Key).Checked = (bool)entry.Value;
+			}
+			else if (entry.Key is RadioButton)
+			{
+				if ((bool)entry.Value)
+				{
+					((RadioButton)entry.Key).Checked = true;
+				}
+			}
+			else if (entry.Key is NumericUpDown)
+			{
+				((NumericUpDown)entry.Key).Value = (decimal)entry.Value;
+			}
+			else if (entry.Key is ComboBox)
+			{
+				((ComboBox)entry.Key).SelectedIndex = (int)entry.Value;
+			}
+			else
+			{
+				entry.Key.Text = (string)entry.Value;
+			}
+		}
+		isModified = true;
+	}
+
+	/// <summary>
+	/// The three limit pairs apply only while the range option is ticked.
+	/// </summary>
+	private void RangeCheck_CheckedChanged(object sender, EventArgs e)
+	{
+		minRangeUpDown01.Enabled = rangeCheck.Checked;
+		maxRangeUpDown01.Enabled = rangeCheck.Checked;
+		minRangeUpDown02.Enabled = rangeCheck.Checked;
+		maxRangeUpDown02.Enabled = rangeCheck.Checked;
+		minRangeUpDown03.Enabled = rangeCheck.Checked;
+		maxRangeUpDown03.Enabled = rangeCheck.Checked;
+		isModified = true;
+	}
+
+	/// <summary>
+	/// A new mode is taken up only when the program starts again, so saving offers to quit.
+	/// </summary>
+	private void ModeBox_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+		promptOnExit = true;
+	}
+
+	/// <summary>
+	/// Starts dragging the item under the mouse, so it can be moved to the other list.
+	/// </summary>
+	private void ListBoxA_MouseDown(object sender, MouseEventArgs e)
+	{
+		StartItemDrag(listBoxA, e);
+	}
+
+	private void ListBoxB_MouseDown(object sender, MouseEventArgs e)
+	{
+		StartItemDrag(listBoxB, e);
+	}
+
+	private void StartItemDrag(ListBox listBox, MouseEventArgs e)
+	{
+		int index = listBox.IndexFromPoint(e.Location);
+		if (index >= 0)
+		{
+			listBox.DoDragDrop(listBox.Items[index].ToString(), DragDropEffects.Move);
+		}
+	}
+
+	private void ListBoxA_DragOver(object sender, DragEventArgs e)
+	{
+		e.Effect = e.Data.GetDataPresent(DataFormats.Text) ? DragDropEffects.Move : DragDropEffects.None;
+	}
+
+	private void ListBoxB_DragOver(object sender, DragEventArgs e)
+	{
+		e.Effect = e.Data.GetDataPresent(DataFormats.Text) ? DragDropEffects.Move : DragDropEffects.None;
+	}
+
+	/// <summary>
+	/// A dropped item leaves the other list and joins this one at the drop point, or at the end.
+	/// </summary>
+	private void ListBoxA_DragDrop(object sender, DragEventArgs e)
+	{
+		MoveItem(listBoxB, listBoxA, e);
+	}
+
+	private void ListBoxB_DragDrop(object sender, DragEventArgs e)
+	{
+		MoveItem(listBoxA, listBoxB, e);
+	}
+
+	private void MoveItem(ListBox source, ListBox target, DragEventArgs e)
+	{
+		string item = (string)e.Data.GetData(DataFormats.Text);
+		int index = target.IndexFromPoint(target.PointToClient(new System.Drawing.Point(e.X, e.Y)));
+		source.Items.Remove(item);
+		target.Items.Remove(item);
+		if (index < 0 || index > target.Items.Count)
+		{
+			index = target.Items.Count;
+		}
+		target.Items.Insert(index, item);
+		isModified = true;
+	}
+
+	/// <summary>
+	/// A help picture shows its hint when clicked.
+	/// </summary>
+	private void LogoPicture01_Click(object sender, EventArgs e)
+	{
+		MessageBox.Show(hintToolTip.GetToolTip(logoPicture01), VolumeInfo.etd());
+	}
+
+	private void LogoPicture02_Click(object sender, EventArgs e)
+	{
+		MessageBox.Show(hintToolTip.GetToolTip(logoPicture02), VolumeInfo.etd());
+	}
+
+	private void LogoPicture03_Click(object sender, EventArgs e)
+	{
+		MessageBox.Show(hintToolTip.GetToolTip(logoPicture03), VolumeInfo.etd());
+	}
+
+
+	/// <summary>
+	/// Every other change only marks the dialog modified, so closing offers to save.
+	/// </summary>
+	private void YesOptionCheck01_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck02_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck03_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck04_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck05_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck06_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck07_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck08_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck09_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck10_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck11_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck12_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck13_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck14_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck15_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck16_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck17_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck18_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck19_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck21_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck22_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck23_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck24_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck25_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck26_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck27_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck28_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck29_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck30_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck31_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck32_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck33_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck34_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck35_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck36_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck37_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck39_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck40_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck41_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck42_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OptionCheck43_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck01_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck02_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck03_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck04_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck05_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck06_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void IncludeCheck07_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck01_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck02_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck03_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck04_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck05_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck06_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck07_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck08_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck09_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck10_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FlagCheck11_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck01_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck02_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck03_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck04_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck05_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck06_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void GroupCheck07_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void SubCheck01_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void SubCheck02_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void SubCheck03_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void SubCheck04_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void SubCheck05_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void SubCheck06_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio01_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio02_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio03_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio04_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio05_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio06_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio07_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio08_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio09_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ChoiceRadio10_CheckedChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox01_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox02_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox03_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox04_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox05_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox06_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox07_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox08_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox09_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void ValueBox22_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void TextBox01_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void TextBox02_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void TextBox03_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void TextBox04_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void TextBox05_TextChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void MinRangeUpDown01_ValueChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void MinRangeUpDown02_ValueChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void MinRangeUpDown03_ValueChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void MaxRangeUpDown01_ValueChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void MaxRangeUpDown02_ValueChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void MaxRangeUpDown03_ValueChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void CategoryBox_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void FormatBox_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OnSettingsChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void OnOptionChanged(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void kcx(object sender, EventArgs e)
+	{
+		isModified = true;
+	}
+
+	private void kcy(object sender, EventArgs e)
+	{
+		isModified = true;
 	}
 }

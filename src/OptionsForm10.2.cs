@@ -88,7 +88,7 @@ public sealed partial class OptionsForm10 : Form
                 // The heading is built from the setting text, with one table string before it and
                 // one after. The second section uses a different trailing string, which is the
                 // only difference between the two headings.
-                heading = StringTable.GetString(-417080706) + this.GetSettingText13();
+                heading = StringTable.GetString(-417080706) + GetSettingText13();
                 heading = heading + StringTable.GetString(-417249985);
 
                 // Each MainForm4 getter is compared with the same table string, which acts as an
@@ -124,7 +124,7 @@ public sealed partial class OptionsForm10 : Form
                 // The header prefix and the data folder with the heading are written only when
                 // setting 08 is on or OptionRadio59 is checked. When both sections are produced,
                 // the header is always written.
-                if (this.GetSettingText08() == StringTable.GetString(-417093443) || this.OptionRadio59.Checked)
+                if (GetSettingText08() == StringTable.GetString(-417093443) || this.OptionRadio59.Checked)
                 {
                     MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetHeaderPrefix());
                     MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetDataFolder() + StringTable.GetString(-417187839) + heading + StringTable.GetString(-417187826));
@@ -149,15 +149,15 @@ public sealed partial class OptionsForm10 : Form
                 // The contact intro is added only when the text is non-empty, so an empty
                 // configuration leaves no stray separator from GetSettingText12.
                 if (String.IsNullOrEmpty(StringTable2.ContactIntroText) == false)
-                    MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + StringTable2.ContactIntroText);
+                    MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + StringTable2.ContactIntroText);
 
                 // The slot indices are looked up by key in setting 09. Every write below goes to
                 // MainForm4.GetRecentFiles()[index], so the keys decide where each part lands when
                 // the parts are combined.
-                introIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250084), this.GetSettingText09());
-                destinationIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250001), this.GetSettingText09());
-                closingIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940984), this.GetSettingText09());
-                signatureIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940997), this.GetSettingText09());
+                introIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250084), GetSettingText09());
+                destinationIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250001), GetSettingText09());
+                closingIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940984), GetSettingText09());
+                signatureIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940997), GetSettingText09());
 
                 // The parts are cleared before the first pass. Without this, parts left from an
                 // earlier run or section would be combined into this output.
@@ -168,13 +168,13 @@ public sealed partial class OptionsForm10 : Form
                 // the default intro is used with its trailing dot removed.
                 if (this.OptionRadio16.Checked == true)
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.AttachmentIntroTemplate, this.SelectionCombo2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.AttachmentIntroTemplate, this.SelectionCombo2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     if (this.OptionCheckBox11.Checked == true)
                         MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417331745);
                 }
                 else
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.DefaultIntroText);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.DefaultIntroText);
                 }
 
                 // This terminator is appended to the intro in both branches.
@@ -212,7 +212,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         contactList1 = StringTable.GetString(-417332126) + contactList1.Trim() + StringTable.GetString(-417080706) + StringTable2.ContactDetailsText1;
                     }
-                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + contactList1;
+                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + contactList1;
                 }
 
                 // Contact group 2 has the same shape as group 1, but appends ContactDetailsText2.
@@ -243,7 +243,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         contactList2 = StringTable.GetString(-417332126) + contactList2.Trim() + StringTable.GetString(-417080706) + StringTable2.ContactDetailsText2;
                     }
-                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + contactList2;
+                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + contactList2;
                 }
 
                 // The tools line follows the same one-or-two pattern. toolsList itself is kept
@@ -274,7 +274,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         toolsLine = StringTable.GetString(-416823518) + toolsList.Trim() + StringTable.GetString(-417125895);
                     }
-                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + toolsLine;
+                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + toolsLine;
                 }
 
 
@@ -334,26 +334,26 @@ public sealed partial class OptionsForm10 : Form
                     // multiple template. When no box is ticked, the plain default closing is used.
                     if (closingCount == 1)
                     {
-                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleClosingTemplate, closingList, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleClosingTemplate, closingList, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     else
                     {
-                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.MultipleClosingTemplate, closingList, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.MultipleClosingTemplate, closingList, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 else
                 {
-                    MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + StringTable2.DefaultClosingText;
+                    MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + StringTable2.DefaultClosingText;
                 }
 
                 // OptionRadio10 selects signature 1, and any other state selects signature 2.
                 if (this.OptionRadio10.Checked == true)
                 {
-                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + this.GetSettingText12() + StringTable2.SignatureText1;
+                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + GetSettingText12() + StringTable2.SignatureText1;
                 }
                 else
                 {
-                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + this.GetSettingText12() + StringTable2.SignatureText2;
+                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + GetSettingText12() + StringTable2.SignatureText2;
                 }
 
                 // The first-pass parts are combined into the stamp. The parts are then cleared so
@@ -366,7 +366,7 @@ public sealed partial class OptionsForm10 : Form
                 // This alternate pass runs only when setting 14 is on. It writes a second version
                 // of the same sections after the first, between header and footer markers
                 // controlled by the MainForm4 flags.
-                if (this.GetSettingText14() == StringTable.GetString(-417093443))
+                if (GetSettingText14() == StringTable.GetString(-417093443))
                 {
                     if (MainForm4.GetTheme() == StringTable.GetString(-417093443))
                     {
@@ -403,7 +403,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         useDefaultFooter = false;
                         subjectText += StringTable.GetString(-416940334);
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + StringTable.GetString(-417224539);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + StringTable.GetString(-417224539);
                         if (this.OptionCheckBox11.Checked == true)
                             MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417331687);
                         MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417125895);
@@ -415,20 +415,20 @@ public sealed partial class OptionsForm10 : Form
                     {
                         useDefaultFooter = false;
                         subjectText += StringTable.GetString(-417244539);
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + this.GetSettingText06() + StringTable.GetString(-416940368);
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + GetSettingText06() + StringTable.GetString(-416940368);
                     }
                     if (this.OptionRadio12.Checked == true && this.OptionRadio14.Checked == false)
                     {
                         useDefaultFooter = false;
                         subjectText += StringTable.GetString(-417244539);
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + this.GetSettingText06() + StringTable.GetString(-416940376);
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + GetSettingText06() + StringTable.GetString(-416940376);
 
                     }
                     if (this.OptionRadio12.Checked == true && this.OptionRadio14.Checked == true)
                     {
                         useDefaultFooter = false;
                         subjectText += StringTable.GetString(-417244539);
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + this.GetSettingText06() + StringTable.GetString(-416940409);
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + GetSettingText06() + StringTable.GetString(-416940409);
                     }
                     // This reuses toolsCount and the raw toolsList from the first pass. The
                     // two-item prefix here differs from the first pass, and that is why the
@@ -444,7 +444,7 @@ public sealed partial class OptionsForm10 : Form
                         {
                             toolsList = StringTable.GetString(-416940433) + toolsList.Trim() + StringTable.GetString(-417125895);
                         }
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + toolsList;
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + toolsList;
                     }
                     if (this.OptionCheckBox13.Checked == true || this.OptionCheckBox14.Checked == true || this.OptionCheckBox15.Checked == true || this.OptionCheckBox16.Checked == true)
                     {
@@ -452,13 +452,13 @@ public sealed partial class OptionsForm10 : Form
                         subjectText += StringTable.GetString(-416940482);
                         // The closing in this pass uses the template from setting 02 with the same
                         // joined closingList, instead of the single or multiple templates.
-                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText02(), closingList, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText02(), closingList, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio10.Checked == true)
                     {
                         useDefaultFooter = false;
                         subjectText += StringTable.GetString(-416940522);
-                        MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + this.GetSettingText12() + this.GetSettingText03();
+                        MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + GetSettingText12() + GetSettingText03();
                     }
 
                     MainForm4.AppendCombinedParts();
@@ -468,11 +468,11 @@ public sealed partial class OptionsForm10 : Form
                     // ticked. Otherwise the footer from setting 07 is added, and only when it is
                     // non-empty.
                     if (useDefaultFooter == true)
-                        MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + this.GetSettingText05());
+                        MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + GetSettingText05());
                     else
                     {
-                        if (String.IsNullOrEmpty(this.GetSettingText07()) == false)
-                            MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + this.GetSettingText07());
+                        if (String.IsNullOrEmpty(GetSettingText07()) == false)
+                            MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + GetSettingText07());
                     }
 
                     // These closing markers mirror the opening markers of this pass, flag for
@@ -518,7 +518,7 @@ public sealed partial class OptionsForm10 : Form
             // section usually needs the matching change in the other.
             if (this.OptionRadio58.Checked == true || this.OptionRadio59.Checked == true)
             {
-                heading = StringTable.GetString(-417080706) + this.GetSettingText13();
+                heading = StringTable.GetString(-417080706) + GetSettingText13();
                 heading = heading + StringTable.GetString(-417243275);
 
 
@@ -552,7 +552,7 @@ public sealed partial class OptionsForm10 : Form
                     MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.GetString(-417123019));
                 }
 
-                if (this.GetSettingText08() == StringTable.GetString(-417093443) || this.OptionRadio59.Checked == true)
+                if (GetSettingText08() == StringTable.GetString(-417093443) || this.OptionRadio59.Checked == true)
                 {
                     MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetHeaderPrefix());
                     MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetDataFolder() + StringTable.GetString(-417187839) + heading + StringTable.GetString(-417187826));
@@ -571,27 +571,27 @@ public sealed partial class OptionsForm10 : Form
                 MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.GetString(-417123028));
 
                 if (String.IsNullOrEmpty(StringTable2.ContactIntroText) == false)
-                    MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + StringTable2.ContactIntroText);
+                    MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + StringTable2.ContactIntroText);
 
                 // The indices are looked up again from setting 09 with the same keys, so the
                 // second section reuses the same slot layout.
-                introIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250084), this.GetSettingText09());
-                destinationIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250001), this.GetSettingText09());
-                closingIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940984), this.GetSettingText09());
-                signatureIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940997), this.GetSettingText09());
+                introIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250084), GetSettingText09());
+                destinationIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250001), GetSettingText09());
+                closingIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940984), GetSettingText09());
+                signatureIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416940997), GetSettingText09());
 
                 // The parts are cleared so the first section's slots do not leak into the second.
                 MainForm4.ClearParts();
 
                 if (this.OptionRadio8.Checked == true)
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.AttachmentIntroTemplate, this.SelectionCombo1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.AttachmentIntroTemplate, this.SelectionCombo1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     if (this.OptionCheckBox3.Checked == true)
                         MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417331745);
                 }
                 else
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.DefaultIntroText);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.DefaultIntroText);
                 }
 
                 MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417125895);
@@ -622,7 +622,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         contactList3 = StringTable.GetString(-417332126) + contactList3.Trim() + StringTable.GetString(-417080706) + StringTable2.ContactDetailsText1;
                     }
-                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + contactList3;
+                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + contactList3;
                 }
 
                 if (this.OptionRadio5.Checked == true || this.OptionRadio3.Checked == true)
@@ -651,7 +651,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         contactList4 = StringTable.GetString(-417332126) + contactList4.Trim() + StringTable.GetString(-417080706) + StringTable2.ContactDetailsText2;
                     }
-                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + contactList4;
+                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + contactList4;
                 }
 
                 // toolsCount2 is tracked separately, so the alternate pass for this section tests
@@ -682,7 +682,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         toolsLine2 = StringTable.GetString(-416823518) + toolsList2.Trim() + StringTable.GetString(-417125895);
                     }
-                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + toolsLine2;
+                    MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + toolsLine2;
                 }
 
 
@@ -732,25 +732,25 @@ public sealed partial class OptionsForm10 : Form
                     }
                     if (closingCount2 == 1)
                     {
-                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleClosingTemplate, closingList2, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleClosingTemplate, closingList2, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     else
                     {
-                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.MultipleClosingTemplate, closingList2, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.MultipleClosingTemplate, closingList2, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 else
                 {
-                    MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + StringTable2.DefaultClosingText;
+                    MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + StringTable2.DefaultClosingText;
                 }
 
                 if (this.OptionRadio2.Checked == true)
                 {
-                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + this.GetSettingText12() + StringTable2.SignatureText1;
+                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + GetSettingText12() + StringTable2.SignatureText1;
                 }
                 else
                 {
-                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + this.GetSettingText12() + StringTable2.SignatureText2;
+                    MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + GetSettingText12() + StringTable2.SignatureText2;
                 }
 
                 MainForm4.AppendCombinedParts();
@@ -761,7 +761,7 @@ public sealed partial class OptionsForm10 : Form
                 // In this section's alternate pass, some marker strings differ from the first
                 // section's (the process and language markers here and in the closing group). The
                 // rest of the pass is the same.
-                if (this.GetSettingText14() == StringTable.GetString(-417093443))
+                if (GetSettingText14() == StringTable.GetString(-417093443))
                 {
                     if (MainForm4.GetTheme() == StringTable.GetString(-417093443))
                     {
@@ -794,7 +794,7 @@ public sealed partial class OptionsForm10 : Form
                     {
                         useDefaultFooter2 = false;
                         subjectText += StringTable.GetString(-416940334);
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + StringTable.GetString(-417224539);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + StringTable.GetString(-417224539);
                         if (this.OptionCheckBox3.Checked == true)
                             MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417331687);
                         MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417125895);
@@ -803,20 +803,20 @@ public sealed partial class OptionsForm10 : Form
                     {
                         useDefaultFooter2 = false;
                         subjectText += StringTable.GetString(-417244539);
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + this.GetSettingText06() + StringTable.GetString(-416940368);
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + GetSettingText06() + StringTable.GetString(-416940368);
                     }
                     if (this.OptionRadio4.Checked == true && this.OptionRadio6.Checked == false)
                     {
                         useDefaultFooter2 = false;
                         subjectText += StringTable.GetString(-417244539);
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + this.GetSettingText06() + StringTable.GetString(-416940376);
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + GetSettingText06() + StringTable.GetString(-416940376);
 
                     }
                     if (this.OptionRadio4.Checked == true && this.OptionRadio6.Checked == true)
                     {
                         useDefaultFooter2 = false;
                         subjectText += StringTable.GetString(-417244539);
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + this.GetSettingText06() + StringTable.GetString(-416940409);
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + GetSettingText06() + StringTable.GetString(-416940409);
                     }
                     if (toolsCount2 > 0)
                     {
@@ -829,19 +829,19 @@ public sealed partial class OptionsForm10 : Form
                         {
                             toolsList2 = StringTable.GetString(-416940433) + toolsList2.Trim() + StringTable.GetString(-417125895);
                         }
-                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + this.GetSettingText12() + toolsList2;
+                        MainForm4.GetRecentFiles()[destinationIndex] = MainForm4.GetRecentFiles()[destinationIndex] + GetSettingText12() + toolsList2;
                     }
                     if (this.OptionCheckBox5.Checked == true || this.OptionCheckBox6.Checked == true || this.OptionCheckBox7.Checked == true || this.OptionCheckBox8.Checked == true)
                     {
                         useDefaultFooter2 = false;
                         subjectText += StringTable.GetString(-416940482);
-                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText02(), closingList2, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[closingIndex] = MainForm4.GetRecentFiles()[closingIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText02(), closingList2, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio2.Checked == true)
                     {
                         useDefaultFooter2 = false;
                         subjectText += StringTable.GetString(-416940522);
-                        MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + this.GetSettingText12() + this.GetSettingText03();
+                        MainForm4.GetRecentFiles()[signatureIndex] = MainForm4.GetRecentFiles()[signatureIndex] + GetSettingText12() + GetSettingText03();
                     }
 
                     MainForm4.AppendCombinedParts();
@@ -850,11 +850,11 @@ public sealed partial class OptionsForm10 : Form
                     // In this section the closing markers stop after the language flag, and the
                     // block-closing string is not appended here.
                     if (useDefaultFooter2 == true)
-                        MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + this.GetSettingText05());
+                        MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + GetSettingText05());
                     else
                     {
-                        if (String.IsNullOrEmpty(this.GetSettingText07()) == false)
-                            MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + this.GetSettingText07());
+                        if (String.IsNullOrEmpty(GetSettingText07()) == false)
+                            MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + GetSettingText07());
                     }
 
                     if (MainForm4.GetCachePath() == StringTable.GetString(-417093443))
@@ -878,7 +878,7 @@ public sealed partial class OptionsForm10 : Form
         {
             // This is the bulletin branch. It uses the same heading pipeline with its own trailing
             // string, and reads its slot layout from setting 10 instead of 09.
-            heading = StringTable.GetString(-417080706) + this.GetSettingText13() + StringTable.GetString(-416943627);
+            heading = StringTable.GetString(-417080706) + GetSettingText13() + StringTable.GetString(-416943627);
 
 
             if (MainForm4.GetConfigFile() == StringTable.GetString(-417093443))
@@ -905,7 +905,7 @@ public sealed partial class OptionsForm10 : Form
 
             // OptionRadio59 can still force the header here, even though it belongs to the reply
             // sections.
-            if (this.GetSettingText08() == StringTable.GetString(-417093443) || this.OptionRadio59.Checked == true)
+            if (GetSettingText08() == StringTable.GetString(-417093443) || this.OptionRadio59.Checked == true)
             {
                 MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetHeaderPrefix());
                 MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetDataFolder() + StringTable.GetString(-417187839) + heading + StringTable.GetString(-417187826));
@@ -920,16 +920,16 @@ public sealed partial class OptionsForm10 : Form
             MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.GetString(-417123028));
 
             if (String.IsNullOrEmpty(StringTable2.BulletinIntroText) == false)
-                MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + StringTable2.BulletinIntroText);
+                MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + StringTable2.BulletinIntroText);
 
             // There are six slots: intro, three sections, the HTML block and the last section.
             // Their order in setting 10 decides the combined output order.
-            introIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250084), this.GetSettingText10());
-            firstIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943643), this.GetSettingText10());
-            secondIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943650), this.GetSettingText10());
-            thirdIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943667), this.GetSettingText10());
-            htmlIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943710), this.GetSettingText10());
-            lastIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943700), this.GetSettingText10());
+            introIndex = AppUtilities.FindStarIndex(StringTable.GetString(-417250084), GetSettingText10());
+            firstIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943643), GetSettingText10());
+            secondIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943650), GetSettingText10());
+            thirdIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943667), GetSettingText10());
+            htmlIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943710), GetSettingText10());
+            lastIndex = AppUtilities.FindStarIndex(StringTable.GetString(-416943700), GetSettingText10());
 
             MainForm4.ClearParts();
 
@@ -942,27 +942,27 @@ public sealed partial class OptionsForm10 : Form
 
                 if (this.OptionRadio36.Checked == true && this.OptionRadio56.Checked == false)
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleBulletinTemplate, this.SelectionCombo3.Text, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleBulletinTemplate, this.SelectionCombo3.Text, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 
                     if (this.OptionCheckBox17.Checked == true)
                         MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417331745);
                     MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417125895);
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.BulletinFollowUpText);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.BulletinFollowUpText);
                 }
 
                 if (this.OptionRadio36.Checked == false && this.OptionRadio56.Checked == true)
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleBulletinTemplate, this.SelectionCombo4.Text, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SingleBulletinTemplate, this.SelectionCombo4.Text, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 
                     if (this.OptionCheckBox18.Checked == true)
                         MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417331745);
                     MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417125895);
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.BulletinFollowUpText);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.BulletinFollowUpText);
                 }
 
                 if (this.OptionRadio36.Checked == true && this.OptionRadio56.Checked == true)
                 {
-                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.DualBulletinTemplate, this.SelectionCombo3.Text, this.SelectionCombo4.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.DualBulletinTemplate, this.SelectionCombo3.Text, this.SelectionCombo4.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 
                     // When both combos hold the same text, the joined "a, joiner, a, closer"
                     // phrase is replaced with one mention. For example, two equal picks collapse
@@ -996,7 +996,7 @@ public sealed partial class OptionsForm10 : Form
             {
                 // With neither bulletin radio checked, the general bulletin text is used with its
                 // trailing dot removed.
-                MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.GeneralBulletinText);
+                MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.TrimTrailingDot(StringTable2.GeneralBulletinText);
             }
 
             MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-417125895);
@@ -1004,7 +1004,7 @@ public sealed partial class OptionsForm10 : Form
             // text is used. Otherwise the template radios add a summary line (one side, the other
             // side, or both), and then each ticked item adds its own line.
             if (this.OptionRadio32.Checked == true && this.OptionRadio52.Checked == true)
-                MainForm4.GetRecentFiles()[firstIndex] = MainForm4.GetRecentFiles()[firstIndex] + this.GetSettingText12() + StringTable2.FirstSectionBothText;
+                MainForm4.GetRecentFiles()[firstIndex] = MainForm4.GetRecentFiles()[firstIndex] + GetSettingText12() + StringTable2.FirstSectionBothText;
             else
             {
                 if (this.OptionRadio33.Checked == true || this.OptionRadio53.Checked == true)
@@ -1013,86 +1013,86 @@ public sealed partial class OptionsForm10 : Form
                     {
                         // The first-section templates are written to introIndex, not firstIndex,
                         // so they are combined with the intro slot.
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate1, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate1, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio33.Checked == false && this.OptionRadio53.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate1, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate1, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio33.Checked == true && this.OptionRadio53.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate1, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate1, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 if (this.OptionRadio34.Checked == true || this.OptionRadio54.Checked == true)
                 {
                     if (this.OptionRadio34.Checked == true && this.OptionRadio54.Checked == false)
                     {
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate2, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate2, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio34.Checked == false && this.OptionRadio54.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate2, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate2, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio34.Checked == true && this.OptionRadio54.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate2, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionTemplate2, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 if (this.OptionRadio32.Checked == true)
-                    MainForm4.GetRecentFiles()[firstIndex] = MainForm4.GetRecentFiles()[firstIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionItemTemplate, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[firstIndex] = MainForm4.GetRecentFiles()[firstIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionItemTemplate, StringTable.GetString(-417135779), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 if (this.OptionRadio52.Checked == true)
-                    MainForm4.GetRecentFiles()[firstIndex] = MainForm4.GetRecentFiles()[firstIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionItemTemplate, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[firstIndex] = MainForm4.GetRecentFiles()[firstIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FirstSectionItemTemplate, StringTable.GetString(-417135764), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
 
             if (this.OptionRadio30.Checked == true && this.OptionRadio50.Checked == true)
-                MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + this.GetSettingText12() + StringTable2.SecondSectionBothText;
+                MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + GetSettingText12() + StringTable2.SecondSectionBothText;
             else
             {
                 if (this.OptionRadio31.Checked == true || this.OptionRadio51.Checked == true)
                 {
                     if (this.OptionRadio31.Checked == true && this.OptionRadio51.Checked == false)
                     {
-                        MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio31.Checked == false && this.OptionRadio51.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio31.Checked == true && this.OptionRadio51.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionTemplate, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionTemplate, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 if (this.OptionRadio30.Checked == true)
-                    MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionItemTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionItemTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 if (this.OptionRadio50.Checked == true)
-                    MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionItemTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[secondIndex] = MainForm4.GetRecentFiles()[secondIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.SecondSectionItemTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
 
             if (this.OptionRadio28.Checked == true && this.OptionRadio48.Checked == true)
-                MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + this.GetSettingText12() + StringTable2.ThirdSectionBothText;
+                MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + GetSettingText12() + StringTable2.ThirdSectionBothText;
             else
             {
                 if (this.OptionRadio29.Checked == true || this.OptionRadio49.Checked == true)
                 {
                     if (this.OptionRadio29.Checked == true && this.OptionRadio49.Checked == false)
                     {
-                        MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio29.Checked == false && this.OptionRadio49.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio29.Checked == true && this.OptionRadio49.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionTemplate, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionTemplate, StringTable.GetString(-417124015), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 if (this.OptionRadio28.Checked == true)
-                    MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionItemTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionItemTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 if (this.OptionRadio48.Checked == true)
-                    MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionItemTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[thirdIndex] = MainForm4.GetRecentFiles()[thirdIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.ThirdSectionItemTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
 
             // The header and footer texts are fixed table strings. They are inserted in several
@@ -1133,28 +1133,28 @@ public sealed partial class OptionsForm10 : Form
             // The last section has the same pattern as the other sections. Its both-sides template
             // string differs from the one used by the first three sections.
             if (this.OptionRadio26.Checked == true && this.OptionRadio46.Checked == true)
-                MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + StringTable2.LastSectionBothText;
+                MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + StringTable2.LastSectionBothText;
             else
             {
                 if (this.OptionRadio27.Checked == true || this.OptionRadio47.Checked == true)
                 {
                     if (this.OptionRadio27.Checked == true && this.OptionRadio47.Checked == false)
                     {
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio27.Checked == false && this.OptionRadio47.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                     if (this.OptionRadio27.Checked == true && this.OptionRadio47.Checked == true)
                     {
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionTemplate, StringTable.GetString(-417124031), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionTemplate, StringTable.GetString(-417124031), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     }
                 }
                 if (this.OptionRadio26.Checked == true)
-                    MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionItemTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionItemTemplate, StringTable.GetString(-417123999), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 if (this.OptionRadio46.Checked == true)
-                    MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionItemTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.LastSectionItemTemplate, StringTable.GetString(-417123982), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
 
             // The bulletin parts are combined, then cleared for the level lines that follow. Those
@@ -1194,7 +1194,7 @@ public sealed partial class OptionsForm10 : Form
             if (this.OptionRadio36.Checked == true || this.OptionRadio56.Checked == true)
             {
                 subjectText += StringTable.GetString(-416940334);
-                MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + this.GetSettingText12() + StringTable.GetString(-417224539);
+                MainForm4.GetRecentFiles()[introIndex] = MainForm4.GetRecentFiles()[introIndex] + GetSettingText12() + StringTable.GetString(-417224539);
                 if (this.OptionRadio36.Checked == true && this.OptionRadio56.Checked == true)
                 {
                     MainForm4.GetRecentFiles()[introIndex] += StringTable.GetString(-416942663);
@@ -1342,16 +1342,16 @@ public sealed partial class OptionsForm10 : Form
                 if (firstIsPair == false && secondIsPair == false)
                 {
                     if (firstLevel == secondLevel)
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText01(), StringTable.GetString(-417124015), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText01(), StringTable.GetString(-417124015), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     else
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText01(), StringTable.GetString(-417124015), firstLevel + StringTable.GetString(-417132926) + secondLevel + StringTable.GetString(-417135625), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText01(), StringTable.GetString(-417124015), firstLevel + StringTable.GetString(-417132926) + secondLevel + StringTable.GetString(-417135625), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 }
                 else
                 {
                     if (firstIsPair == false)
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText01(), StringTable.GetString(-417123999), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText01(), StringTable.GetString(-417123999), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     if (secondIsPair == false)
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText01(), StringTable.GetString(-417123982), secondLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText01(), StringTable.GetString(-417123982), secondLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 }
             }
 
@@ -1363,16 +1363,16 @@ public sealed partial class OptionsForm10 : Form
                 if (firstIsPair & secondIsPair)
                 {
                     if (firstLevel == secondLevel)
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText04(), StringTable.GetString(-417124031), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText04(), StringTable.GetString(-417124031), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     else
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText04(), StringTable.GetString(-417124031), firstLevel + StringTable.GetString(-417132926) + secondLevel + StringTable.GetString(-417135625), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText04(), StringTable.GetString(-417124031), firstLevel + StringTable.GetString(-417132926) + secondLevel + StringTable.GetString(-417135625), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 }
                 else
                 {
                     if (firstIsPair)
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText04(), StringTable.GetString(-417123999), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText04(), StringTable.GetString(-417123999), firstLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     if (secondIsPair)
-                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + this.GetSettingText12() + AppUtilities.ReplaceTokens(this.GetSettingText04(), StringTable.GetString(-417123982), secondLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        MainForm4.GetRecentFiles()[lastIndex] = MainForm4.GetRecentFiles()[lastIndex] + GetSettingText12() + AppUtilities.ReplaceTokens(GetSettingText04(), StringTable.GetString(-417123982), secondLevel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 }
             }
 
@@ -1408,7 +1408,7 @@ public sealed partial class OptionsForm10 : Form
         // replies and bulletins alike.
         if (this.OptionRadio63.Checked == true)
         {
-            MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + StringTable2.ClosingNoteText);
+            MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + StringTable2.ClosingNoteText);
         }
 
         if (this.OptionRadio60.Checked == true)
@@ -1419,11 +1419,11 @@ public sealed partial class OptionsForm10 : Form
                 // With OptionCheckBox19 checked, the follow-up includes a prefix and the picked
                 // date. ToShortDateString formats the date in the current culture, so the output
                 // depends on the machine's regional settings.
-                MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpTemplate, StringTable.GetString(-417106117) + this.DatePicker.Value.ToShortDateString(), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpTemplate, StringTable.GetString(-417106117) + this.DatePicker.Value.ToShortDateString(), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             else
             {
-                MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpTemplate, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpTemplate, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
         }
 
@@ -1434,11 +1434,11 @@ public sealed partial class OptionsForm10 : Form
             if (this.OptionCheckBox19.Checked == true)
             {
 
-                MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpDetailTemplate, StringTable.GetString(-417106117) + this.DatePicker.Value.ToShortDateString(), this.InputTextBox.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpDetailTemplate, StringTable.GetString(-417106117) + this.DatePicker.Value.ToShortDateString(), this.InputTextBox.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             else
             {
-                MainForm4.SetStamp(MainForm4.GetStamp() + this.GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpDetailTemplate, string.Empty, this.InputTextBox.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                MainForm4.SetStamp(MainForm4.GetStamp() + GetSettingText12() + AppUtilities.ReplaceTokens(StringTable2.FollowUpDetailTemplate, string.Empty, this.InputTextBox.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
         }
 

@@ -1,4 +1,3 @@
-using MathNet.Numerics;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using SMcMaster;
@@ -735,5 +734,74 @@ public sealed partial class OptionsForm10 : Form
 		// The value is written twice in a single statement; both writes set zero, so the content
 		// panel's vertical scroll position ends at zero either way.
 		vScroll.Value = (vScroll.Value = 0);
+	}
+
+	/// <summary>
+	/// Checks the same 24 boxes that UncheckAllOptions clears, in the same order, so every section
+	/// folds under its box.
+	/// </summary>
+	private void ypv()
+	{
+		OptionCheckBox47.Checked = true;
+		OptionCheckBox24.Checked = true;
+		OptionCheckBox30.Checked = true;
+		OptionCheckBox25.Checked = true;
+		OptionCheckBox31.Checked = true;
+		OptionCheckBox26.Checked = true;
+		OptionCheckBox32.Checked = true;
+		OptionCheckBox27.Checked = true;
+		OptionCheckBox33.Checked = true;
+		OptionCheckBox28.Checked = true;
+		OptionCheckBox34.Checked = true;
+		OptionCheckBox41.Checked = true;
+		OptionCheckBox35.Checked = true;
+		OptionCheckBox42.Checked = true;
+		OptionCheckBox36.Checked = true;
+		OptionCheckBox43.Checked = true;
+		OptionCheckBox37.Checked = true;
+		OptionCheckBox44.Checked = true;
+		OptionCheckBox38.Checked = true;
+		OptionCheckBox45.Checked = true;
+		OptionCheckBox39.Checked = true;
+		OptionCheckBox46.Checked = true;
+		OptionCheckBox40.Checked = true;
+		OptionCheckBox29.Checked = true;
+	}
+
+	/// <summary>
+	/// Refreshes the main window first and then restores this tab's defaults.
+	/// </summary>
+	private void SendReport(object sender, EventArgs e)
+	{
+		(Application.OpenForms[StringTable.GetString(-417106182)] as MainForm4).RefreshView();
+		ResetToDefaults();
+	}
+
+	/// <summary>
+	/// Restores every choice to its default: both layouts, the first choice of each group, no
+	/// note, the finding boxes 1 to 19 cleared, empty text, and a start date 180 days back.
+	/// </summary>
+	public void ResetToDefaults()
+	{
+		OptionRadio1.Checked = true;
+		OptionRadio3.Checked = true;
+		OptionRadio5.Checked = true;
+		OptionRadio7.Checked = true;
+		OptionRadio9.Checked = true;
+		OptionRadio11.Checked = true;
+		OptionRadio13.Checked = true;
+		OptionRadio15.Checked = true;
+		OptionRadio17.Checked = true;
+		OptionRadio35.Checked = true;
+		OptionRadio37.Checked = true;
+		OptionRadio55.Checked = true;
+		OptionRadio59.Checked = true;
+		OptionRadio62.Checked = true;
+		foreach (CheckBox box in new CheckBox[] { OptionCheckBox1, OptionCheckBox2, OptionCheckBox3, OptionCheckBox5, OptionCheckBox6, OptionCheckBox7, OptionCheckBox8, OptionCheckBox9, OptionCheckBox10, OptionCheckBox11, OptionCheckBox13, OptionCheckBox14, OptionCheckBox15, OptionCheckBox16, OptionCheckBox17, OptionCheckBox18, OptionCheckBox19 })
+		{
+			box.Checked = false;
+		}
+		DatePicker.Value = DateTime.Now.AddDays(-180.0);
+		InputTextBox.Clear();
 	}
 }

@@ -607,7 +607,7 @@ public sealed partial class OptionsForm11 : Form
         (Application.OpenForms[StringTable.GetString(-417106182)] as MainForm4).ResetOpenForm();
         // The main form's open-form state is reset before this window closes, so the reset runs
         // while this form still exists.
-        CloseOptionsForm();
+        Close();
     }
     private void OnOpenDetailsDialog(object sender, EventArgs e)
     {

@@ -322,7 +322,7 @@ public sealed partial class OptionsForm11 : Form
 	{
 		if ((sender as CheckBox).Checked)
 		{
-			url.Checked = false;
+			OptionCheck86.Checked = false;
 		}
 	}
 
@@ -635,7 +635,7 @@ public sealed partial class OptionsForm11 : Form
 		{
 			OptionRadio01.Enabled = true;
 			OptionRadio02.Enabled = true;
-			uid.Enabled = true;
+			OptionRadio03.Enabled = true;
 			OptionCheck08.Enabled = true;
 			InfoLabel28.Enabled = true;
 			OptionCheck17.Enabled = true;
@@ -666,7 +666,7 @@ public sealed partial class OptionsForm11 : Form
 		{
 			OptionRadio01.Enabled = false;
 			OptionRadio02.Enabled = false;
-			uid.Enabled = true;
+			OptionRadio03.Enabled = true;
 			OptionCheck08.Enabled = false;
 			InfoLabel28.Enabled = false;
 			OptionCheck17.Enabled = false;

@@ -30,89 +30,89 @@ public sealed partial class OptionsForm11 : Form
             
     private void BindControlData()
     {
-        // Each control's Text is bound to the Settings1.APIServer path on the given radio object.
-        // Adding a second binding for Text on the same control throws ArgumentException, so this
-        // method must run only once per form instance.
-        ValueInput68.DataBindings.Add("Text", OptionRadio132, "Settings1.APIServer");
-        InfoLabel85.DataBindings.Add("Text", OptionRadio132, "Settings1.APIServer");
-        ChoiceBox86.DataBindings.Add("Text", OptionRadio142, "Settings1.APIServer");
-        ChoiceBox96.DataBindings.Add("Text", OptionRadio29, "Settings1.APIServer");
-        ChoiceBox87.DataBindings.Add("Text", OptionRadio15, "Settings1.APIServer");
-        ValueInput69.DataBindings.Add("Text", OptionRadio16, "Settings1.APIServer");
-        InfoLabel86.DataBindings.Add("Text", OptionRadio16, "Settings1.APIServer");
-        OptionCheck72.DataBindings.Add("Text", OptionRadio16, "Settings1.APIServer");
-        InfoLabel92.DataBindings.Add("Text", OptionRadio16, "Settings1.APIServer");
-        ChoiceBox93.DataBindings.Add("Text", OptionRadio16, "Settings1.APIServer");
-        ValueInput71.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        InfoLabel88.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ValueInput72.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        InfoLabel89.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ValueInput73.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        InfoLabel90.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        OptionCheck73.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        OptionCheck74.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ChoiceBox88.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ChoiceBox89.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ChoiceBox90.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        OptionCheck75.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        OptionCheck76.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        InfoLabel91.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ChoiceBox91.DataBindings.Add("Text", OptionRadio17, "Settings1.APIServer");
-        ChoiceBox78.DataBindings.Add("Text", OptionRadio13, "Settings1.APIServer");
-        ChoiceBox95.DataBindings.Add("Text", OptionRadio28, "Settings1.APIServer");
-        ChoiceBox79.DataBindings.Add("Text", OptionRadio14, "Settings1.APIServer");
-        ValueInput62.DataBindings.Add("Text", OptionRadio102, "Settings1.APIServer");
-        InfoLabel78.DataBindings.Add("Text", OptionRadio102, "Settings1.APIServer");
-        OptionCheck67.DataBindings.Add("Text", OptionRadio102, "Settings1.APIServer");
-        InfoLabel84.DataBindings.Add("Text", OptionRadio102, "Settings1.APIServer");
-        ChoiceBox85.DataBindings.Add("Text", OptionRadio102, "Settings1.APIServer");
-        ValueInput64.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        InfoLabel80.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ValueInput65.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        InfoLabel81.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ValueInput66.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        InfoLabel82.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        OptionCheck68.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        OptionCheck69.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ChoiceBox80.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ChoiceBox81.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ChoiceBox82.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        OptionCheck70.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        OptionCheck71.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        InfoLabel83.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ChoiceBox83.DataBindings.Add("Text", OptionRadio112, "Settings1.APIServer");
-        ChoiceBox94.DataBindings.Add("Text", OptionRadio18, "Settings1.APIServer");
-        ChoiceBox70.DataBindings.Add("Text", OptionRadio07, "Settings1.APIServer");
-        ChoiceBox71.DataBindings.Add("Text", OptionRadio08, "Settings1.APIServer");
-        ValueInput56.DataBindings.Add("Text", OptionRadio09, "Settings1.APIServer");
-        InfoLabel71.DataBindings.Add("Text", OptionRadio09, "Settings1.APIServer");
-        OptionCheck62.DataBindings.Add("Text", OptionRadio09, "Settings1.APIServer");
-        ValueInput58.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        InfoLabel73.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        ValueInput59.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        InfoLabel74.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        ValueInput60.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        InfoLabel75.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        OptionCheck63.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        OptionCheck64.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        ChoiceBox72.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        ChoiceBox73.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        ChoiceBox74.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        InfoLabel76.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        ChoiceBox75.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        OptionCheck65.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
-        OptionCheck66.DataBindings.Add("Text", OptionRadio10, "Settings1.APIServer");
+        // Each control is bound to the given radio with the same property pair the other tabs use
+        // (OptionsForm8.BindDisplayValues). Adding a second binding for the same property on a
+        // control throws ArgumentException, so this method must run only once per form instance.
+        ValueInput68.DataBindings.Add(StringTable.Get(-417117701), OptionRadio132, StringTable.Get(-417117723));
+        InfoLabel85.DataBindings.Add(StringTable.Get(-417117701), OptionRadio132, StringTable.Get(-417117723));
+        ChoiceBox86.DataBindings.Add(StringTable.Get(-417117701), OptionRadio142, StringTable.Get(-417117723));
+        ChoiceBox96.DataBindings.Add(StringTable.Get(-417117701), OptionRadio29, StringTable.Get(-417117723));
+        ChoiceBox87.DataBindings.Add(StringTable.Get(-417117701), OptionRadio15, StringTable.Get(-417117723));
+        ValueInput69.DataBindings.Add(StringTable.Get(-417117701), OptionRadio16, StringTable.Get(-417117723));
+        InfoLabel86.DataBindings.Add(StringTable.Get(-417117701), OptionRadio16, StringTable.Get(-417117723));
+        OptionCheck72.DataBindings.Add(StringTable.Get(-417117701), OptionRadio16, StringTable.Get(-417117723));
+        InfoLabel92.DataBindings.Add(StringTable.Get(-417117701), OptionRadio16, StringTable.Get(-417117723));
+        ChoiceBox93.DataBindings.Add(StringTable.Get(-417117701), OptionRadio16, StringTable.Get(-417117723));
+        ValueInput71.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        InfoLabel88.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ValueInput72.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        InfoLabel89.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ValueInput73.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        InfoLabel90.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        OptionCheck73.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        OptionCheck74.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ChoiceBox88.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ChoiceBox89.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ChoiceBox90.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        OptionCheck75.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        OptionCheck76.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        InfoLabel91.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ChoiceBox91.DataBindings.Add(StringTable.Get(-417117701), OptionRadio17, StringTable.Get(-417117723));
+        ChoiceBox78.DataBindings.Add(StringTable.Get(-417117701), OptionRadio13, StringTable.Get(-417117723));
+        ChoiceBox95.DataBindings.Add(StringTable.Get(-417117701), OptionRadio28, StringTable.Get(-417117723));
+        ChoiceBox79.DataBindings.Add(StringTable.Get(-417117701), OptionRadio14, StringTable.Get(-417117723));
+        ValueInput62.DataBindings.Add(StringTable.Get(-417117701), OptionRadio102, StringTable.Get(-417117723));
+        InfoLabel78.DataBindings.Add(StringTable.Get(-417117701), OptionRadio102, StringTable.Get(-417117723));
+        OptionCheck67.DataBindings.Add(StringTable.Get(-417117701), OptionRadio102, StringTable.Get(-417117723));
+        InfoLabel84.DataBindings.Add(StringTable.Get(-417117701), OptionRadio102, StringTable.Get(-417117723));
+        ChoiceBox85.DataBindings.Add(StringTable.Get(-417117701), OptionRadio102, StringTable.Get(-417117723));
+        ValueInput64.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        InfoLabel80.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ValueInput65.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        InfoLabel81.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ValueInput66.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        InfoLabel82.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        OptionCheck68.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        OptionCheck69.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ChoiceBox80.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ChoiceBox81.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ChoiceBox82.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        OptionCheck70.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        OptionCheck71.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        InfoLabel83.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ChoiceBox83.DataBindings.Add(StringTable.Get(-417117701), OptionRadio112, StringTable.Get(-417117723));
+        ChoiceBox94.DataBindings.Add(StringTable.Get(-417117701), OptionRadio18, StringTable.Get(-417117723));
+        ChoiceBox70.DataBindings.Add(StringTable.Get(-417117701), OptionRadio07, StringTable.Get(-417117723));
+        ChoiceBox71.DataBindings.Add(StringTable.Get(-417117701), OptionRadio08, StringTable.Get(-417117723));
+        ValueInput56.DataBindings.Add(StringTable.Get(-417117701), OptionRadio09, StringTable.Get(-417117723));
+        InfoLabel71.DataBindings.Add(StringTable.Get(-417117701), OptionRadio09, StringTable.Get(-417117723));
+        OptionCheck62.DataBindings.Add(StringTable.Get(-417117701), OptionRadio09, StringTable.Get(-417117723));
+        ValueInput58.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        InfoLabel73.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        ValueInput59.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        InfoLabel74.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        ValueInput60.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        InfoLabel75.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        OptionCheck63.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        OptionCheck64.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        ChoiceBox72.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        ChoiceBox73.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        ChoiceBox74.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        InfoLabel76.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        ChoiceBox75.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        OptionCheck65.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
+        OptionCheck66.DataBindings.Add(StringTable.Get(-417117701), OptionRadio10, StringTable.Get(-417117723));
     }
 
     void RelayEventIV(object sender, EventArgs e)
     {
-        // This forwards both the sender and the event arguments to the shared toggle helper.
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        // This forwards both the sender and the event arguments to the shared spinner handler.
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     /// <summary>
@@ -211,359 +211,359 @@ public sealed partial class OptionsForm11 : Form
 
     void RelayEventVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     void RelayEventVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     void RelayEventXII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXXX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     void RelayEventXXXI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXXXIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXL(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXLI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventXLII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventXLIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventL(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
                     
     void RelayEventLIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLXI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLXII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLXIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLXIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLXV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
     
     void RelayEventLXVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXVIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXIX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXX(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXIII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXIV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXV(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXVI(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     void RelayEventLXXVII(object sender, EventArgs e)
     {
-        AppUtilities.ToggleCheckBoxPanel(sender, e);
+        AppUtilities.HandleOptionEvent(sender, e);
     }
 
     /// <summary>
@@ -614,12 +614,12 @@ public sealed partial class OptionsForm11 : Form
         // NullReferenceException.
         if (OptionRadio04.Checked)
         {
-            (System.Windows.Forms.Application.OpenForms["MainForm4"] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: View Shared Data Source");
+            (System.Windows.Forms.Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: View Shared Data Source");
             MessageBox.Show(@"Summary Report update displayed on next import only", VolumeInfo.etd(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         if (OptionRadio05.Checked)
         {
-            (System.Windows.Forms.Application.OpenForms["MainForm4"] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: Separate Imports");
+            (System.Windows.Forms.Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: Separate Imports");
             MessageBox.Show(@"Summary Report update displayed on next import only", VolumeInfo.etd(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
@@ -630,12 +630,12 @@ public sealed partial class OptionsForm11 : Form
         // open MainForm4.
         if (OptionRadio04.Checked)
         {
-            (System.Windows.Forms.Application.OpenForms["MainForm4"] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: View Shared Data Source");
+            (System.Windows.Forms.Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: View Shared Data Source");
             MessageBox.Show(@"Summary Report update displayed on next import only", VolumeInfo.etd(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         if (OptionRadio05.Checked)
         {
-            (System.Windows.Forms.Application.OpenForms["MainForm4"] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: Separate Imports");
+            (System.Windows.Forms.Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).AddAuditLogRecord(@"Prompt to open Summary Report was changed to: Separate Imports");
             MessageBox.Show(@"Summary Report update displayed on next import only", VolumeInfo.etd(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
@@ -823,5 +823,13 @@ public sealed partial class OptionsForm11 : Form
         {
             OptionRadio04.Checked = true;
         }
+    }
+
+    /// <summary>
+    /// Restores the tab's defaults the same way the form does when it loads.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        InitializeFormDefaults(null, null);
     }
 }

@@ -501,7 +501,7 @@ public sealed partial class OptionsForm12 : Form
 
 	private GroupBox OutputGroup;
 
-	private RichEditPanel DocumentHost;
+	private DocumentEditorControl DocumentHost;
 
 	private TabPage WelcomeTabPage;
 
@@ -536,12 +536,12 @@ public sealed partial class OptionsForm12 : Form
 		new SMcMaster.TabOrderManager(this).SetTabOrder(SMcMaster.TabOrderManager.TabScheme.AcrossFirst);
 		base.Controls[StringTable.dqf(-417121252)]?.BringToFront();
 		BindPreviewControls();
-		FormHelper.gcw(DocumentHost.Editor);
-		FormHelper.gcw(DocumentHost.SpellEngine);
-		DocumentHost.Editor.Views.PrintLayoutView.ZoomFactor = 0.83f;
+		FormHelper.gcw(DocumentHost.RichEditControl);
+		FormHelper.gcw(DocumentHost.SpellingChecker);
+		DocumentHost.RichEditControl.Views.PrintLayoutView.ZoomFactor = 0.83f;
 		// The same handler runs every time the editor creates an empty document, not just once at
 		// startup.
-		DocumentHost.Editor.EmptyDocumentCreated += ResetEditor;
+		DocumentHost.RichEditControl.EmptyDocumentCreated += ResetEditor;
 	}
 
 	public int GetSelectedTabIndex()
@@ -1027,7 +1027,7 @@ public sealed partial class OptionsForm12 : Form
 				{
 					try
 					{
-						DocumentHost.Editor.SaveDocument(AppUtilities.AppDataFolder2() + StringTable.dqf(-417151040), DevExpress.XtraRichEdit.DocumentFormat.Rtf);
+						DocumentHost.RichEditControl.SaveDocument(AppUtilities.AppDataFolder2() + StringTable.dqf(-417151040), DevExpress.XtraRichEdit.DocumentFormat.Rtf);
 					}
 					catch (Exception ex)
 					{
@@ -1215,5 +1215,14 @@ public sealed partial class OptionsForm12 : Form
 	private void OnPreviewRefreshed(object sender, EventArgs e)
 	{
 		ApplyHeadingStyle();
+	}
+
+	/// <summary>
+	/// Sets up each empty document the editor creates the way the constructor set up the first one,
+	/// as the main window does for its own editor.
+	/// </summary>
+	private void ResetEditor(object sender, EventArgs e)
+	{
+		FormHelper.gcw(DocumentHost.RichEditControl);
 	}
 }

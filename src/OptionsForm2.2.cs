@@ -728,7 +728,7 @@ public sealed partial class OptionsForm2 : Form
                 MainForm4.SetStamp(AppUtilities.ApplyCaseMarkers(MainForm4.GetStamp()));
             }
             (Application.OpenForms[StringTable.GetString(-417106182)] as MainForm4).RefreshOutput(StringTable.GetString(-416859518));
-            btnGenerate.Focus();
+            btnApply.Focus();
             // Depending on the comments setting, the form closes at once or after a yes/no
             // confirmation. With any other value it stays open.
             if (MainForm4.GetComments() == StringTable.GetString(-417106214))

@@ -66,7 +66,7 @@ public sealed partial class OptionsForm2 : System.Windows.Forms.Form {
     private System.Windows.Forms.CheckBox chkShowHints;
     private System.Windows.Forms.CheckBox chkCompactMode;
     private System.Windows.Forms.CheckBox chkUseProxy;
-    private System.Windows.Forms.CheckBox chkGeneralOption;
+    private System.Windows.Forms.CheckBox chkRegionEnable;
     private System.Windows.Forms.CheckBox chkNotify;
     private System.Windows.Forms.CheckBox chkSortItems;
     private System.Windows.Forms.CheckBox chkHideEmpty;
@@ -413,5 +413,88 @@ public sealed partial class OptionsForm2 : System.Windows.Forms.Form {
         System.Windows.Forms.VScrollProperties verticalScroll = pnlPageHost.VerticalScroll;
         // Ends with the vertical scroll at 0, the top of the page host.
         verticalScroll.Value = verticalScroll.Value = 0;
+    }
+    /// <summary>
+    /// Loads the program's settings and, when the template they name differs from the one the
+    /// boxes were last set up for, sets the boxes' precision, captions and starting values.
+    /// </summary>
+    private void LoadSettings() {
+        MainForm4.LoadSettings();
+        if (selectedProfile != MainForm4.GetTemplatePath()) {
+            ApplyDisplayFormat();
+        }
+    }
+    /// <summary>
+    /// Checks the section boxes that ClearOptionChecks clears.
+    /// </summary>
+    private void ResetSettings() {
+        chkOptionH.Checked = true;
+        chkOptionC.Checked = true;
+        chkOptionD.Checked = true;
+        chkOptionE.Checked = true;
+        chkOptionF.Checked = true;
+        chkOptionJ.Checked = true;
+        chkOptionG.Checked = true;
+        chkOptionI.Checked = true;
+    }
+    /// <summary>
+    /// The owner is notified first, then the form puts itself back to its starting state.
+    /// </summary>
+    private void HandleCloseClick(object sender, System.EventArgs e) {
+        (System.Windows.Forms.Application.OpenForms[StringTable.GetString(-417106182)] as MainForm4).OnChildFormClosed();
+        ResetToDefaults();
+    }
+    /// <summary>
+    /// Puts the form back as it starts: each choice group on its starting entry, every option
+    /// unchecked, each list on its first entry, the texts cleared, the boxes on their starting
+    /// values, the drop-down hidden and the section boxes cleared at the top of the page. MainForm4's
+    /// reset-all and the form's own reset after a report call it.
+    /// </summary>
+    public void ResetToDefaults() {
+        rdoLevelLow.Checked = true;
+        rdoFormatXml.Checked = true;
+        rdoNetA.Checked = true;
+        rdoAdvancedA.Checked = true;
+        rdoModeOne.Checked = true;
+        rdoLogA.Checked = true;
+        rdoSecurityA.Checked = true;
+        rdoSizeSmall.Checked = true;
+        chkCheckUpdates.Checked = false;
+        chkConfirmExit.Checked = false;
+        chkRememberSize.Checked = false;
+        chkBackup.Checked = false;
+        chkSyncOnStart.Checked = false;
+        chkEncrypt.Checked = false;
+        chkHideEmpty.Checked = false;
+        chkSortItems.Checked = false;
+        chkExtraEnable.Checked = false;
+        chkRegionEnable.Checked = false;
+        chkNotify.Checked = false;
+        chkAutoSave.Checked = false;
+        chkUseProxy.Checked = false;
+        chkCompactMode.Checked = false;
+        chkShowHints.Checked = false;
+        chkEnableCache.Checked = false;
+        chkStartMinimized.Checked = false;
+        cmbMode.SelectedIndex = 0;
+        cmbEncoding.SelectedIndex = 0;
+        cmbLanguage.SelectedIndex = 0;
+        cmbProvider.SelectedIndex = 0;
+        cmbTimeZone.SelectedIndex = 0;
+        cmbAdvancedA.SelectedIndex = 0;
+        cmbSecurityLevel.SelectedIndex = 0;
+        cmbRegion.SelectedIndex = 0;
+        cmbNetworkMode.SelectedIndex = 0;
+        cmbTheme.SelectedIndex = 0;
+        cmbFont.SelectedIndex = 0;
+        cmbPriority.SelectedIndex = 0;
+        cmbScheme.SelectedIndex = 0;
+        cmbUnit.SelectedIndex = 0;
+        txtPattern.Clear();
+        txtNotes.Clear();
+        ApplyDisplayFormat();
+        flpDropdownMenu.Visible = false;
+        ClearOptionChecks();
+        pnlPageHost.VerticalScroll.Value = 0;
     }
 }

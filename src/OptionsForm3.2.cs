@@ -44,6 +44,10 @@ public sealed partial class OptionsForm3 : Form
     /// The stored key lives in static state. It is shared by every OptionsForm3 instance and
     /// outlives any single window. The value is stored as given, with no check.
     /// </summary>
+    public static string GetStoredKey()
+    {
+        return SharedText13;
+    }
     public static void SetStoredKey(string value)
     {
         SharedText13 = value;
@@ -361,9 +365,9 @@ public sealed partial class OptionsForm3 : Form
 
     private void OnScrollToTopClicked(object? sender, EventArgs e)
     {
-        // Options are loaded before scrolling, so the scroll reset applies to the content
-        // LoadOptions has just produced.
-        LoadOptions();
+        // The sections are folded before scrolling, so the scroll reset applies to the content
+        // CheckDefaultOptions has just produced.
+        CheckDefaultOptions();
         // The inner assignment sets the scroll position to 0, and the outer one assigns that same
         // 0 again. The net effect is a single move to the top of Panel1.
         Panel1.VerticalScroll.Value = (Panel1.VerticalScroll.Value = 0);

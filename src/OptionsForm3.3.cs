@@ -193,12 +193,99 @@ public sealed partial class OptionsForm3 : Form
         FlowPanel4.Visible = false;
     }
     /// <summary>
+    /// Puts every list on its first entry.
+    /// </summary>
+    private void InitializeDefaults()
+    {
+        ChoiceBox01.SelectedIndex = 0;
+        ChoiceBox02.SelectedIndex = 0;
+        ChoiceBox03.SelectedIndex = 0;
+        ChoiceBox04.SelectedIndex = 0;
+        ChoiceBox05.SelectedIndex = 0;
+        ChoiceBox06.SelectedIndex = 0;
+        ChoiceBox07.SelectedIndex = 0;
+        ChoiceBox08.SelectedIndex = 0;
+        ChoiceBox09.SelectedIndex = 0;
+        ChoiceBox10.SelectedIndex = 0;
+        ChoiceBox11.SelectedIndex = 0;
+        ChoiceBox12.SelectedIndex = 0;
+        ChoiceBox13.SelectedIndex = 0;
+        ChoiceBox14.SelectedIndex = 0;
+        ChoiceBox15.SelectedIndex = 0;
+        ChoiceBox16.SelectedIndex = 0;
+        ChoiceBox17.SelectedIndex = 0;
+        ChoiceBox18.SelectedIndex = 0;
+        ChoiceBox19.SelectedIndex = 0;
+        ChoiceBox20.SelectedIndex = 0;
+        Selector21.SelectedIndex = 0;
+        Selector22.SelectedIndex = 0;
+    }
+
+    /// <summary>
+    /// The report option stored in SharedText6 names the wording the report uses: when it holds
+    /// anything other than its default, that default wording in the finished text is replaced by it.
+    /// </summary>
+    private static void ApplyReportOptions()
+    {
+        if (SharedText6Value() != StringTable.Get(-417212408))
+        {
+            MainForm4.SetStamp(MainForm4.GetStamp().Replace(StringTable.Get(-417212408), SharedText6Value()));
+        }
+    }
+
+    /// <summary>
+    /// Puts the form back as it starts: both sides chosen, no closing line, every option unchecked,
+    /// the lists on their first entries, the spinners on their starting values, the choices that
+    /// the stored settings decide set again as on loading, the pop-up hidden and the sections folded
+    /// at the top of the page. MainForm4's reset-all and the form's own reset after a report call it.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        ClearChecks(Panel1);
+        ClearChecks(FlowPanel4);
+        RadioOption15.Checked = true;
+        RadioOption18.Checked = true;
+        TextInput8.Clear();
+        InitializeDefaults();
+        ApplyDisplaySettings();
+        DatePicker.Value = System.DateTime.Now.AddDays(-180.0);
+        bool stored13 = SharedText13Value() == StringTable.GetString(-417093443);
+        (stored13 ? OptionCheck197 : OptionCheck196).Checked = true;
+        (stored13 ? OptionCheck200 : OptionCheck199).Checked = true;
+        bool stored12 = SharedText12Value() == StringTable.GetString(-417093443);
+        (stored12 ? RadioOption5 : RadioOption4).Checked = true;
+        (stored12 ? RadioOption11 : RadioOption10).Checked = true;
+        bool stored11 = SharedText11Value() == StringTable.GetString(-417093443);
+        (stored11 ? RadioOption2 : RadioOption1).Checked = true;
+        (stored11 ? RadioOption8 : RadioOption7).Checked = true;
+        HideFlowPanel();
+        CheckDefaultOptions();
+        Panel1.VerticalScroll.Value = 0;
+    }
+
+    /// <summary>
+    /// Unchecks the option boxes under parent. The section boxes, shown as buttons, keep their
+    /// state.
+    /// </summary>
+    private static void ClearChecks(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            if (child is CheckBox box && box.Appearance != Appearance.Button)
+            {
+                box.Checked = false;
+            }
+            ClearChecks(child);
+        }
+    }
+
+    /// <summary>
     /// Load order matters here. Sections and defaults are set up first, so the checks and radios
     /// set below from stored preferences override the defaults and are not overwritten by them.
     /// </summary>
     private void OptionsForm3_Load(object sender, System.EventArgs e)
     {
-        InitializeSections();
+        CheckDefaultOptions();
         InitializeDefaults();
         // The filter date starts 180 days before now, about six months. For example, opening on
         // the 200th day of a year gives the 20th day. The time of day is kept, because Now is used
@@ -283,8 +370,8 @@ public sealed partial class OptionsForm3 : Form
     }
 
     /// <summary>
-    /// All the numbered toggle handlers forward to one shared routine, which uses sender to tell
-    /// which panel to toggle.
+    /// All the numbered handlers, one per spinner, forward to one shared routine, which uses sender
+    /// to tell which spinner changed.
     /// </summary>
     private void ToggleOptionPanel1(object sender, System.EventArgs e)
     {

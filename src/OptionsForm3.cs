@@ -1274,9 +1274,9 @@ public sealed partial class OptionsForm3 : Form
 		// the controls sit on screen. If it ran before the panels were moved, tabbing would follow
 		// the old arrangement. AcrossFirst orders controls by rows rather than by columns.
 		new TabOrderManager(this).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
-		// Options are loaded after layout and tab order, so loading works on controls that are
-		// already in their final place.
-		LoadOptions();
+		// The option bindings are set up after layout and tab order, so they work on controls that
+		// are already in their final place.
+		BindOptionControls();
 		// The combo box wheel hook is applied last, once all controls exist on the form.
 		AppUtilities.HookComboBoxWheel(this);
 	}

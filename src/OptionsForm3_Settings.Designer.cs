@@ -5,7 +5,7 @@ public sealed partial class OptionsForm3 : Form
     void RefreshOpenXzForm(object sender, EventArgs e)
     {
         (Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).ykt();
-        yfa();
+        ResetToDefaults();
     }
 
     void SyncPairedToggle01(object sender, EventArgs e)

@@ -11,7 +11,7 @@ public sealed partial class OptionsForm8 : Form
     private void OnRefreshMainForm(object sender, EventArgs e)
     {
         ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).RefreshView();
-        this.RefreshOptions();
+        this.ResetToDefaults();
     }
 
     /// <summary>
@@ -669,13 +669,13 @@ public sealed partial class OptionsForm8 : Form
     }
 
     /// <summary>
-    /// Saved options are loaded before the date is set. Whatever LoadSavedOptions wrote to
+    /// The defaults are restored before the date is set. Whatever ResetToDefaults wrote to
     /// DatePicker1 is always replaced by a date 180 days back.
     /// </summary>
     private void OnFormLoad(object sender, EventArgs e)
     {
-        this.InitializeControls();
-        this.LoadSavedOptions();
+        this.HideOverlayPanel();
+        this.ResetToDefaults();
         this.DatePicker1.Value = DateTime.Now.AddDays(-180.0);
     }
 
@@ -719,7 +719,7 @@ public sealed partial class OptionsForm8 : Form
     /// Restores every choice to its default. The limit boxes get MainForm4.GetMaxItems() at the
     /// time of the call, so a changed maximum is picked up on each reset.
     /// </summary>
-    private void ResetAllFilters()
+    public void ResetToDefaults()
     {
         this.ChoiceRadio43.Checked = true;
         this.ChoiceRadio40.Checked = true;

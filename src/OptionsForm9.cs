@@ -437,6 +437,120 @@ public sealed partial class OptionsForm9 : Form
     }
 
     /// <summary>
+    /// The same eleven values under the names the settings file reader and writer use: skh is
+    /// StoredValue1, ski StoredValue2, and so on up to skr, StoredValue11.
+    /// </summary>
+    public static string skh()
+    {
+        return StoredValue1();
+    }
+
+    public static void skh(string value)
+    {
+        StoredValue1(value);
+    }
+
+    public static string ski()
+    {
+        return StoredValue2();
+    }
+
+    public static void ski(string value)
+    {
+        StoredValue2(value);
+    }
+
+    public static string skj()
+    {
+        return StoredValue3();
+    }
+
+    public static void skj(string value)
+    {
+        StoredValue3(value);
+    }
+
+    public static string skk()
+    {
+        return StoredValue4();
+    }
+
+    public static void skk(string value)
+    {
+        StoredValue4(value);
+    }
+
+    public static string skl()
+    {
+        return StoredValue5();
+    }
+
+    public static void skl(string value)
+    {
+        StoredValue5(value);
+    }
+
+    public static string skm()
+    {
+        return StoredValue6();
+    }
+
+    public static void skm(string value)
+    {
+        StoredValue6(value);
+    }
+
+    public static string skn()
+    {
+        return StoredValue7();
+    }
+
+    public static void skn(string value)
+    {
+        StoredValue7(value);
+    }
+
+    public static string sko()
+    {
+        return StoredValue8();
+    }
+
+    public static void sko(string value)
+    {
+        StoredValue8(value);
+    }
+
+    public static string skp()
+    {
+        return StoredValue9();
+    }
+
+    public static void skp(string value)
+    {
+        StoredValue9(value);
+    }
+
+    public static string skq()
+    {
+        return StoredValue10();
+    }
+
+    public static void skq(string value)
+    {
+        StoredValue10(value);
+    }
+
+    public static string skr()
+    {
+        return StoredValue11();
+    }
+
+    public static void skr(string value)
+    {
+        StoredValue11(value);
+    }
+
+    /// <summary>
     /// Clears seventeen option check boxes as one batch. isUpdating is raised around the changes so
     /// handlers that test it can skip per-box work; RefreshOptionState then runs once after the
     /// flag drops, instead of once per box.
@@ -692,5 +806,95 @@ public sealed partial class OptionsForm9 : Form
     {
         ResetFields();
         MainPanel.VerticalScroll.Value = MainPanel.VerticalScroll.Value = 0;
+    }
+
+    /// <summary>
+    /// The seventeen boxes that fold their section, in the order ClearOptionChecks clears them.
+    /// </summary>
+    CheckBox[] SectionChecks()
+    {
+        return new CheckBox[] { OptionCheck104, OptionCheck88, OptionCheck91, OptionCheck92, OptionCheck89, OptionCheck90, OptionCheck93, OptionCheck96, OptionCheck100, OptionCheck101, OptionCheck97, OptionCheck98, OptionCheck102, OptionCheck103, OptionCheck99, OptionCheck94, OptionCheck95 };
+    }
+
+    /// <summary>
+    /// Folds each section whose box is checked down to the box and unfolds the others to the height
+    /// kept in the panel's Tag, the same convention AppUtilities.ToggleCheckBoxPanel uses.
+    /// </summary>
+    void RefreshOptionState()
+    {
+        foreach (CheckBox box in SectionChecks())
+        {
+            if (box.Parent.Tag == null)
+            {
+                box.Parent.Tag = box.Parent.Height.ToString();
+            }
+            box.Parent.Height = box.Checked ? box.Height + 2 : int.Parse(box.Parent.Tag.ToString());
+        }
+    }
+
+    /// <summary>
+    /// A single section box refolds the sections at once; during a batch change isUpdating defers
+    /// that to the one RefreshOptionState call at its end.
+    /// </summary>
+    void OnSectionCheckChanged(object sender, EventArgs e)
+    {
+        if (!isUpdating)
+        {
+            RefreshOptionState();
+        }
+    }
+
+    /// <summary>
+    /// Checks the same seventeen boxes that ClearOptionChecks clears, as one batch, so every
+    /// section folds.
+    /// </summary>
+    void ResetFields()
+    {
+        isUpdating = true;
+        foreach (CheckBox box in SectionChecks())
+        {
+            box.Checked = true;
+        }
+        isUpdating = false;
+        RefreshOptionState();
+    }
+
+    /// <summary>
+    /// Refreshes the main window first and then restores this tab's defaults.
+    /// </summary>
+    void skl(object sender, EventArgs e)
+    {
+        (Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).RefreshView();
+        ResetToDefaults();
+    }
+
+    /// <summary>
+    /// Restores every choice to its default: both sides, the normal finding on each side, no note,
+    /// every finding and measurement box cleared, and the amounts and captions from
+    /// ApplyUnitFormatting. The start date goes back 180 days.
+    /// </summary>
+    public void ResetToDefaults()
+    {
+        RadioOption03.Checked = true;
+        RadioOption04.Checked = true;
+        RadioOption12.Checked = true;
+        RadioOption22.Checked = true;
+        for (int i = 1; i <= 85; i++)
+        {
+            ((CheckBox)Controls.Find("OptionCheck" + i.ToString("00"), true)[0]).Checked = false;
+        }
+        SelectionCombo01.SelectedIndex = 0;
+        ApplyUnitFormatting();
+        DatePicker.Value = DateTime.Now.AddDays(-180.0);
+        NotesTextBox.Clear();
+    }
+
+    /// <summary>
+    /// This tab's own replacement pass over the stamp, which GenerateReport runs after the main
+    /// window's search replacements and before its text corrections. No replacement of this tab's
+    /// own is known in this version, so the stamp passes through unchanged.
+    /// </summary>
+    static void yoy()
+    {
     }
 }

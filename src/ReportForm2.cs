@@ -71,7 +71,7 @@ public sealed class ReportForm2 : Form
 		new TabOrderManager(this).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
 		// The panel added by FormTitleBar.Attach must sit on top of the designer controls, or they
 		// would cover it.
-		base.Controls["TABPanel"]?.BringToFront();
+		base.Controls[StringTable.Get(-417121252)]?.BringToFront();
 	}
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.Import.Html;
 using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraSpellChecker;
 
@@ -618,7 +617,7 @@ public sealed partial class ReportForm3 : Form
             firstChartLabel.Enabled = true;
             ToggleOption60.Enabled = true;
             firstChartLabel.ForeColor =
-                ratio > this.GetFloatSettingFive() || ratio < this.GetFloatSettingTwo() ? Color.Red : Color.MediumBlue;
+                ratio > GetFloatSettingFive() || ratio < GetFloatSettingTwo() ? Color.Red : Color.MediumBlue;
         }
     }
 
@@ -665,7 +664,7 @@ public sealed partial class ReportForm3 : Form
             secondChartLabel.Enabled = true;
             ToggleOption62.Enabled = true;
             secondChartLabel.ForeColor =
-                ratio > this.GetFloatSettingThree() || ratio < GetFloatSettingFour() ? Color.Red : Color.MediumBlue;
+                ratio > GetFloatSettingThree() || ratio < GetFloatSettingFour() ? Color.Red : Color.MediumBlue;
         }
     }
 

@@ -273,14 +273,14 @@ public sealed partial class ReportForm3 : Form
         {
           // A start date after the experiment end would give a negative week count. The report is
           // cancelled before WeeksBetween is called.
-          if (StartDatePicker.Value > ((MainForm4)Application.OpenForms["MainForm4"]).DatePicker.Value)
+          if (StartDatePicker.Value > ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).DatePicker.Value)
           {
             MessageBox.Show("*** Error - Date of first analysis has an uninterpretable format, e.g., it is after end of experiment.");
             reportCancelled = true;
             return;
           }
           // Elapsed weeks are counted from the first analysis up to the main form's end date.
-          var firstWeeks = WeeksBetween(StartDatePicker.Value, ((MainForm4)Application.OpenForms["MainForm4"]).DatePicker.Value);
+          var firstWeeks = WeeksBetween(StartDatePicker.Value, ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).DatePicker.Value);
           MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417080706) + AppUtilities.ReplaceTokens(StringTable2.FirstAnalysisWeeksText, FormatWeeksAndDays(firstWeeks), "", "", "", "", "", ""));
         }
         if (monthlyPeriodCheck.Checked && !primaryRadio.Checked)
@@ -297,7 +297,7 @@ public sealed partial class ReportForm3 : Form
         // Any fraction is cut off, not rounded.
         var offsetDays = (int)Math.Truncate((minValueBox.Value * 7) + maxValueBox.Value);
         adjustedDate = adjustedDate.AddDays(-offsetDays);
-        DateTime date = ((MainForm4)Application.OpenForms["MainForm4"]).DatePicker.Value.Date;
+        DateTime date = ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).DatePicker.Value.Date;
         // Unlike the first-analysis check, an end date equal to the experiment end also counts as
         // an error here (>= rather than >).
         if (EndDatePicker.Value.Date >= date)
@@ -316,7 +316,7 @@ public sealed partial class ReportForm3 : Form
           return;
         }
         MainForm4.SetStamp(MainForm4.GetStamp() + AppUtilities.ReplaceTokens(StringTable2.SecondAnalysisText, FormatAmountText(minValueBox.Value, maxValueBox.Value),
-          EndDatePicker.Value.ToShortDateString(), FormatWeeksAndDays(WeeksBetweenAdjusted(EndDatePicker.Value, ((MainForm4)Application.OpenForms["MainForm4"]).DatePicker.Value, minValueBox.Value, maxValueBox.Value)), "", "", "", ""));
+          EndDatePicker.Value.ToShortDateString(), FormatWeeksAndDays(WeeksBetweenAdjusted(EndDatePicker.Value, ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).DatePicker.Value, minValueBox.Value, maxValueBox.Value)), "", "", "", ""));
         if (hideSeriesCheck.Checked)
         {
           MainForm4.SetStamp(MainForm4.GetStamp() + AppUtilities.ReplaceTokens(StringTable2.SecondDueDateText, CalculateDueDate(adjustedDate).ToShortDateString(), "", "", "", "", "", ""));
@@ -329,11 +329,11 @@ public sealed partial class ReportForm3 : Form
     // value drives the duration notes and the grade and percentile texts.
     if (rangeEnabledCheck.Checked && comparisonCheck.Checked)
     {
-      weeks = WeeksBetweenAdjusted(EndDatePicker.Value, ((MainForm4)Application.OpenForms["MainForm4"]).DatePicker.Value, minValueBox.Value, maxValueBox.Value);
+      weeks = WeeksBetweenAdjusted(EndDatePicker.Value, ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).DatePicker.Value, minValueBox.Value, maxValueBox.Value);
     }
     else
     {
-      weeks = customRangeCheck.Checked && customRangeCheck.Enabled ? WeeksBetween(StartDatePicker.Value, ((MainForm4)Application.OpenForms["MainForm4"]).DatePicker.Value) : CalculateAverage();
+      weeks = customRangeCheck.Checked && customRangeCheck.Enabled ? WeeksBetween(StartDatePicker.Value, ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).DatePicker.Value) : CalculateAverage();
     }
 
     // A negative week count cancels without a message, so a prompt shown earlier has to explain
@@ -2403,13 +2403,13 @@ public sealed partial class ReportForm3 : Form
         MainForm4.SetStamp(AppUtilities.ApplyCaseMarkers(MainForm4.GetStamp()));
       }
 
-      ((MainForm4)Application.OpenForms["MainForm4"]).ShowStatus("Results Saved...");
+      ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).ShowStatus("Results Saved...");
       // n and n2 count the charts rendered under each title and select the image layout below.
       var n = 0;
       var n2 = 0;
       // Two newlines are added only to a non-blank name, so an empty name adds no blank lines
       // before the images.
-      var serialSectioningReport = ((MainForm4)Application.OpenForms["MainForm4"]).GetNameBoxText();
+      var serialSectioningReport = ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).GetNameBoxText();
       if (!string.IsNullOrWhiteSpace(serialSectioningReport))
       {
         serialSectioningReport += Environment.NewLine + Environment.NewLine;
@@ -2426,37 +2426,37 @@ public sealed partial class ReportForm3 : Form
       // on at the start of the method.
       if (SidePanelC.Enabled && ToggleOption59.Checked && yearlyPeriodCheck.Checked)
       {
-        probeMaxImageBitmap = this.RenderAreaChart("FLANV: N445", (double)ValueSpin20.Value, GetChartStyleSetting() == "NO");
+        probeMaxImageBitmap = this.RenderAreaChart(StringTable.Get(-417329258), (double)ValueSpin20.Value, GetChartStyleSetting() == "NO");
         n++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption65.Checked && gradientBackCheck.Checked)
       {
-        eulerPathImageBitmap = this.RenderBarChart("EulPath Obj Path (FL4)", (double)ValueSpin40.Value, GetChartStyleSetting() == "NO");
+        eulerPathImageBitmap = this.RenderBarChart(StringTable.Get(-417257593), (double)ValueSpin40.Value, GetChartStyleSetting() == "NO");
         n++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption72.Checked && tooltipsCheck.Checked)
       {
-        feretXBitmap1stHitImageBitmap = this.RenderPieChart("Feret End to Start (FL9)", (double)ValueSpin35.Value, GetChartStyleSetting() == "NO");
+        feretXBitmap1stHitImageBitmap = this.RenderPieChart(StringTable.Get(-417330628), (double)ValueSpin35.Value, GetChartStyleSetting() == "NO");
         n++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption71.Checked && exportWithDataCheck.Checked)
       {
-        zHeightImageBitmap = this.RenderScatterChart("zHeight (FL8)", (double)ValueSpin36.Value, GetChartStyleSetting() == "NO");
+        zHeightImageBitmap = this.RenderScatterChart(StringTable.Get(-417332916), (double)ValueSpin36.Value, GetChartStyleSetting() == "NO");
         n++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption69.Checked && roundedCornersCheck.Checked)
       {
-        xPathImageBitmap = this.RenderTrendChart("xPath (FL6)", (double)ValueSpin38.Value, GetChartStyleSetting() == "NO");
+        xPathImageBitmap = this.RenderTrendChart(StringTable.Get(-417257714), (double)ValueSpin38.Value, GetChartStyleSetting() == "NO");
         n++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption70.Checked && reverseAxisCheck.Checked)
       {
-        feretYBitmap1stHitImageBitmap = this.RenderChartImage("Feret End to Start (FL7)", (double)ValueSpin37.Value, GetChartStyleSetting() == "NO");
+        feretYBitmap1stHitImageBitmap = this.RenderChartImage(StringTable.Get(-417257626), (double)ValueSpin37.Value, GetChartStyleSetting() == "NO");
         n++;
       }
 
@@ -2496,7 +2496,7 @@ public sealed partial class ReportForm3 : Form
             {
               chosen = xPathImageBitmap;
             }
-            ((MainForm4)Application.OpenForms["MainForm4"]).InsertSingleImage(chosen, serialSectioningReport);
+            ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSingleImage(chosen, serialSectioningReport);
           }
           break;
 
@@ -2527,7 +2527,7 @@ public sealed partial class ReportForm3 : Form
             {
               probeMaxImageBitmapListStagger.Add(xPathImageBitmap);
             }
-            ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], serialSectioningReport);
+            ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], serialSectioningReport);
           }
           break;
 
@@ -2562,12 +2562,12 @@ public sealed partial class ReportForm3 : Form
             // Otherwise they go into one combined layout.
             if (GetPairImagesSetting() == "YES")
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertSingleImage(probeMaxImageBitmapListStagger[0], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSingleImage(probeMaxImageBitmapListStagger[0], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], serialSectioningReport);
             }
             else
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertThreeImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertThreeImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], serialSectioningReport);
             }
           }
           break;
@@ -2601,12 +2601,12 @@ public sealed partial class ReportForm3 : Form
             }
             if (GetPairImagesSetting() == "YES")
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], serialSectioningReport);
             }
             else
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertFourImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertFourImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], serialSectioningReport);
             }
           }
           break;
@@ -2640,13 +2640,13 @@ public sealed partial class ReportForm3 : Form
             }
             if (GetPairImagesSetting() == "YES")
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertSingleImage(probeMaxImageBitmapListStagger[0], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[3], probeMaxImageBitmapListStagger[4], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSingleImage(probeMaxImageBitmapListStagger[0], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[3], probeMaxImageBitmapListStagger[4], serialSectioningReport);
             }
             else
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertImageGrid(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], probeMaxImageBitmapListStagger[4], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertImageGrid(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], probeMaxImageBitmapListStagger[4], serialSectioningReport);
             }
           }
           break;
@@ -2682,13 +2682,13 @@ public sealed partial class ReportForm3 : Form
 
         if (GetPairImagesSetting() == "YES")
         {
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], serialSectioningReport);
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], serialSectioningReport);
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmapListStagger[4], probeMaxImageBitmapListStagger[5], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmapListStagger[4], probeMaxImageBitmapListStagger[5], serialSectioningReport);
         }
         else
         {
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertSixImageGrid(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], probeMaxImageBitmapListStagger[4], probeMaxImageBitmapListStagger[5], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSixImageGrid(probeMaxImageBitmapListStagger[0], probeMaxImageBitmapListStagger[1], probeMaxImageBitmapListStagger[2], probeMaxImageBitmapListStagger[3], probeMaxImageBitmapListStagger[4], probeMaxImageBitmapListStagger[5], serialSectioningReport);
         }
       }
 
@@ -2703,37 +2703,37 @@ public sealed partial class ReportForm3 : Form
       Bitmap feretYBitmap1stHit2ImageBitmap = null;
       if (SidePanelC.Enabled && ToggleOption59.Checked && yearlyPeriodCheck.Checked)
       {
-        probeMax2ImageBitmap = this.RenderAreaChart("FLANV: N445", (double)ValueSpin20.Value, GetChartStyleSetting() == "NO");
+        probeMax2ImageBitmap = this.RenderAreaChart(StringTable.Get(-417329258), (double)ValueSpin20.Value, GetChartStyleSetting() == "NO");
         n2++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption65.Checked && gradientBackCheck.Checked)
       {
-        eulerPath2ImageBitmap = this.RenderBarChart("EulPath Obj Path (FL4)", (double)ValueSpin40.Value, GetChartStyleSetting() == "NO");
+        eulerPath2ImageBitmap = this.RenderBarChart(StringTable.Get(-417257593), (double)ValueSpin40.Value, GetChartStyleSetting() == "NO");
         n2++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption72.Checked && tooltipsCheck.Checked)
       {
-        feretXBitmap1stHit2ImageBitmap = this.RenderPieChart("Feret End to Start (FL9)", (double)ValueSpin35.Value, GetChartStyleSetting() == "NO");
+        feretXBitmap1stHit2ImageBitmap = this.RenderPieChart(StringTable.Get(-417330628), (double)ValueSpin35.Value, GetChartStyleSetting() == "NO");
         n2++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption71.Checked && exportWithDataCheck.Checked)
       {
-        zHeight2ImageBitmap = this.RenderScatterChart("zHeight (FL8)", (double)ValueSpin36.Value, GetChartStyleSetting() == "NO");
+        zHeight2ImageBitmap = this.RenderScatterChart(StringTable.Get(-417332916), (double)ValueSpin36.Value, GetChartStyleSetting() == "NO");
         n2++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption69.Checked && roundedCornersCheck.Checked)
       {
-        xPath2ImageBitmap = this.RenderTrendChart("xPath (FL6)", (double)ValueSpin38.Value, GetChartStyleSetting() == "NO");
+        xPath2ImageBitmap = this.RenderTrendChart(StringTable.Get(-417257714), (double)ValueSpin38.Value, GetChartStyleSetting() == "NO");
         n2++;
       }
 
       if (ScalablePanel.Enabled && ToggleOption70.Checked && reverseAxisCheck.Checked)
       {
-        feretYBitmap1stHit2ImageBitmap = this.RenderChartImage("Feret End to Start (FL7)", (double)ValueSpin37.Value, GetChartStyleSetting() == "NO");
+        feretYBitmap1stHit2ImageBitmap = this.RenderChartImage(StringTable.Get(-417257626), (double)ValueSpin37.Value, GetChartStyleSetting() == "NO");
         n2++;
       }
 
@@ -2769,7 +2769,7 @@ public sealed partial class ReportForm3 : Form
             {
               chosen = xPath2ImageBitmap;
             }
-            ((MainForm4)Application.OpenForms["MainForm4"]).InsertSingleImage(chosen, serialSectioningReport);
+            ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSingleImage(chosen, serialSectioningReport);
           }
           break;
 
@@ -2800,7 +2800,7 @@ public sealed partial class ReportForm3 : Form
             {
               probeMaxImageBitmap2ListStagger.Add(xPath2ImageBitmap);
             }
-            ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], serialSectioningReport);
+            ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], serialSectioningReport);
           }
           break;
 
@@ -2833,12 +2833,12 @@ public sealed partial class ReportForm3 : Form
             }
             if (GetPairImagesSetting() == "YES")
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertSingleImage(probeMaxImageBitmap2ListStagger[0], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSingleImage(probeMaxImageBitmap2ListStagger[0], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], serialSectioningReport);
             }
             else
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertThreeImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertThreeImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], serialSectioningReport);
             }
           }
           break;
@@ -2872,12 +2872,12 @@ public sealed partial class ReportForm3 : Form
             }
             if (GetPairImagesSetting() == "YES")
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], serialSectioningReport);
             }
             else
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertFourImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertFourImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], serialSectioningReport);
             }
           }
           break;
@@ -2911,13 +2911,13 @@ public sealed partial class ReportForm3 : Form
             }
             if (GetPairImagesSetting() == "YES")
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertSingleImage(probeMaxImageBitmap2ListStagger[0], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], serialSectioningReport);
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[3], probeMaxImageBitmap2ListStagger[4], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSingleImage(probeMaxImageBitmap2ListStagger[0], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[3], probeMaxImageBitmap2ListStagger[4], serialSectioningReport);
             }
             else
             {
-              ((MainForm4)Application.OpenForms["MainForm4"]).InsertImageGrid(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], probeMaxImageBitmap2ListStagger[4], serialSectioningReport);
+              ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertImageGrid(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], probeMaxImageBitmap2ListStagger[4], serialSectioningReport);
             }
           }
           break;
@@ -2952,13 +2952,13 @@ public sealed partial class ReportForm3 : Form
         }
         if (GetPairImagesSetting() == "YES")
         {
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], serialSectioningReport);
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], serialSectioningReport);
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertTwoImages(probeMaxImageBitmap2ListStagger[4], probeMaxImageBitmap2ListStagger[5], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertTwoImages(probeMaxImageBitmap2ListStagger[4], probeMaxImageBitmap2ListStagger[5], serialSectioningReport);
         }
         else
         {
-          ((MainForm4)Application.OpenForms["MainForm4"]).InsertSixImageGrid(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], probeMaxImageBitmap2ListStagger[4], probeMaxImageBitmap2ListStagger[5], serialSectioningReport);
+          ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).InsertSixImageGrid(probeMaxImageBitmap2ListStagger[0], probeMaxImageBitmap2ListStagger[1], probeMaxImageBitmap2ListStagger[2], probeMaxImageBitmap2ListStagger[3], probeMaxImageBitmap2ListStagger[4], probeMaxImageBitmap2ListStagger[5], serialSectioningReport);
         }
       }
 
@@ -2966,7 +2966,7 @@ public sealed partial class ReportForm3 : Form
       // high-resolution mode.
       if (MainForm4.GetIconPath() != "HIGH RESOLUTION" && n + n2 > 0)
       {
-        ((MainForm4)Application.OpenForms["MainForm4"]).ResetDocumentView();
+        ((MainForm4)Application.OpenForms[StringTable.Get(-417106182)]).ResetDocumentView();
       }
 
       reportButton.Focus();

@@ -385,7 +385,7 @@ public sealed partial class ReportForm3 : Form {
 	/// </summary>
 	private void UpdateGradeTotal(object sender, EventArgs e) {
 		AppUtilities.HandleInputEvent(sender, e);
-		double kMs = WeeksBetweenAdjusted(EndDatePicker.Value, (Application.OpenForms["::chMas::"] as MainForm4).DatePicker.Value, minValueBox.Value, maxValueBox.Value);
+		double kMs = WeeksBetweenAdjusted(EndDatePicker.Value, (Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).DatePicker.Value, minValueBox.Value, maxValueBox.Value);
 		// The heading is rebuilt from the computed span before the end-date text is refreshed, so
 		// both reflect the same inputs.
 		headingLabel.Text = "یک تریلی به مبدا شما تحت حمل" + FormatWeeksAndDaysInvariant(kMs);
@@ -398,7 +398,7 @@ public sealed partial class ReportForm3 : Form {
 	/// </summary>
 	private void RefreshGradeTotal(object sender, EventArgs e) {
 		AppUtilities.HandleInputEvent(sender, e);
-		double kMs = WeeksBetweenAdjusted(EndDatePicker.Value, (Application.OpenForms["::chMas::"] as MainForm4).DatePicker.Value, minValueBox.Value, maxValueBox.Value);
+		double kMs = WeeksBetweenAdjusted(EndDatePicker.Value, (Application.OpenForms[StringTable.Get(-417106182)] as MainForm4).DatePicker.Value, minValueBox.Value, maxValueBox.Value);
 		headingLabel.Text = "یک تریلی به مبدا شما تحت حمل" + FormatWeeksAndDaysInvariant(kMs);
 		UpdateEndDateText();
 	}

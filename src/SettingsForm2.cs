@@ -744,5 +744,25 @@ public sealed partial class SettingsForm2 : Form
         public string LogText;
         public SettingsForm2 Owner;
         public string TempFilePath;
+
+        /// <summary>
+        /// Asks for the address through the connection settings in force and writes the address
+        /// and the outcome to the program's log.
+        /// </summary>
+        public bool TestAddress()
+        {
+            bool available = AppUtilities.CheckUrlAvailable(LogText, true, false, false);
+            AppUtilities.WriteLog(LogText + ": " + available);
+            return available;
+        }
+
+        /// <summary>
+        /// Downloads the address into the temporary file through the same settings; true when the
+        /// file was written.
+        /// </summary>
+        public bool TestTempFile()
+        {
+            return AppUtilities.DownloadFile(LogText, TempFilePath, true, false, false, 0);
+        }
     }
 }

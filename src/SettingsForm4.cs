@@ -1310,11 +1310,11 @@ public sealed partial class SettingsForm4 : Form
         // sends it only on Yes. Both call the handler with null sender and arguments.
         if (MainForm4.GetComments() == StringTable.Get(-417106214))
         {
-            HandleReportOutput(null, null);
+            ActionButton2_Click(null, null);
         }
         if (MainForm4.GetComments() == StringTable.Get(-417106233) && AppUtilities.ConfirmYesNo())
         {
-            HandleReportOutput(null, null);
+            ActionButton2_Click(null, null);
         }
     }
 }

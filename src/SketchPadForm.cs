@@ -119,8 +119,8 @@ public sealed class SketchPadForm : Form
     {
         InitializeComponent();
         base.Icon = AppResources.xwe();
-        FormTitleBar.so(this, db.dqf(-417197665), AppResources.xwe().ToBitmap());
-        base.Controls[db.dqf(-417121252)]?.BringToFront();
+        FormTitleBar.so(this, StringTable.dqf(-417197665), AppResources.xwe().ToBitmap());
+        base.Controls[StringTable.dqf(-417121252)]?.BringToFront();
         if (MainForm4.GetIsRegistered())
         {
             toolbarPanel.BackColor = Palette.cyf();
@@ -189,7 +189,7 @@ public sealed class SketchPadForm : Form
             return;
         }
         // No is the default button, so pressing Enter does not clear.
-        if (MessageBox.Show(db.dqf(-417194607) + Environment.NewLine + Environment.NewLine + db.dqf(-417194618), db.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.ServiceNotification) == DialogResult.Yes)
+        if (MessageBox.Show(StringTable.dqf(-417194607) + Environment.NewLine + Environment.NewLine + StringTable.dqf(-417194618), StringTable.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.ServiceNotification) == DialogResult.Yes)
         {
             ClearCanvas();
             // highlighterPen and eraserPen are both 20 wide, so this test matches either one.
@@ -258,37 +258,37 @@ public sealed class SketchPadForm : Form
     {
         // The selected tool gets a yellow back colour and a border, and every other box is reset.
         // The mouse handlers read this colour as the current mode.
-        redHighlighterBox.BackColor = ((tool as Control).Name == db.dqf(-417194647)) ? Color.Yellow : Color.Transparent;
-        blueHighlighterBox.BackColor = ((tool as Control).Name == db.dqf(-417194664)) ? Color.Yellow : Color.Transparent;
-        blackHighlighterBox.BackColor = ((tool as Control).Name == db.dqf(-417194674)) ? Color.Yellow : Color.Transparent;
-        redPenBox.BackColor = ((tool as Control).Name == db.dqf(-417194717)) ? Color.Yellow : Color.Transparent;
-        bluePenBox.BackColor = ((tool as Control).Name == db.dqf(-417194735)) ? Color.Yellow : Color.Transparent;
-        blackPenBox.BackColor = ((tool as Control).Name == db.dqf(-417194746)) ? Color.Yellow : Color.Transparent;
-        stampBox.BackColor = ((tool as Control).Name == db.dqf(-417194758)) ? Color.Yellow : Color.Transparent;
-        textToolBox.BackColor = ((tool as Control).Name == db.dqf(-417194769)) ? Color.Yellow : Color.Transparent;
-        eraserBox.BackColor = ((tool as Control).Name == db.dqf(-417194786)) ? Color.Yellow : Color.Transparent;
-        grayHighlighterBox.BackColor = ((tool as Control).Name == db.dqf(-417194803)) ? Color.Yellow : Color.Transparent;
-        redHighlighterBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194647)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        blueHighlighterBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194664)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        blackHighlighterBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194674)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        redPenBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194717)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        bluePenBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194735)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        blackPenBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194746)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        stampBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194758)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        textToolBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194769)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        eraserBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194786)) ? BorderStyle.FixedSingle : BorderStyle.None;
-        grayHighlighterBox.BorderStyle = ((tool as Control).Name == db.dqf(-417194803)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        redHighlighterBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194647)) ? Color.Yellow : Color.Transparent;
+        blueHighlighterBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194664)) ? Color.Yellow : Color.Transparent;
+        blackHighlighterBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194674)) ? Color.Yellow : Color.Transparent;
+        redPenBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194717)) ? Color.Yellow : Color.Transparent;
+        bluePenBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194735)) ? Color.Yellow : Color.Transparent;
+        blackPenBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194746)) ? Color.Yellow : Color.Transparent;
+        stampBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194758)) ? Color.Yellow : Color.Transparent;
+        textToolBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194769)) ? Color.Yellow : Color.Transparent;
+        eraserBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194786)) ? Color.Yellow : Color.Transparent;
+        grayHighlighterBox.BackColor = ((tool as Control).Name == StringTable.dqf(-417194803)) ? Color.Yellow : Color.Transparent;
+        redHighlighterBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194647)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        blueHighlighterBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194664)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        blackHighlighterBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194674)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        redPenBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194717)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        bluePenBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194735)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        blackPenBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194746)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        stampBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194758)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        textToolBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194769)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        eraserBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194786)) ? BorderStyle.FixedSingle : BorderStyle.None;
+        grayHighlighterBox.BorderStyle = ((tool as Control).Name == StringTable.dqf(-417194803)) ? BorderStyle.FixedSingle : BorderStyle.None;
     }
 
     private void PenBox_Click(object sender, EventArgs e)
     {
         SelectTool(sender);
         string name = (sender as PictureBox).Name;
-        if (name == db.dqf(-417194717))
+        if (name == StringTable.dqf(-417194717))
         {
             finePen.Color = Color.Red;
         }
-        else if (name == db.dqf(-417194735))
+        else if (name == StringTable.dqf(-417194735))
         {
             finePen.Color = Color.DeepSkyBlue;
         }
@@ -305,19 +305,19 @@ public sealed class SketchPadForm : Form
     {
         SelectTool(sender);
         string name = (sender as PictureBox).Name;
-        if (name == db.dqf(-417194647))
+        if (name == StringTable.dqf(-417194647))
         {
             highlighterPen.Color = Color.Red;
             cursorPreviewBox.Image = redHighlighterCursorImage;
             canvasGraphics.Clip = highlighterRegion;
         }
-        else if (name == db.dqf(-417194664))
+        else if (name == StringTable.dqf(-417194664))
         {
             highlighterPen.Color = Color.DeepSkyBlue;
             cursorPreviewBox.Image = blueHighlighterCursorImage;
             canvasGraphics.Clip = highlighterRegion;
         }
-        else if (name == db.dqf(-417194803))
+        else if (name == StringTable.dqf(-417194803))
         {
             highlighterPen.Color = Color.Gray;
             cursorPreviewBox.Image = grayHighlighterCursorImage;
@@ -426,8 +426,8 @@ public sealed class SketchPadForm : Form
             textY -= textOffsetY;
             // InputBox returns an empty string on cancel. DrawString then draws nothing, but the
             // undo step has already been pushed.
-            string text = Microsoft.VisualBasic.Interaction.InputBox(db.dqf(-417194848), db.dqf(-417194880));
-            canvasGraphics.DrawString(text, new Font(db.dqf(-417194868), 18f), new SolidBrush(Color.Black), new Point(textX, textY));
+            string text = Microsoft.VisualBasic.Interaction.InputBox(StringTable.dqf(-417194848), StringTable.dqf(-417194880));
+            canvasGraphics.DrawString(text, new Font(StringTable.dqf(-417194868), 18f), new SolidBrush(Color.Black), new Point(textX, textY));
             canvasBox.Cursor = Cursors.Default;
             SelectTool(new PictureBox());
         }
@@ -502,7 +502,7 @@ public sealed class SketchPadForm : Form
             endX = random.Next(0, canvasBox.Width);
             endY = random.Next(0, canvasBox.Height);
         }
-        canvasGraphics.DrawString(DateTime.Now.ToString(db.dqf(-417194888)), new Font(db.dqf(-417194868), 22f), new SolidBrush(Color.IndianRed), new Point(endX, endY));
+        canvasGraphics.DrawString(DateTime.Now.ToString(StringTable.dqf(-417194888)), new Font(StringTable.dqf(-417194868), 22f), new SolidBrush(Color.IndianRed), new Point(endX, endY));
         Close();
     }
 
@@ -701,202 +701,202 @@ public sealed class SketchPadForm : Form
         toolbarPanel.Controls.Add(blueHighlighterBox);
         toolbarPanel.Controls.Add(blackHighlighterBox);
         toolbarPanel.Location = new System.Drawing.Point(0, 0);
-        toolbarPanel.Name = db.dqf(-417190330);
+        toolbarPanel.Name = StringTable.dqf(-417190330);
         toolbarPanel.Size = new System.Drawing.Size(784, 54);
         toolbarPanel.TabIndex = 1;
         grayHighlighterLabel.AutoSize = true;
-        grayHighlighterLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        grayHighlighterLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         grayHighlighterLabel.Location = new System.Drawing.Point(337, 37);
-        grayHighlighterLabel.Name = db.dqf(-417195003);
+        grayHighlighterLabel.Name = StringTable.dqf(-417195003);
         grayHighlighterLabel.Size = new System.Drawing.Size(64, 12);
         grayHighlighterLabel.TabIndex = 4;
-        grayHighlighterLabel.Text = db.dqf(-417194000);
+        grayHighlighterLabel.Text = StringTable.dqf(-417194000);
         grayHighlighterLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         grayHighlighterBox.BackColor = System.Drawing.Color.Transparent;
-        grayHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194271))));
+        grayHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194271))));
         grayHighlighterBox.Location = new System.Drawing.Point(352, 4);
-        grayHighlighterBox.Name = db.dqf(-417194803);
+        grayHighlighterBox.Name = StringTable.dqf(-417194803);
         grayHighlighterBox.Size = new System.Drawing.Size(30, 30);
         grayHighlighterBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
         grayHighlighterBox.TabIndex = 3;
         grayHighlighterBox.TabStop = false;
         grayHighlighterBox.Click += new System.EventHandler(HighlighterBox_Click);
-        highlighterLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        highlighterLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         highlighterLabel.Location = new System.Drawing.Point(3, 37);
-        highlighterLabel.Name = db.dqf(-417194926);
+        highlighterLabel.Name = StringTable.dqf(-417194926);
         highlighterLabel.Size = new System.Drawing.Size(102, 12);
         highlighterLabel.TabIndex = 2;
-        highlighterLabel.Text = db.dqf(-417194915);
+        highlighterLabel.Text = StringTable.dqf(-417194915);
         highlighterLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-        penLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        penLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         penLabel.Location = new System.Drawing.Point(139, 37);
-        penLabel.Name = db.dqf(-417194953);
+        penLabel.Name = StringTable.dqf(-417194953);
         penLabel.Size = new System.Drawing.Size(102, 12);
         penLabel.TabIndex = 2;
-        penLabel.Text = db.dqf(-417194974);
+        penLabel.Text = StringTable.dqf(-417194974);
         penLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         stampLabel.AutoSize = true;
-        stampLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        stampLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         stampLabel.Location = new System.Drawing.Point(256, 37);
-        stampLabel.Name = db.dqf(-417139104);
+        stampLabel.Name = StringTable.dqf(-417139104);
         stampLabel.Size = new System.Drawing.Size(62, 12);
         stampLabel.TabIndex = 2;
-        stampLabel.Text = db.dqf(-417194989);
+        stampLabel.Text = StringTable.dqf(-417194989);
         stampLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         textLabel.AutoSize = true;
-        textLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        textLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         textLabel.Location = new System.Drawing.Point(421, 37);
-        textLabel.Name = db.dqf(-417194011);
+        textLabel.Name = StringTable.dqf(-417194011);
         textLabel.Size = new System.Drawing.Size(40, 12);
         textLabel.TabIndex = 2;
-        textLabel.Text = db.dqf(-417194032);
+        textLabel.Text = StringTable.dqf(-417194032);
         textLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         clearLabel.AutoSize = true;
-        clearLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        clearLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         clearLabel.Location = new System.Drawing.Point(656, 37);
-        clearLabel.Name = db.dqf(-417117073);
+        clearLabel.Name = StringTable.dqf(-417117073);
         clearLabel.Size = new System.Drawing.Size(36, 12);
         clearLabel.TabIndex = 2;
-        clearLabel.Text = db.dqf(-417194047);
+        clearLabel.Text = StringTable.dqf(-417194047);
         clearLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         eraserLabel.AutoSize = true;
-        eraserLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        eraserLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         eraserLabel.Location = new System.Drawing.Point(495, 37);
-        eraserLabel.Name = db.dqf(-417194061);
+        eraserLabel.Name = StringTable.dqf(-417194061);
         eraserLabel.Size = new System.Drawing.Size(44, 12);
         eraserLabel.TabIndex = 2;
-        eraserLabel.Text = db.dqf(-417194050);
+        eraserLabel.Text = StringTable.dqf(-417194050);
         eraserLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
         undoLabel.AutoSize = true;
-        undoLabel.Font = new System.Drawing.Font(db.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        undoLabel.Font = new System.Drawing.Font(StringTable.dqf(-417126008), 7f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         undoLabel.Location = new System.Drawing.Point(575, 37);
-        undoLabel.Name = db.dqf(-417139018);
+        undoLabel.Name = StringTable.dqf(-417139018);
         undoLabel.Size = new System.Drawing.Size(42, 12);
         undoLabel.TabIndex = 2;
-        undoLabel.Text = db.dqf(-417194065);
+        undoLabel.Text = StringTable.dqf(-417194065);
         undoLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-        clearButton.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194088))));
+        clearButton.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194088))));
         clearButton.Location = new System.Drawing.Point(658, 4);
-        clearButton.Name = db.dqf(-417194125);
+        clearButton.Name = StringTable.dqf(-417194125);
         clearButton.Size = new System.Drawing.Size(32, 32);
         clearButton.TabIndex = 1;
         clearButton.UseVisualStyleBackColor = true;
         clearButton.Click += new System.EventHandler(this.ClearButton_Click);
-        undoButton.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194116))));
+        undoButton.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194116))));
         undoButton.Location = new System.Drawing.Point(580, 4);
-        undoButton.Name = db.dqf(-417194160);
+        undoButton.Name = StringTable.dqf(-417194160);
         undoButton.Size = new System.Drawing.Size(32, 32);
         undoButton.TabIndex = 1;
-        toolTip.SetToolTip(undoButton, db.dqf(-417194174));
+        toolTip.SetToolTip(undoButton, StringTable.dqf(-417194174));
         undoButton.UseVisualStyleBackColor = true;
         undoButton.Click += new System.EventHandler(UndoButton_Click);
         redPenBox.BackColor = System.Drawing.Color.Transparent;
-        redPenBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194161))));
+        redPenBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194161))));
         redPenBox.Location = new System.Drawing.Point(139, 4);
-        redPenBox.Name = db.dqf(-417194717);
+        redPenBox.Name = StringTable.dqf(-417194717);
         redPenBox.Size = new System.Drawing.Size(30, 30);
         redPenBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         redPenBox.TabIndex = 0;
         redPenBox.TabStop = false;
-        toolTip.SetToolTip(redPenBox, db.dqf(-417194201));
+        toolTip.SetToolTip(redPenBox, StringTable.dqf(-417194201));
         redPenBox.Click += new System.EventHandler(PenBox_Click);
         cursorPreviewBox.BackColor = System.Drawing.Color.Transparent;
         cursorPreviewBox.Location = new System.Drawing.Point(737, 5);
-        cursorPreviewBox.Name = db.dqf(-417194214);
+        cursorPreviewBox.Name = StringTable.dqf(-417194214);
         cursorPreviewBox.Size = new System.Drawing.Size(30, 30);
         cursorPreviewBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         cursorPreviewBox.TabIndex = 0;
         cursorPreviewBox.TabStop = false;
         cursorPreviewBox.Visible = false;
         eraserBox.BackColor = System.Drawing.Color.Transparent;
-        eraserBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194232))));
+        eraserBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194232))));
         eraserBox.Location = new System.Drawing.Point(504, 4);
-        eraserBox.Name = db.dqf(-417194786);
+        eraserBox.Name = StringTable.dqf(-417194786);
         eraserBox.Size = new System.Drawing.Size(30, 30);
         eraserBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         eraserBox.TabIndex = 0;
         eraserBox.TabStop = false;
         eraserBox.Click += new System.EventHandler(EraserBox_Click);
         textToolBox.BackColor = System.Drawing.Color.Transparent;
-        textToolBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194274))));
+        textToolBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194274))));
         textToolBox.Location = new System.Drawing.Point(428, 4);
-        textToolBox.Name = db.dqf(-417194769);
+        textToolBox.Name = StringTable.dqf(-417194769);
         textToolBox.Size = new System.Drawing.Size(30, 30);
         textToolBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
         textToolBox.TabIndex = 0;
         textToolBox.TabStop = false;
         textToolBox.Click += new System.EventHandler(TextToolBox_Click);
         stampBox.BackColor = System.Drawing.Color.Transparent;
-        stampBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194313))));
+        stampBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194313))));
         stampBox.Location = new System.Drawing.Point(276, 4);
-        stampBox.Name = db.dqf(-417194758);
+        stampBox.Name = StringTable.dqf(-417194758);
         stampBox.Size = new System.Drawing.Size(30, 30);
         stampBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         stampBox.TabIndex = 0;
         stampBox.TabStop = false;
         stampBox.Click += new System.EventHandler(StampBox_Click);
         bluePenBox.BackColor = System.Drawing.Color.Transparent;
-        bluePenBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194322))));
+        bluePenBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194322))));
         bluePenBox.Location = new System.Drawing.Point(211, 4);
-        bluePenBox.Name = db.dqf(-417194735);
+        bluePenBox.Name = StringTable.dqf(-417194735);
         bluePenBox.Size = new System.Drawing.Size(30, 30);
         bluePenBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         bluePenBox.TabIndex = 0;
         bluePenBox.TabStop = false;
-        toolTip.SetToolTip(bluePenBox, db.dqf(-417194363));
+        toolTip.SetToolTip(bluePenBox, StringTable.dqf(-417194363));
         bluePenBox.Click += new System.EventHandler(PenBox_Click);
         redHighlighterBox.BackColor = System.Drawing.Color.Transparent;
-        redHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194380))));
+        redHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194380))));
         redHighlighterBox.Location = new System.Drawing.Point(3, 5);
-        redHighlighterBox.Name = db.dqf(-417194647);
+        redHighlighterBox.Name = StringTable.dqf(-417194647);
         redHighlighterBox.Size = new System.Drawing.Size(30, 30);
         redHighlighterBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         redHighlighterBox.TabIndex = 0;
         redHighlighterBox.TabStop = false;
-        toolTip.SetToolTip(redHighlighterBox, db.dqf(-417194387));
+        toolTip.SetToolTip(redHighlighterBox, StringTable.dqf(-417194387));
         redHighlighterBox.Click += new System.EventHandler(HighlighterBox_Click);
         blackPenBox.BackColor = System.Drawing.Color.Transparent;
-        blackPenBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194425))));
+        blackPenBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194425))));
         blackPenBox.Location = new System.Drawing.Point(175, 4);
-        blackPenBox.Name = db.dqf(-417194746);
+        blackPenBox.Name = StringTable.dqf(-417194746);
         blackPenBox.Size = new System.Drawing.Size(30, 30);
         blackPenBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         blackPenBox.TabIndex = 0;
         blackPenBox.TabStop = false;
-        toolTip.SetToolTip(blackPenBox, db.dqf(-417194435));
+        toolTip.SetToolTip(blackPenBox, StringTable.dqf(-417194435));
         blackPenBox.Click += new System.EventHandler(PenBox_Click);
         blueHighlighterBox.BackColor = System.Drawing.Color.Transparent;
-        blueHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417194477))));
+        blueHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417194477))));
         blueHighlighterBox.Location = new System.Drawing.Point(75, 5);
-        blueHighlighterBox.Name = db.dqf(-417194664);
+        blueHighlighterBox.Name = StringTable.dqf(-417194664);
         blueHighlighterBox.Size = new System.Drawing.Size(30, 30);
         blueHighlighterBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         blueHighlighterBox.TabIndex = 0;
         blueHighlighterBox.TabStop = false;
-        toolTip.SetToolTip(blueHighlighterBox, db.dqf(-417194485));
+        toolTip.SetToolTip(blueHighlighterBox, StringTable.dqf(-417194485));
         blueHighlighterBox.Click += new System.EventHandler(HighlighterBox_Click);
         blackHighlighterBox.BackColor = System.Drawing.Color.Transparent;
-        blackHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(db.dqf(-417197575))));
+        blackHighlighterBox.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.dqf(-417197575))));
         blackHighlighterBox.Location = new System.Drawing.Point(39, 5);
-        blackHighlighterBox.Name = db.dqf(-417194674);
+        blackHighlighterBox.Name = StringTable.dqf(-417194674);
         blackHighlighterBox.Size = new System.Drawing.Size(30, 30);
         blackHighlighterBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         blackHighlighterBox.TabIndex = 0;
         blackHighlighterBox.TabStop = false;
-        toolTip.SetToolTip(blackHighlighterBox, db.dqf(-417197616));
+        toolTip.SetToolTip(blackHighlighterBox, StringTable.dqf(-417197616));
         blackHighlighterBox.Click += new System.EventHandler(HighlighterBox_Click);
         canvasPanel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
         canvasPanel.AutoScroll = true;
         canvasPanel.Controls.Add(canvasBox);
         canvasPanel.Location = new System.Drawing.Point(0, 54);
-        canvasPanel.Name = db.dqf(-417197627);
+        canvasPanel.Name = StringTable.dqf(-417197627);
         canvasPanel.Size = new System.Drawing.Size(784, 595);
         canvasPanel.TabIndex = 2;
         canvasBox.BackColor = System.Drawing.Color.White;
         canvasBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         canvasBox.Dock = System.Windows.Forms.DockStyle.Top;
         canvasBox.Location = new System.Drawing.Point(0, 0);
-        canvasBox.Name = db.dqf(-417197648);
+        canvasBox.Name = StringTable.dqf(-417197648);
         canvasBox.Size = new System.Drawing.Size(767, 974);
         canvasBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         canvasBox.TabIndex = 0;
@@ -913,12 +913,12 @@ public sealed class SketchPadForm : Form
         base.Controls.Add(toolbarPanel);
         base.Controls.Add(canvasPanel);
         DoubleBuffered = true;
-        Font = new System.Drawing.Font(db.dqf(-417126008), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        Font = new System.Drawing.Font(StringTable.dqf(-417126008), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
         base.MinimizeBox = false;
         MinimumSize = new System.Drawing.Size(400, 39);
-        base.Name = db.dqf(-417197705);
+        base.Name = StringTable.dqf(-417197705);
         base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        Text = db.dqf(-417197665);
+        Text = StringTable.dqf(-417197665);
         base.Shown += new System.EventHandler(SketchPadForm_Shown);
         toolbarPanel.ResumeLayout(false);
         toolbarPanel.PerformLayout();

@@ -15,7 +15,7 @@ public sealed class SplashForm4 : Form
 		// The icon is set after InitializeComponent here.
 		base.Icon = AppResources.GetIcon();
 		FormTitleBar.Attach(this, "TimetrackInfo", AppResources.GetIcon().ToBitmap());
-		base.Controls["TABPanel"]?.BringToFront();
+		base.Controls[StringTable.Get(-417121252)]?.BringToFront();
 	}
 
 	private void SplashForm4_Shown(object sender, EventArgs e)

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using SMcMaster;
-using SMcStuff;
 using System.ComponentModel;
 
 public sealed class TextViewerForm2 : Form

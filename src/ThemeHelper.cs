@@ -1612,6 +1612,15 @@ public static class ThemeHelper
         RecoloredImages.AddOrUpdate(pictureBox, bitmap);
     }
 
+    // ConditionalWeakTable.AddOrUpdate is missing from .NET Framework 4.8.
+    private static void AddOrUpdate<TKey, TValue>(this ConditionalWeakTable<TKey, TValue> table, TKey key, TValue value)
+        where TKey : class
+        where TValue : class
+    {
+        table.Remove(key);
+        table.Add(key, value);
+    }
+
     private static bool IsDarkGlyphImage(Bitmap bitmap)
     {
         if (!Image.IsAlphaPixelFormat(bitmap.PixelFormat))

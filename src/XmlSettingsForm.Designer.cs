@@ -449,8 +449,6 @@ public sealed partial class XmlSettingsForm : Form
             tabControl.Font = new Font(StringTable.dqf(-417126008), 9f);
             tabControl.Multiline = true;
             tabControl.DrawMode = TabDrawMode.OwnerDrawFixed;
-            tabControl.SelectedIndexChanged += TabControl_SelectedIndexChanged;
-            tabControl.Deselecting += TabControl_Deselecting;
             tabControl.DrawItem += TabControl_DrawItem;
             FormTitleBar.so(pnlMain);
             FormTitleBar.so(tabControl);
@@ -593,7 +591,7 @@ public sealed partial class XmlSettingsForm : Form
                             entryTextBoxes[i].Font = new Font(StringTable.dqf(-417126008), 8f);
                             if (attributeValues[i].Length > 1)
                             {
-                                entryTextBoxes[i].Text = attributeValues[i].Substring(0, attributeValues[i].IndexOf('#'));
+                                entryTextBoxes[i].Text = attributeValues[i].Substring(0, attributeValues[i].IndexOf(StringTable.dqf(-417126120), StringComparison.Ordinal));
                             }
                             tabPanels[section].Controls.Add(entryTextBoxes[i]);
                             tabPanels[section].Controls.Add(categoryLabels[i]);
@@ -621,7 +619,7 @@ public sealed partial class XmlSettingsForm : Form
                             descriptionTextBoxes[i].Left = 10 + AppUtilities.ScaleForDpi(145, this);
                             if (attributeValues[i].Length > 1)
                             {
-                                int separator = attributeValues[i].IndexOf('#') + 1;
+                                int separator = attributeValues[i].IndexOf(StringTable.dqf(-417126120), StringComparison.Ordinal) + StringTable.dqf(-417126120).Length;
                                 descriptionTextBoxes[i].Text = attributeValues[i].Substring(separator, attributeValues[i].Length - separator);
                             }
                             tabPanels[section].Controls.Add(descriptionTextBoxes[i]);
@@ -663,6 +661,10 @@ public sealed partial class XmlSettingsForm : Form
                     }
                 }
             }
+            // Subscribed once the pages are filled: adding the first page selects it, and the
+            // handlers would run on a page whose entries are not read yet.
+            tabControl.SelectedIndexChanged += TabControl_SelectedIndexChanged;
+            tabControl.Deselecting += TabControl_Deselecting;
             TabControl_SelectedIndexChanged(tabControl, null);
         }
         catch (Exception ex)
@@ -1151,6 +1153,14 @@ public sealed partial class XmlSettingsForm : Form
         public static Comparison<AttributeEntry> cachedComparison;
 
         public static readonly EntryComparer Instance = new EntryComparer();
+
+        /// <summary>
+        /// Orders a section's entries by name, ignoring case.
+        /// </summary>
+        internal int xgx(AttributeEntry first, AttributeEntry second)
+        {
+            return string.Compare(first.Name, second.Name, StringComparison.OrdinalIgnoreCase);
+        }
     }
 
     private sealed class AttributeEntry

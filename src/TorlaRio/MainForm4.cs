@@ -1,13 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit.API.Native;
 
-namespace TorlaRio {
     public sealed partial class MainForm4 : Form {
-        private TextBox titleTextBox;
-        private ComboBox FontCombo;
-        public DateTimePicker DatePicker;
-        private TextBox SearchBox;
-        private ComboBox LanguageCombo;
 
         /// <summary>
         /// Fills the header placeholders of one section for the given header type, all inside a
@@ -58,4 +52,3 @@ namespace TorlaRio {
             public Coordinates Right;
         }
     }
-}

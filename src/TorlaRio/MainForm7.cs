@@ -8,8 +8,7 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
-namespace TorlaRio {
-    public sealed partial class MainForm7 : System.Windows.Forms.Form {
+public sealed partial class MainForm7 : System.Windows.Forms.Form {
 
         /// <summary>
         /// Sets the decimal places, spin step, unit captions and starting text of every amount
@@ -525,4 +524,3 @@ namespace TorlaRio {
         }
 
     }
-}

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using SMcMaster;
 
-namespace TorlaRio;
-
 public sealed partial class ReportForm3 : Form
 {
 	/// <summary>
@@ -212,7 +210,7 @@ public sealed partial class ReportForm3 : Form
 
 	private bool isTitleDirty;
 
-	private string ProfileName;
+	private static string ProfileName;
 
 	private System.ComponentModel.IContainer components;
 

@@ -8,24 +8,19 @@ using System.Net.Http;
 using System.ServiceProcess;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Native;
-using DevExpress.XtraRichEdit.Model;
 using System.Windows.Forms.DataVisualization.Charting;
 
 
-namespace TorlaRio
+public sealed partial class OptionsForm8 : Form
 {
-    public sealed partial class OptionsForm8 : Form
+    /// <summary>
+    /// Event handler that selects every option, then scrolls SectionPanel01 back to the top.
+    /// </summary>
+    private void ResetScrollPosition(Object kdt, EventArgs oud)
     {
-        /// <summary>
-        /// Event handler that selects every option, then scrolls SectionPanel01 back to the top.
-        /// </summary>
-        private void ResetScrollPosition(Object kdt, EventArgs oud)
-        {
-            SelectAllOptions();
-            // The scroll reset runs after SelectAllOptions so the panel ends at the top even if
-            // selecting options moved the scroll position.
-            SectionPanel01.VerticalScroll.Value = SectionPanel01.VerticalScroll.Value = 0;
-        }
+        SelectAllOptions();
+        // The scroll reset runs after SelectAllOptions so the panel ends at the top even if
+        // selecting options moved the scroll position.
+        SectionPanel01.VerticalScroll.Value = SectionPanel01.VerticalScroll.Value = 0;
     }
 }

@@ -1,0 +1,7 @@
+// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it returns a blank image for the image resource the joined forms read.
+using System.Drawing;
+
+public static class Resources
+{
+	public static Image Dado => new Bitmap(1, 1);
+}

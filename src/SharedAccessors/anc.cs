@@ -1,0 +1,7 @@
+// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it returns a blank image (a button image).
+using System.Drawing;
+
+public static class anc
+{
+	public static Image arcm() => new Bitmap(1, 1);
+}

@@ -1,0 +1,7 @@
+// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it returns a plain system colour (a fore colour).
+using System.Drawing;
+
+public static class anp
+{
+	public static Color ardk() => SystemColors.ControlText;
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+/// <summary>
+/// Answers the message boxes that the code under test shows, and returns their texts. Under Mono
+/// a message box is a form of type MessageBox+MessageBoxForm; a timer on the UI thread, which
+/// keeps ticking inside the box's modal loop, closes each one with the given answer. The common
+/// dialogs (Mono's CommonDialog+DialogForm: folder picker, open/save file) and the licence notice
+/// MainWindow shown modally are answered the same way.
+/// </summary>
+internal static class MessageBoxes
+{
+    public static List<string> Answer(DialogResult answer, Action action)
+    {
+        List<string> texts = new List<string>();
+        using (Timer timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    bool dialog = form.GetType().Name.Contains("MessageBox")
+                        || (form.GetType().DeclaringType != null && typeof(CommonDialog).IsAssignableFrom(form.GetType().DeclaringType))
+                        || (form is MainWindow && form.Modal);
+                    if (dialog && form.DialogResult == DialogResult.None)
+                    {
+                        texts.Add(form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string ?? form.Text);
+                        form.DialogResult = answer;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+        }
+        return texts;
+    }
+}
+
+/// <summary>
+/// Windows as the tests use them: the main window opened behind the licence check, and the
+/// private parts of a window read or called by name.
+/// </summary>
+internal static class TestWindows
+{
+    /// <summary>
+    /// The main window, built and shown with its Load handler (splash and licence check) detached,
+    /// so it is found by its name among the open forms as the other windows look it up.
+    /// </summary>
+    public static MainForm4 OpenMainWindow()
+    {
+        MainForm4 main = Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4;
+        if (main != null)
+        {
+            return main;
+        }
+        main = new MainForm4();
+        EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        object key = typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null)
+            ?? typeof(Form).GetField("EVENT_LOAD", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        events[key] = null;
+        main.Show();
+        Application.DoEvents();
+        return main;
+    }
+
+    /// <summary>
+    /// An exam form hosted on a new page of the main window's tabs as MainForm4's Load handler
+    /// hosts them (TopLevel off, no border, filling the page), with the page selected. Under Mono
+    /// the page is added at the end: inserted before a selected page, it would stay hidden.
+    /// </summary>
+    public static T OpenTab<T>(MainForm4 main) where T : Form, new()
+    {
+        T tab = new T { TopLevel = false, Visible = true, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill };
+        TabControl tabs = Field<TabControl>(main, "MainTabs");
+        TabPage page = new TabPage(typeof(T).Name);
+        page.Controls.Add(tab);
+        tabs.TabPages.Add(page);
+        tabs.SelectedTab = page;
+        Application.DoEvents();
+        return tab;
+    }
+
+    public static void CloseTab(Form tab)
+    {
+        TabPage page = (TabPage)tab.Parent;
+        page.Parent.Controls.Remove(page);
+        tab.Dispose();
+    }
+
+    public static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+    }
+
+    public static void Invoke(object owner, string name, params object[] args)
+    {
+        owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+    }
+}
