@@ -200,16 +200,16 @@ public class ReportForm3Tests
         try
         {
             // As the settings dialog stores them, then written to and read back from the file.
-            ReportForm3.vuy(Yes);
+            ReportForm3.vuy(No);
             ReportForm3.StoredText10(No);
             MainForm4.WriteSystemReport(true);
-            ReportForm3.vuy(No);
+            ReportForm3.vuy(Yes);
             ReportForm3.StoredText10(Yes);
             ReportForm3 form = OpenTab(main);
             try
             {
-                Assert.True(Get<CheckBox>(form, "weeklyPeriodCheck").Checked);
-                Assert.True(Get<RadioButton>(form, "primaryRadio").Checked);
+                Assert.False(Get<CheckBox>(form, "weeklyPeriodCheck").Checked);
+                Assert.True(Get<RadioButton>(form, "secondaryRadio").Checked);
                 Assert.False(Get<CheckBox>(form, "ToggleOption65").Checked);
             }
             finally

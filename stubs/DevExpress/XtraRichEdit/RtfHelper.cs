@@ -73,17 +73,40 @@ namespace DevExpress.XtraRichEdit
                     HorizontalAlignment alignment = source.SelectionAlignment;
                     box.Select(at, 0);
                     box.SelectedText = text.Substring(run, i - run);
-                    box.Select(at, i - run);
-                    if (font != null)
+                    if (text[run] != '\n')
                     {
-                        box.SelectionFont = font;
+                        box.Select(at, i - run);
+                        if (font != null)
+                        {
+                            box.SelectionFont = font;
+                        }
+                        box.SelectionColor = color;
+                        if (alignment != HorizontalAlignment.Left)
+                        {
+                            box.Select(at, 0);
+                            SetAlignment(box, alignment);
+                        }
                     }
-                    box.SelectionColor = color;
-                    box.SelectionAlignment = alignment;
                     at += i - run;
                     run = i;
                 }
                 box.Select(at, 0);
+            }
+        }
+
+        /// <summary>
+        /// Sets the alignment of the selection's paragraphs. Mono's box can keep its selection on a
+        /// line it has already dropped and then fails inside its alignment code; the paragraph
+        /// keeps its alignment then (Mono doesn't write alignment into RTF either).
+        /// </summary>
+        internal static void SetAlignment(RichTextBox box, HorizontalAlignment alignment)
+        {
+            try
+            {
+                box.SelectionAlignment = alignment;
+            }
+            catch (NullReferenceException) when (!NativeBox)
+            {
             }
         }
 

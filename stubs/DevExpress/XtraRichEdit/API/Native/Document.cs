@@ -265,7 +265,7 @@ namespace DevExpress.XtraRichEdit.API.Native
             if (properties.Alignment.HasValue)
             {
                 HorizontalAlignment alignment = properties.Alignment.Value == ParagraphAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
-                Format(properties.Range, () => Box.SelectionAlignment = alignment);
+                Format(properties.Range, () => RtfHelper.SetAlignment(Box, alignment));
             }
         }
 
