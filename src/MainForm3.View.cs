@@ -9137,6 +9137,8 @@ public sealed partial class MainForm3 : Form
         this.CompactOuterPanel.ResumeLayout(false);
         this.CompactInnerPanel.ResumeLayout(false);
         this.BottomPanel.ResumeLayout(false);
+        // The form opens on the first mode, whose handler fills the output list that the reset selects from.
+        this.modeCombo.SelectedIndex = 0;
         this.ResumeLayout(false);
     }
 }

@@ -25,21 +25,6 @@ public class DialogsTests
     }
 
     /// <summary>
-    /// Gives the limits MainForm4.LoadSettings parses as numbers numbers, as the ReportForm3
-    /// settings dialog stores them (their defaults are hidden values), so that a load reads every
-    /// tab's settings after them; the next settings save writes them.
-    /// </summary>
-    private static void NumericLimits()
-    {
-        ReportForm3.vwb("1");
-        ReportForm3.vwa("2");
-        ReportForm3.StoredText03("1");
-        ReportForm3.StoredText02("2");
-        ReportForm3.StoredText05("1");
-        ReportForm3.StoredText04("2");
-    }
-
-    /// <summary>
     /// Runs the action that opens a modal dialog and, once a dialog of the given type is shown,
     /// hands it to the user's part; the dialog is closed afterwards if the user's part left it open.
     /// </summary>
@@ -121,7 +106,7 @@ public class DialogsTests
     /// </summary>
     private static void EditConfirmAndReadBack(Action open, Type dialogType)
     {
-        NumericLimits();
+        TestWindows.NumericLimits();
         object text = null;
         object flag = null;
         string value = "dialogs-" + dialogType.Name;
@@ -234,7 +219,7 @@ public class DialogsTests
     public void Style_editor_from_the_tools_menu_sets_the_report_colour_table()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
-        NumericLimits();
+        TestWindows.NumericLimits();
         string exportBefore = MainForm4.GetExportPath();
         WhenShown(typeof(StyleEditorForm), () => TestWindows.Field<ToolStripMenuItem>(main, "toolsMenuItemTwentyFour").PerformClick(), dialog =>
         {
@@ -262,7 +247,7 @@ public class DialogsTests
     public void Setup_wizard_from_its_menu_item_keeps_reports_in_the_folder_chosen()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
-        NumericLimits();
+        TestWindows.NumericLimits();
         string folderBefore = DocumentEditorForm2.GetDatabaseName();
         string folder = Path.Combine(Path.GetTempPath(), "dialogs-reports");
         Directory.CreateDirectory(folder);
@@ -483,7 +468,7 @@ public class DialogsTests
         Func<string>[] getters = { ChildFormFifteen.svc, ChildFormFifteen.suv, ChildFormFifteen.sva, ChildFormFifteen.suz };
         Action<string>[] setters = { ChildFormFifteen.svc, ChildFormFifteen.suv, ChildFormFifteen.sva, ChildFormFifteen.suz };
         string[] before = getters.Select(get => get()).ToArray();
-        NumericLimits();
+        TestWindows.NumericLimits();
         ChildFormFifteen.suz("first*second*third");
         WhenShown(typeof(TableStyleDialog), () => TestWindows.Field<ToolStripMenuItem>(main, "toolsMenuItemSeventeen").PerformClick(), dialog =>
         {
@@ -509,7 +494,7 @@ public class DialogsTests
         Func<string>[] getters = { MainForm2.GetSettingM, MainForm2.GetSettingN, MainForm2.GetSettingH, MainForm2.GetSettingK, MainForm2.GetSettingG };
         Action<string>[] setters = { MainForm2.SetSettingM, MainForm2.SetSettingN, MainForm2.SetSettingH, MainForm2.SetSettingK, MainForm2.SetSettingG };
         string[] before = getters.Select(get => get()).ToArray();
-        NumericLimits();
+        TestWindows.NumericLimits();
         WhenShown(typeof(AdvancedOptionsForm), () => TestWindows.Field<ToolStripMenuItem>(main, "toolsMenuItemNine").PerformClick(), dialog =>
         {
             TestWindows.Field<TextBox>(dialog, "syg").Text = "dialogs title";

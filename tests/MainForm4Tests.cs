@@ -217,4 +217,47 @@ public class MainForm4Tests
             File.Delete(file);
         }
     }
+
+    [Fact]
+    public void Reset_all_puts_every_exam_tab_and_the_editor_back_to_their_defaults()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        TestWindows.NumericLimits();
+        MainForm4.WriteSystemReport(true);
+        MainForm4.LoadSettings();
+        // A tab's own notices while it loads (such as ReportForm3's "nothing measured") are answered.
+        List<Form> tabs = new List<Form>();
+        MessageBoxes.Answer(DialogResult.OK, () => tabs.AddRange(new Form[]
+        {
+            TestWindows.OpenTab<OptionsForm2>(main), TestWindows.OpenTab<DisplaySettings>(main), TestWindows.OpenTab<ReportBuilderForm>(main),
+            TestWindows.OpenTab<MainForm7>(main), TestWindows.OpenTab<OptionsForm8>(main), TestWindows.OpenTab<OptionsForm10>(main),
+            TestWindows.OpenTab<OptionsForm3>(main), TestWindows.OpenTab<ChildFormEight>(main), TestWindows.OpenTab<MainForm>(main),
+            TestWindows.OpenTab<MainForm2>(main), TestWindows.OpenTab<ChildFormEleven>(main), TestWindows.OpenTab<ReportForm3>(main),
+            TestWindows.OpenTab<MainForm8>(main), TestWindows.OpenTab<OptionsForm9>(main), TestWindows.OpenTab<ChildFormFifteen>(main),
+            TestWindows.OpenTab<ConfigurationForm>(main), TestWindows.OpenTab<SettingsForm4>(main), TestWindows.OpenTab<ConfigurationForm2>(main),
+            TestWindows.OpenTab<OptionsForm11>(main), TestWindows.OpenTab<MainForm3>(main)
+        }));
+        try
+        {
+            // A detail box of the knee tab's first group clears its summary box; the editor holds a report.
+            OptionsForm8 knee = tabs.OfType<OptionsForm8>().Single();
+            CheckBox summary = TestWindows.Field<CheckBox>(knee, "OptionCheck37");
+            TestWindows.Field<CheckBox>(knee, "OptionCheck40").Checked = true;
+            Assert.False(summary.Checked);
+            RichEditControl editor = TestWindows.Field<RichEditControl>(main, "documentEditor");
+            editor.Text = "Report text";
+            // Confirmed, the reset reaches every tab (a missing one would show the error message too).
+            List<string> shown = MessageBoxes.Answer(DialogResult.OK, () => TestWindows.Invoke(main, "OnResetAllClick", null, EventArgs.Empty));
+            Assert.Single(shown);
+            Assert.True(summary.Checked);
+            Assert.DoesNotContain("Report text", editor.Text);
+        }
+        finally
+        {
+            foreach (Form tab in tabs)
+            {
+                TestWindows.CloseTab(tab);
+            }
+        }
+    }
 }

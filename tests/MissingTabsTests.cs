@@ -15,12 +15,7 @@ public class MissingTabsTests
         // detached in the tests). The ReportForm3 limits that the load parses as numbers get
         // numbers first, so the load goes on to these tabs' settings.
         MainForm4.LoadSettings();
-        ReportForm3.vwb("1");
-        ReportForm3.vwa("2");
-        ReportForm3.StoredText03("1");
-        ReportForm3.StoredText02("2");
-        ReportForm3.StoredText05("1");
-        ReportForm3.StoredText04("2");
+        NumericLimits();
         MainForm4.WriteSystemReport(true);
         MainForm4.LoadSettings();
     }

@@ -84,6 +84,21 @@ internal static class TestWindows
         return tab;
     }
 
+    /// <summary>
+    /// Gives the limits MainForm4.LoadSettings parses as numbers numbers, as the ReportForm3
+    /// settings dialog stores them (their defaults are hidden values), so that a load reads every
+    /// tab's settings after them; the next settings save writes them.
+    /// </summary>
+    public static void NumericLimits()
+    {
+        ReportForm3.vwb("1");
+        ReportForm3.vwa("2");
+        ReportForm3.StoredText03("1");
+        ReportForm3.StoredText02("2");
+        ReportForm3.StoredText05("1");
+        ReportForm3.StoredText04("2");
+    }
+
     public static void CloseTab(Form tab)
     {
         TabPage page = (TabPage)tab.Parent;
