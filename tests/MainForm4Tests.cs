@@ -222,6 +222,8 @@ public class MainForm4Tests
     public void Reset_all_puts_every_exam_tab_and_the_editor_back_to_their_defaults()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
+        // The settings as the program loads them at start, with the numbers its load parses.
+        MainForm4.LoadSettings();
         TestWindows.NumericLimits();
         MainForm4.WriteSystemReport(true);
         MainForm4.LoadSettings();
