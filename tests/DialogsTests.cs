@@ -17,13 +17,6 @@ public class DialogsTests
 
     private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-    static DialogsTests()
-    {
-        // The main window loads the program's settings when it starts; its Load handler is
-        // detached in the tests, so they are loaded here.
-        MainForm4.LoadSettings();
-    }
-
     /// <summary>
     /// Runs the action that opens a modal dialog and, once a dialog of the given type is shown,
     /// hands it to the user's part; the dialog is closed afterwards if the user's part left it open.

@@ -222,11 +222,6 @@ public class MainForm4Tests
     public void Reset_all_puts_every_exam_tab_and_the_editor_back_to_their_defaults()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
-        // The settings as the program loads them at start, with the numbers its load parses.
-        MainForm4.LoadSettings();
-        TestWindows.NumericLimits();
-        MainForm4.WriteSystemReport(true);
-        MainForm4.LoadSettings();
         // A tab's own notices while it loads (such as ReportForm3's "nothing measured") are answered.
         List<Form> tabs = new List<Form>();
         MessageBoxes.Answer(DialogResult.OK, () => tabs.AddRange(new Form[]

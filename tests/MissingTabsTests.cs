@@ -9,17 +9,6 @@ using static TestWindows;
 /// </summary>
 public class MissingTabsTests
 {
-    static MissingTabsTests()
-    {
-        // The main window loads the program's settings when it starts (its Load handler is
-        // detached in the tests). The ReportForm3 limits that the load parses as numbers get
-        // numbers first, so the load goes on to these tabs' settings.
-        MainForm4.LoadSettings();
-        NumericLimits();
-        MainForm4.WriteSystemReport(true);
-        MainForm4.LoadSettings();
-    }
-
     /// <summary>
     /// Opens a new exam tab on the main window, with the editor cleared.
     /// </summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 
 /// <summary>
 /// Answers the message boxes that the code under test shows, and returns their texts. Under Mono
@@ -57,6 +58,7 @@ internal static class TestWindows
         {
             return main;
         }
+        LoadProgramSettings();
         main = new MainForm4();
         EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
         object key = typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null)
@@ -82,6 +84,35 @@ internal static class TestWindows
         tabs.SelectedTab = page;
         Application.DoEvents();
         return tab;
+    }
+
+    private static bool settingsLoaded;
+
+    /// <summary>
+    /// The program's settings as it loads them at start, once a run. Under the hidden-value stand-in
+    /// the load stops at ReportForm3's numeric limits, whose defaults are hidden texts (README), so
+    /// they are given numbers and saved first; the settings the stopped load never reached are
+    /// saved empty and are left out of the file, so the next load gives them their defaults.
+    /// </summary>
+    private static void LoadProgramSettings()
+    {
+        if (settingsLoaded)
+        {
+            return;
+        }
+        settingsLoaded = true;
+        MainForm4.LoadSettings();
+        NumericLimits();
+        MainForm4.WriteSystemReport(true);
+        string file = AppUtilities.AppDataFolder2() + Assembly.GetEntryAssembly().GetName().Name + StringTable.dqf(-417150628);
+        XmlDocument settings = new XmlDocument();
+        settings.Load(file);
+        foreach (XmlElement empty in settings.SelectNodes("//*[not(*) and not(text())]").Cast<XmlElement>().ToList())
+        {
+            empty.ParentNode.RemoveChild(empty);
+        }
+        settings.Save(file);
+        MainForm4.LoadSettings();
     }
 
     /// <summary>
