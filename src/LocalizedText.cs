@@ -24,6 +24,7 @@ public static class LocalizedText
     public static string AdminRequiredMessage() => "LocalizedText.AdminRequiredMessage";
     public static string AdminRightsRequired() => "LocalizedText.AdminRightsRequired";
     public static string AskActivateNow() => "LocalizedText.AskActivateNow";
+    public static string AvailableVersion() => "LocalizedText.AvailableVersion";
     public static string BackupCancelled() => "LocalizedText.BackupCancelled";
     public static string BackupConfirmCheck() => "LocalizedText.BackupConfirmCheck";
     public static string BackupConfirmDetails() => "LocalizedText.BackupConfirmDetails";
@@ -67,14 +68,18 @@ public static class LocalizedText
     public static string ErrorMessagePrefix() => "LocalizedText.ErrorMessagePrefix";
     public static string ErrorPrefix() => "LocalizedText.ErrorPrefix";
     public static string ExpiredOnText() => "LocalizedText.ExpiredOnText";
+    public static string FileFound() => "LocalizedText.FileFound";
+    public static string FileNotFound() => "LocalizedText.FileNotFound";
     public static string FileTestFailed() => "LocalizedText.FileTestFailed";
     public static string FileTestPassed() => "LocalizedText.FileTestPassed";
     public static string FirstModeText() => "LocalizedText.FirstModeText";
     public static string FolderCreateFailed() => "LocalizedText.FolderCreateFailed";
+    public static string FolderFound() => "LocalizedText.FolderFound";
     public static string FolderMissingSuffix() => "LocalizedText.FolderMissingSuffix";
     public static string FolderNotFound() => "LocalizedText.FolderNotFound";
     public static string FolderNotWritable() => "LocalizedText.FolderNotWritable";
     public static string FolderPrefix() => "LocalizedText.FolderPrefix";
+    public static string FolderWritable() => "LocalizedText.FolderWritable";
     public static string GetCaption() => "LocalizedText.GetCaption";
     public static string GetConfirmClose() => "LocalizedText.GetConfirmClose";
     public static string GetErrorPrefix() => "LocalizedText.GetErrorPrefix";
@@ -89,6 +94,7 @@ public static class LocalizedText
     public static string GracePeriodText() => "LocalizedText.GracePeriodText";
     public static string HeaderFooterSelectionMessage() => "LocalizedText.HeaderFooterSelectionMessage";
     public static string HelpCaption() => "LocalizedText.HelpCaption";
+    public static string InstalledVersion() => "LocalizedText.InstalledVersion";
     public static string InstallerStartFailed() => "LocalizedText.InstallerStartFailed";
     public static string InstallerStarting() => "LocalizedText.InstallerStarting";
     public static string InvalidCode() => "LocalizedText.InvalidCode";
@@ -133,6 +139,7 @@ public static class LocalizedText
     public static string NoTemplatesText() => "LocalizedText.NoTemplatesText";
     public static string NoUpdateAvailable() => "LocalizedText.NoUpdateAvailable";
     public static string NotActivatedNotice() => "LocalizedText.NotActivatedNotice";
+    public static string NotApplicable() => "LocalizedText.NotApplicable";
     public static string OkButtonText() => "LocalizedText.OkButtonText";
     public static string OpenSettingsQuestion() => "LocalizedText.OpenSettingsQuestion";
     public static string OperationCancelledMessage() => "LocalizedText.OperationCancelledMessage";
@@ -189,6 +196,7 @@ public static class LocalizedText
     public static string SubfolderCreateFailed() => "LocalizedText.SubfolderCreateFailed";
     public static string SubscriptionEndedNotice() => "LocalizedText.SubscriptionEndedNotice";
     public static string TestExceptionMessage() => "LocalizedText.TestExceptionMessage";
+    public static string Testing() => "LocalizedText.Testing";
     public static string TodayIsText() => "LocalizedText.TodayIsText";
     public static string UnknownStatusNotice() => "LocalizedText.UnknownStatusNotice";
     public static string UpdateAvailableQuestion() => "LocalizedText.UpdateAvailableQuestion";

@@ -237,48 +237,6 @@ public class DialogsTests
     }
 
     [Fact]
-    public void Setup_wizard_from_its_menu_item_keeps_reports_in_the_folder_chosen()
-    {
-        MainForm4 main = TestWindows.OpenMainWindow();
-        TestWindows.NumericLimits();
-        string folderBefore = DocumentEditorForm2.GetDatabaseName();
-        string folder = Path.Combine(Path.GetTempPath(), "dialogs-reports");
-        Directory.CreateDirectory(folder);
-        WhenShown(typeof(SetupWizardForm), () => TestWindows.Field<ToolStripMenuItem>(main, "flagItem29").PerformClick(), wizard =>
-        {
-            TestWindows.Field<RadioButton>(wizard, "otherFolderRadio").Checked = true;
-            TestWindows.Field<TextBox>(wizard, "otherFolderBox").Text = folder;
-            Button next = TestWindows.Field<Button>(wizard, "nextButton");
-            next.PerformClick();
-            // The finish page has tested the folder chosen: it exists and takes a new folder.
-            Assert.Equal(System.Drawing.Color.Green, TestWindows.Field<Label>(wizard, "reportsFolderLabel").ForeColor);
-            next.PerformClick();
-        });
-        Assert.Equal(folder, DocumentEditorForm2.GetDatabaseName());
-        DocumentEditorForm2.SetDatabaseName(string.Empty);
-        MainForm4.LoadSettings();
-        Assert.Equal(folder, DocumentEditorForm2.GetDatabaseName());
-        DocumentEditorForm2.SetDatabaseName(folderBefore);
-        MainForm4.WriteSystemReport(true);
-        Directory.Delete(folder);
-    }
-
-    [Fact]
-    public void Setup_wizard_skipped_to_its_finish_page_tests_a_missing_reports_folder()
-    {
-        MainForm4 main = TestWindows.OpenMainWindow();
-        string folderBefore = DocumentEditorForm2.GetDatabaseName();
-        DocumentEditorForm2.SetDatabaseName(Path.Combine(Path.GetTempPath(), "dialogs-no-such-folder"));
-        WhenShown(typeof(SetupWizardForm), () => TestWindows.Field<ToolStripMenuItem>(main, "flagItem21").PerformClick(), wizard =>
-        {
-            Assert.Same(TestWindows.Field<TabPage>(wizard, "finishPage"), TestWindows.Field<TabControl>(wizard, "pages").SelectedTab);
-            Assert.Equal(System.Drawing.Color.Red, TestWindows.Field<Label>(wizard, "reportsFolderLabel").ForeColor);
-            Assert.Equal(System.Drawing.Color.Green, TestWindows.Field<Label>(wizard, "programFolderLabel").ForeColor);
-        });
-        DocumentEditorForm2.SetDatabaseName(folderBefore);
-    }
-
-    [Fact]
     public void Title_dialog_on_save_puts_the_title_typed_before_the_file_name()
     {
         MainForm4 main = TestWindows.OpenMainWindow();

@@ -1,14 +1,14 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-namespace SharedResources
-{
-    
-    public partial class FormAssistenteDeConfiguracoesAvancadas : Form
+
+    public sealed partial class SetupWizardForm : Form
     {
         #region Variáveis
         private static bool alteracoesPendentes;
@@ -109,7 +109,7 @@ namespace SharedResources
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAssistenteDeConfiguracoesAvancadas));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetupWizardForm));
             this.buttonProcurarPastaA = new System.Windows.Forms.Button();
             this.buttonProcurarPastaB = new System.Windows.Forms.Button();
             this.buttonProcurarPastaC = new System.Windows.Forms.Button();
@@ -533,7 +533,7 @@ namespace SharedResources
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "FormAssistenteDeConfiguracoesAvancadas";
+            this.Name = "SetupWizardForm";
             this.ShowInTaskbar = false;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormAssistenteDeConfiguracoesAvancadas_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormAssistenteDeConfiguracoesAvancadas_FormClosed);
@@ -570,14 +570,15 @@ namespace SharedResources
 
         #region TestarConfiguracoesAvancadas
         /// <summary>
-        /// Static, so the value is shared by every instance of the wizard and outlives the form; it
-        /// is never read or written inside this class.
+        /// Static, so the value is shared by every instance of the wizard: set before the wizard
+        /// opens (SetSkipToFinish), it makes the wizard open on its test page and run the test
+        /// (FormAssistenteDeConfiguracoesAvancadas_Shown), and it is cleared when the wizard closes.
         /// </summary>
         public static bool IniciarTesteDeConfiguracoesAvancadas { get; set; } = false;
 
         /// <summary>
-        /// Folder of the running assembly, read fresh on each access. It is appended to the program
-        /// and shared folder paths in the permission commands below.
+        /// Folder of the running assembly, read fresh on each access: the program folder, which this
+        /// program has in its one installation mode.
         /// </summary>
         private static string PastaDaAplicacao
         {
@@ -603,7 +604,7 @@ namespace SharedResources
         private void MarcarEmTeste(Label label)
         {
             label.ForeColor = SystemColors.ControlText;
-            label.Text = Properties.Resources.TextoTestando;
+            label.Text = LocalizedText.Testing();
             Refresh();
             Thread.Sleep(100);
         }
@@ -631,34 +632,33 @@ namespace SharedResources
         }
 
         /// <summary>
-        /// Writes both versions to the label as a success, even when they differ. The return value
-        /// is inverted: true means the versions differ, and that is what triggers the update offer
-        /// at the end of the click handler.
+        /// Writes both versions to the label as a success, even when they differ: the program's own
+        /// version and the one its update folder offers, in the first line of the version file, as
+        /// the main window's update item reads them. True means the folder offers a newer version,
+        /// and that is what triggers the update offer at the end of the click handler.
         /// </summary>
-        private bool VerificarVersaoDoComponente()
+        private bool VerificarVersaoDoComponente(string arquivoDeVersao)
         {
-            string versaoInstalada = Componente.VersaoInstalada.ToString();
-            string versaoRequerida = Componente.VersaoRequerida.ToString();
-            // Both strings are split with the same separator set before SaoIguais compares them.
-            // The comparison therefore depends on that shared split, not on Version semantics.
-            bool versoesIguais = Versoes.SaoIguais(versaoInstalada.Split("".ToCharArray()), versaoRequerida.Split("".ToCharArray()));
-            MarcarSucesso(labelTesteVersaoDoComponente, Properties.Resources.TextoVersaoInstalada + versaoInstalada + Properties.Resources.TextoVersaoRequerida + versaoRequerida);
-            return !versoesIguais;
+            string versaoInstalada = AppUtilities.GetFileProductVersion(string.Empty);
+            string versaoRequerida = File.ReadLines(arquivoDeVersao).FirstOrDefault() ?? string.Empty;
+            bool versaoNova = AppUtilities.CompareVersions(versaoInstalada, versaoRequerida) == 2;
+            MarcarSucesso(labelTesteVersaoDoComponente, LocalizedText.InstalledVersion() + versaoInstalada + LocalizedText.AvailableVersion() + versaoRequerida);
+            return versaoNova;
         }
 
         /// <summary>
-        /// Runs every check in a fixed order: file, program folder and its permissions, shared
-        /// folder and its permissions, component folder and version, then write folder. Each label
-        /// is marked green or red, and an update is offered only if a version mismatch was found.
-        /// The button is disabled for the whole run so the test cannot be started again while it is
-        /// in progress.
+        /// Runs every check in a fixed order: settings file, program folder and the program's
+        /// rights to write its data, shared folder and its rights, update folder and version, then
+        /// the reports folder. Each label is marked green or red, and an update is offered only if
+        /// the update folder offers a newer version. The button is disabled for the whole run so
+        /// the test cannot be started again while it is in progress.
         /// </summary>
         private void testeDeConfiguracoesAvancadas_Click(object sender, EventArgs e)
         {
-            // Stays false unless one of the two component branches reaches the version comparison.
-            // A missing folder or a failed command never offers an update.
+            // Stays false unless the update folder branch reaches the version comparison. A missing
+            // folder or version file never offers an update.
             bool atualizarComponente = false;
-            string parametroDoComponente, nomeDaPastaDeTeste, parametroFinal, pastaDoArquivo;
+            string nomeDaPastaDeTeste, pastaDoArquivo, textoDoBotao;
             // Every result label is cleared and restyled first, so nothing from a previous run
             // survives, including the red underline state.
             labelTestePermissoesCompartilhada.Text = string.Empty;
@@ -677,170 +677,108 @@ namespace SharedResources
             RestaurarEstilo(labelTestePastaDeGravacao);
             RestaurarEstilo(labelTestePermissoesDoPrograma);
             RestaurarEstilo(labelTesteArquivo);
-            parametroDoComponente = "";
-            parametroFinal = "";
-            pastaDoArquivo = "";
-            buttonTesteDeConfiguracoesAvancadas.Text = Properties.Resources.TextoBotaoTestando;
+            // The settings file, named as MainForm4.LoadSettings and WriteSystemReport name it.
+            pastaDoArquivo = AppUtilities.AppDataFolder2();
+            textoDoBotao = buttonTesteDeConfiguracoesAvancadas.Text;
+            buttonTesteDeConfiguracoesAvancadas.Text = LocalizedText.Testing();
             buttonTesteDeConfiguracoesAvancadas.Enabled = false;
             Refresh();
             MarcarEmTeste(labelTesteArquivo);
 
-            // The file, program folder and program permission checks apply only in this
-            // installation mode. In any other mode the file label is marked not applicable, and
-            // the program labels stay blank.
-            if (Configuracoes.ModoDeInstalacao == "")
+            // This program has one installation mode, so the file, program folder and program
+            // permission checks always apply.
+            if (File.Exists(pastaDoArquivo + Assembly.GetEntryAssembly().GetName().Name + StringTable.dqf(-417150628)))
             {
-                if (File.Exists(pastaDoArquivo + ""))
-                {
-                    MarcarSucesso(labelTesteArquivo, Properties.Resources.ArquivoEncontrado);
-                }
-                else
-                {
-                    MarcarFalha(labelTesteArquivo, Properties.Resources.ArquivoNaoEncontrado);
-                }
+                MarcarSucesso(labelTesteArquivo, LocalizedText.FileFound());
+            }
+            else
+            {
+                MarcarFalha(labelTesteArquivo, LocalizedText.FileNotFound());
+            }
 
-                MarcarEmTeste(labelTestePastaDoPrograma);
-                string pastaDoPrograma = Configuracoes.PastaDoPrograma;
-                // With no program folder configured, a command is run instead of a directory
-                // check, and the label reports whether it executed.
-                if (string.IsNullOrEmpty(pastaDoPrograma))
+            MarcarEmTeste(labelTestePastaDoPrograma);
+            string pastaDoPrograma = PastaDaAplicacao;
+            if (Directory.Exists(pastaDoPrograma))
+            {
+                MarcarSucesso(labelTestePastaDoPrograma, LocalizedText.FolderFound() + pastaDoPrograma);
+                MarcarEmTeste(labelTestePermissoesDoPrograma);
+                // The program writes its settings, templates and logs to its data folder, not to
+                // the program folder: that is the folder whose rights it needs.
+                if (!GravaNaPasta(AppUtilities.AppDataFolder2()))
                 {
-                    if (Comandos.Executar("", true, false))
-                    {
-                        MarcarSucesso(labelTestePastaDoPrograma, Properties.Resources.ComandoExecutado);
-                    }
-                    else
-                    {
-                        MarcarFalha(labelTestePastaDoPrograma, Properties.Resources.ComandoNaoExecutado);
-                    }
-                }
-                else if (Directory.Exists(pastaDoPrograma))
-                {
-                    MarcarSucesso(labelTestePastaDoPrograma, Properties.Resources.PastaEncontrada + pastaDoPrograma + "");
-                    MarcarEmTeste(labelTestePermissoesDoPrograma);
-                    // The three permission checks run in sequence and stop at the first failure.
-                    // The label names which one failed, and success is shown only if all three
-                    // pass.
-                    if (!Comandos.Executar(pastaDoPrograma + "" + PastaDaAplicacao + "", true, false))
-                    {
-                        MarcarFalha(labelTestePermissoesDoPrograma, Properties.Resources.FalhaPermissaoPrograma);
-                    }
-                    else if (!Comandos.Executar(pastaDoPrograma + "" + PastaDaAplicacao + "", true, false))
-                    {
-                        MarcarFalha(labelTestePermissoesDoPrograma, Properties.Resources.FalhaPermissaoAplicacao);
-                    }
-                    else if (!Comandos.Executar(pastaDoPrograma + "" + Caminhos.Normalizar(parametroDoComponente) + "", true, false))
-                    {
-                        MarcarFalha(labelTestePermissoesDoPrograma, Properties.Resources.FalhaPermissaoComponente);
-                    }
-                    else
-                    {
-                        MarcarSucesso(labelTestePermissoesDoPrograma, Properties.Resources.PermissoesDoProgramaOk);
-                    }
+                    MarcarFalha(labelTestePermissoesDoPrograma, LocalizedText.FolderNotWritable() + AppUtilities.AppDataFolder2());
                 }
                 else
                 {
-                    MarcarFalha(labelTestePastaDoPrograma, Properties.Resources.PastaNaoEncontrada + pastaDoPrograma + "");
+                    MarcarSucesso(labelTestePermissoesDoPrograma, LocalizedText.FolderWritable() + AppUtilities.AppDataFolder2());
                 }
             }
             else
             {
-                MarcarSucesso(labelTesteArquivo, Properties.Resources.TesteNaoAplicavel);
+                MarcarFalha(labelTestePastaDoPrograma, LocalizedText.FolderNotFound() + pastaDoPrograma);
             }
 
             MarcarEmTeste(labelTestePastaCompartilhada);
-            // The shared folder is tested only for this usage setting. The orange "testing" state
-            // is immediately replaced by the result below.
-            if (Configuracoes.UsoDaPastaCompartilhada == "")
+            // The shared folder is tested only when one is set, as MainForm4.OpenDataFolder uses it
+            // only then. The orange "testing" state is immediately replaced by the result below.
+            if (!string.IsNullOrEmpty(DocumentEditorForm2.GetServerAddress()))
             {
                 labelTestePastaCompartilhada.ForeColor = Color.DarkOrange;
-                labelTestePastaCompartilhada.Text = Properties.Resources.TextoTestando;
-                string pastaCompartilhada = Configuracoes.PastaCompartilhada;
+                labelTestePastaCompartilhada.Text = LocalizedText.Testing();
+                string pastaCompartilhada = DocumentEditorForm2.GetServerAddress();
                 if (Directory.Exists(pastaCompartilhada))
                 {
-                    MarcarSucesso(labelTestePastaCompartilhada, Properties.Resources.PastaEncontrada + pastaCompartilhada + "");
+                    MarcarSucesso(labelTestePastaCompartilhada, LocalizedText.FolderFound() + pastaCompartilhada);
                     MarcarEmTeste(labelTestePermissoesCompartilhada);
-                    // Short-circuit OR: the second command runs only if the first fails, and
-                    // either success counts as passing.
-                    if (Comandos.Executar(pastaCompartilhada + "" + PastaDaAplicacao + "", true, false) || Comandos.Executar(pastaCompartilhada + "" + PastaDaAplicacao + "", true, false))
+                    if (GravaNaPasta(pastaCompartilhada))
                     {
-                        MarcarSucesso(labelTestePermissoesCompartilhada, Properties.Resources.PermissoesCompartilhadaOk);
+                        MarcarSucesso(labelTestePermissoesCompartilhada, LocalizedText.FolderWritable() + pastaCompartilhada);
                     }
                     else
                     {
-                        MarcarFalha(labelTestePermissoesCompartilhada, Properties.Resources.FalhaPermissaoCompartilhada);
+                        MarcarFalha(labelTestePermissoesCompartilhada, LocalizedText.FolderNotWritable() + pastaCompartilhada);
                     }
                 }
                 else
                 {
-                    MarcarFalha(labelTestePastaCompartilhada, Properties.Resources.PastaNaoEncontrada + pastaCompartilhada + "");
+                    MarcarFalha(labelTestePastaCompartilhada, LocalizedText.FolderNotFound() + pastaCompartilhada);
                 }
             }
             else
             {
-                MarcarSucesso(labelTestePastaCompartilhada, Properties.Resources.TesteNaoAplicavel);
+                MarcarSucesso(labelTestePastaCompartilhada, LocalizedText.NotApplicable());
             }
 
             MarcarEmTeste(labelTestePastaDoComponente);
-            string pastaDoComponente = Configuracoes.PastaDoComponente;
-            // With no component folder configured, the version is read by running a command into
-            // an output file in the temp folder, and that file is then checked.
+            string pastaDoComponente = MainWindow.GetSavedHost();
+            // With no update folder set, the program takes its updates from its own address
+            // (MainForm4.OnInstallUpdateClick), which the update item tests.
             if (string.IsNullOrEmpty(pastaDoComponente))
             {
-                if (Comandos.Executar("", true, false))
-                {
-                    MarcarSucesso(labelTestePastaDoComponente, Properties.Resources.ComandoExecutado);
-                    labelTesteVersaoDoComponente.Text = Properties.Resources.TextoTestando;
-                    Refresh();
-                    Thread.Sleep(100);
-                    string comando = string.Concat("", parametroDoComponente, Componente.VersaoRequerida.Numero, "", Componente.VersaoRequerida.Compilacao, parametroFinal);
-                    string arquivoDeSaida = Path.GetTempPath() + "";
-                    if (!Comandos.ExecutarComSaida(comando, arquivoDeSaida, true, false, false))
-                    {
-                        MarcarFalha(labelTesteVersaoDoComponente, Properties.Resources.FalhaAoObterVersao);
-                    }
-                    else if (!Comandos.VerificarSaida(arquivoDeSaida, false))
-                    {
-                        MarcarFalha(labelTesteVersaoDoComponente, Properties.Resources.FalhaAoLerVersao);
-                    }
-                    else
-                    {
-                        atualizarComponente = VerificarVersaoDoComponente();
-                    }
-                }
-                else
-                {
-                    MarcarFalha(labelTestePastaDoComponente, Properties.Resources.ComandoNaoExecutado);
-                }
+                MarcarSucesso(labelTestePastaDoComponente, LocalizedText.NotApplicable());
             }
             else if (Directory.Exists(pastaDoComponente))
             {
-                MarcarSucesso(labelTestePastaDoComponente, Properties.Resources.PastaEncontrada + pastaDoComponente + "");
+                MarcarSucesso(labelTestePastaDoComponente, LocalizedText.FolderFound() + pastaDoComponente);
                 MarcarEmTeste(labelTesteVersaoDoComponente);
-                // With a folder configured, the command is built from the folder plus the required
-                // version number and build, and is checked directly rather than through a temp
-                // file.
-                string comando = string.Concat(pastaDoComponente, "", parametroDoComponente, Componente.VersaoRequerida.Numero, "", Componente.VersaoRequerida.Compilacao, parametroFinal);
-                if (!Comandos.Executar(comando, true, false))
+                // The version file, named as the main window's update item names it.
+                string arquivoDeVersao = pastaDoComponente + StringTable.Get(-417079969) + SplashForm2.GetMessage() + StringTable.Get(-417150624);
+                if (!File.Exists(arquivoDeVersao))
                 {
-                    MarcarFalha(labelTesteVersaoDoComponente, Properties.Resources.FalhaAoExecutarComponente);
-                }
-                else if (!Comandos.VerificarSaida(comando, false))
-                {
-                    MarcarFalha(labelTesteVersaoDoComponente, Properties.Resources.FalhaAoLerVersao);
+                    MarcarFalha(labelTesteVersaoDoComponente, LocalizedText.VersionFileMissing());
                 }
                 else
                 {
-                    atualizarComponente = VerificarVersaoDoComponente();
+                    atualizarComponente = VerificarVersaoDoComponente(arquivoDeVersao);
                 }
             }
             else
             {
-                MarcarFalha(labelTestePastaDoComponente, Properties.Resources.PastaNaoEncontrada + pastaDoComponente + "");
+                MarcarFalha(labelTestePastaDoComponente, LocalizedText.FolderNotFound() + pastaDoComponente);
             }
 
             MarcarEmTeste(labelTestePastaDeGravacao);
-            string pastaDeGravacao = Configuracoes.PastaDeGravacao;
+            string pastaDeGravacao = DocumentEditorForm2.GetDatabaseName();
             // An empty write folder setting is reported green as "not configured" rather than as a
             // failure.
             if (!string.IsNullOrEmpty(pastaDeGravacao))
@@ -848,11 +786,11 @@ namespace SharedResources
                 if (Directory.Exists(pastaDeGravacao))
                 {
                     DateTime agora = DateTime.Now;
-                    // The test subfolder is named from the current time, so each run uses its own
-                    // name.
-                    nomeDaPastaDeTeste = agora.ToString("");
+                    // The test subfolder is named from the current time in the format the program
+                    // names its temporary files with.
+                    nomeDaPastaDeTeste = agora.ToString(StringTable.Get(-417082254));
                     MarcarSucesso(labelTestePastaDeGravacao, string.Empty);
-                    string pastaDeTeste = pastaDeGravacao + "" + nomeDaPastaDeTeste;
+                    string pastaDeTeste = Path.Combine(pastaDeGravacao, nomeDaPastaDeTeste);
                     try
                     {
                         // CreateDirectory does not throw if the folder already exists, so the
@@ -861,56 +799,56 @@ namespace SharedResources
                         Directory.CreateDirectory(pastaDeTeste);
                         if (!Directory.Exists(pastaDeTeste))
                         {
-                            MarcarFalha(labelTestePastaDeGravacao, Properties.Resources.FalhaAoGravarNaPasta + pastaDeGravacao + "");
+                            MarcarFalha(labelTestePastaDeGravacao, LocalizedText.FolderNotWritable() + pastaDeGravacao);
                         }
                         else
                         {
                             // Directory.Delete without recursion removes only an empty folder.
                             // That is enough here, because nothing is written inside it.
                             Directory.Delete(pastaDeTeste);
-                            MarcarSucesso(labelTestePastaDeGravacao, Properties.Resources.GravacaoNaPastaOk);
+                            MarcarSucesso(labelTestePastaDeGravacao, LocalizedText.FolderWritable() + pastaDeGravacao);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Log.Registrar(Properties.Resources.ErroAoTestarGravacao + ex.Message);
-                        MarcarFalha(labelTestePastaDeGravacao, Properties.Resources.FalhaAoGravarNaPasta + pastaDeGravacao + "");
+                        AppUtilities.WriteLog(LocalizedText.bcz() + ex.Message);
+                        MarcarFalha(labelTestePastaDeGravacao, LocalizedText.FolderNotWritable() + pastaDeGravacao);
                     }
                 }
                 else
                 {
-                    MarcarFalha(labelTestePastaDeGravacao, Properties.Resources.PastaDeGravacaoNaoEncontrada + pastaDeGravacao + "");
+                    MarcarFalha(labelTestePastaDeGravacao, LocalizedText.FolderPrefix() + pastaDeGravacao + LocalizedText.FolderMissingSuffix());
                 }
             }
             else
             {
-                MarcarSucesso(labelTestePastaDeGravacao, Properties.Resources.PastaDeGravacaoNaoConfigurada);
+                MarcarSucesso(labelTestePastaDeGravacao, LocalizedText.NoSaveFolder());
             }
 
-            // The message box is shown only when a mismatch was found, and the update runs only on
-            // Yes.
-            if (atualizarComponente && MessageBox.Show(Properties.Resources.PerguntaAtualizarInicio + Componente.Nome + Properties.Resources.PerguntaAtualizarFim, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            // The message box is shown only when a newer version was found, and the update runs
+            // only on Yes.
+            if (atualizarComponente && MessageBox.Show(LocalizedText.UpdateAvailableQuestion(), VolumeInfo.GetProductTitle(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Cursor.Current = Cursors.WaitCursor;
-                // The wait cursor is reset in both branches before a message box appears.
-                // RecarregarVersao runs only after a successful update, so later reads return the
-                // new version.
-                if (Componente.Atualizar(Configuracoes.PastaDoComponente, parametroDoComponente, Componente.VersaoRequerida.Numero, Componente.VersaoRequerida.Compilacao))
+                // The wait cursor is reset in both branches before a message box appears. The
+                // installer in the update folder is started as the main window's update item starts
+                // it, and the program closes for it.
+                try
                 {
+                    Process.Start(new ProcessStartInfo(pastaDoComponente + StringTable.Get(-417079969) + StringTable.Get(-416882040) + Assembly.GetEntryAssembly().GetName().Name + StringTable.Get(-417150592)) { UseShellExecute = true });
                     Cursor.Current = Cursors.Default;
-                    MessageBox.Show(Properties.Resources.ComponenteAtualizado);
-                    Componente.RecarregarVersao();
+                    MessageBox.Show(LocalizedText.InstallerStarting());
+                    Application.Exit();
                 }
-                else
+                catch
                 {
                     Cursor.Current = Cursors.Default;
-                    MessageBox.Show(Properties.Resources.FalhaAoAtualizarComponente);
+                    MessageBox.Show(LocalizedText.InstallerStartFailed(), VolumeInfo.GetProductTitle());
                 }
             }
             // Restores the button on every path that reaches the end of the handler.
-            buttonTesteDeConfiguracoesAvancadas.Text = Properties.Resources.TextoBotaoTestar;
+            buttonTesteDeConfiguracoesAvancadas.Text = textoDoBotao;
             buttonTesteDeConfiguracoesAvancadas.Enabled = true;
         }
         #endregion
     }
-}
