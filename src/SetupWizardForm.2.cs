@@ -234,6 +234,10 @@ public sealed partial class SetupWizardForm
 		tabControlAssistente.SelectedTab = tabPageTeste;
 	}
 
+	/// <summary>
+	/// The view wires a click only to the third filing; nothing in this program says more of it
+	/// than that it chooses that filing.
+	/// </summary>
 	private void radioButtonOpcao3_MouseClick(object sender, MouseEventArgs e)
 	{
 		radioButtonOpcao3.Checked = true;
