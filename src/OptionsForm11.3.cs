@@ -505,10 +505,10 @@ public sealed partial class OptionsForm11 : Form
             ChoiceBox82.Items.Add(GetStringValue46());
             ChoiceBox74.Items.Add(GetStringValue46());
         }
-        // Every list gets SelectedIndex 0. Lists that start with a StringTable default entry
-        // always have an item at index 0. Lists filled only from configured values (ChoiceBox35,
-        // 27, 55, 43, 19, 63, 51, 05, 09, 90, 82, 74) need at least one non-empty value. Otherwise
-        // setting index 0 on an empty list throws ArgumentOutOfRangeException.
+        // Every list gets SelectedIndex 0 where it has an item. Lists that start with a StringTable
+        // default entry always have one. Lists filled only from configured values (ChoiceBox35,
+        // 27, 55, 43, 19, 63, 51, 05, 09, 90, 82, 74) stay empty, with nothing selected, while
+        // those values are empty (as on a new install).
         ChoiceBox39.SelectedIndex = 0;
         ChoiceBox31.SelectedIndex = 0;
         ChoiceBox59.SelectedIndex = 0;
@@ -528,23 +528,23 @@ public sealed partial class OptionsForm11 : Form
         ChoiceBox22.SelectedIndex = 0;
         ChoiceBox66.SelectedIndex = 0;
         // This group has no default entry, so index 0 here is the first non-empty value among
-        // GetStringValue37 to 42, not a placeholder.
-        ChoiceBox35.SelectedIndex = 0;
-        ChoiceBox27.SelectedIndex = 0;
-        ChoiceBox55.SelectedIndex = 0;
-        ChoiceBox43.SelectedIndex = 0;
-        ChoiceBox19.SelectedIndex = 0;
-        ChoiceBox63.SelectedIndex = 0;
-        ChoiceBox51.SelectedIndex = 0;
+        // GetStringValue37 to 42, not a placeholder; with none, nothing is selected.
+        if (ChoiceBox35.Items.Count > 0) ChoiceBox35.SelectedIndex = 0;
+        if (ChoiceBox27.Items.Count > 0) ChoiceBox27.SelectedIndex = 0;
+        if (ChoiceBox55.Items.Count > 0) ChoiceBox55.SelectedIndex = 0;
+        if (ChoiceBox43.Items.Count > 0) ChoiceBox43.SelectedIndex = 0;
+        if (ChoiceBox19.Items.Count > 0) ChoiceBox19.SelectedIndex = 0;
+        if (ChoiceBox63.Items.Count > 0) ChoiceBox63.SelectedIndex = 0;
+        if (ChoiceBox51.Items.Count > 0) ChoiceBox51.SelectedIndex = 0;
         // ChoiceBox05 and ChoiceBox09 have no default entry. Index 0 is the first non-empty value
         // among GetStringValue43 to 46.
-        ChoiceBox05.SelectedIndex = 0;
-        ChoiceBox09.SelectedIndex = 0;
+        if (ChoiceBox05.Items.Count > 0) ChoiceBox05.SelectedIndex = 0;
+        if (ChoiceBox09.Items.Count > 0) ChoiceBox09.SelectedIndex = 0;
         // ChoiceBox90, 82 and 74 have no default entry. Index 0 is the first non-empty value among
         // GetStringValue43 to 46.
-        ChoiceBox90.SelectedIndex = 0;
-        ChoiceBox82.SelectedIndex = 0;
-        ChoiceBox74.SelectedIndex = 0;
+        if (ChoiceBox90.Items.Count > 0) ChoiceBox90.SelectedIndex = 0;
+        if (ChoiceBox82.Items.Count > 0) ChoiceBox82.SelectedIndex = 0;
+        if (ChoiceBox74.Items.Count > 0) ChoiceBox74.SelectedIndex = 0;
         ChoiceBox07.SelectedIndex = 0;
         ChoiceBox11.SelectedIndex = 0;
         ChoiceBox91.SelectedIndex = 0;
