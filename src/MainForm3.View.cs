@@ -17,6 +17,7 @@ public sealed partial class MainForm3 : Form
     private Button actionButton4;
     private Button actionButton5;
     private Button actionButton6;
+    private Button actionButton7;
     private CheckBox AggregateCheck;
     private CheckBox AggregateSourceCheck;
     private CheckBox AltModeCheck;
@@ -5362,6 +5363,13 @@ public sealed partial class MainForm3 : Form
         this.actionButton6.Location = new Point(753, 558);
         this.actionButton6.Size = new Size(185, 57);
         this.actionButton6.TabIndex = 1133;
+        // actionButton7: the second reference picture, beside the first one's button
+        this.actionButton7 = new Button();
+        this.actionButton7.Name = "actionButton7";
+        this.actionButton7.Anchor = AnchorStyles.Bottom;
+        this.actionButton7.Text = "actionButton7";
+        this.actionButton7.Location = new Point(538, 595);
+        this.actionButton7.Size = new Size(128, 21);
         this.optionPanel7.Controls.Add(this.checkBox13);
         this.optionPanel7.Controls.Add(this.CombinedOptionCheck);
         this.optionPanel7.Controls.Add(this.ItemElevenCheck);
@@ -8624,7 +8632,8 @@ public sealed partial class MainForm3 : Form
         this.actionButton3.Click += new EventHandler(this.ResetScrollPosition);
         this.actionButton2.Click += new EventHandler(this.ApplyToOpenForm);
         this.actionButton1.Click += new EventHandler(this.ShowFirstDialog);
-        this.actionButton6.Click += new EventHandler(this.ShowSecondDialog);
+        this.actionButton6.Click += new EventHandler(this.GenerateReport);
+        this.actionButton7.Click += new EventHandler(this.ShowSecondDialog);
         this.linkLabel3.Click += new EventHandler(this.OpenThirdDialogIfAllowed);
         this.modeCombo.SelectedIndexChanged += new EventHandler(this.RefreshAndFocusMain);
         this.advancedCheck.MouseUp += new MouseEventHandler(this.OnMouseUpRefresh);
@@ -8897,6 +8906,7 @@ public sealed partial class MainForm3 : Form
         this.Controls.Add(this.actionButton4);
         this.Controls.Add(this.actionButton5);
         this.Controls.Add(this.actionButton6);
+        this.Controls.Add(this.actionButton7);
         this.Controls.Add(this.MainView);
         this.FormBorderStyle = FormBorderStyle.None;
         this.Name = StringTable.Get(-417138759);

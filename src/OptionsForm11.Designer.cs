@@ -4,6 +4,8 @@ using System.Windows.Forms;
 #nullable disable
 public sealed partial class OptionsForm11 : Form
 {
+  private Button CommandButton09;
+
   /// <summary>
   /// Builds the tab: the source choice and option groups on top, the sections below in the scrolling
   /// panel, the command buttons at the bottom, and the popup panel that OnTogglePopupClicked shows
@@ -604,7 +606,14 @@ public sealed partial class OptionsForm11 : Form
     this.CommandButton06.Name = "CommandButton06";
     this.CommandButton06.Size = new Size(150, 30);
     this.CommandButton06.Text = "CommandButton06";
-    this.CommandButton06.Click += new System.EventHandler(this.ShowDetailsDialog);
+    this.CommandButton06.Click += new System.EventHandler(this.GenerateReport);
+    // CommandButton09: the settings button, at the top beside the source choice
+    this.CommandButton09 = new Button();
+    this.CommandButton09.Location = new Point(460, 1);
+    this.CommandButton09.Name = "CommandButton09";
+    this.CommandButton09.Size = new Size(150, 26);
+    this.CommandButton09.Text = "CommandButton09";
+    this.CommandButton09.Click += new System.EventHandler(this.ShowDetailsDialog);
     // CommandButton07
     this.CommandButton07.Location = new Point(942, 6);
     this.CommandButton07.Name = "CommandButton07";
@@ -619,7 +628,7 @@ public sealed partial class OptionsForm11 : Form
     this.ContentPanel01.Paint += new PaintEventHandler(this.UpdatePanelLayout);
     this.ContentPanel01.MouseEnter += new System.EventHandler(this.FocusPanelOnEnter);
     // ContentPanel02
-    this.ContentPanel02.Controls.AddRange(new Control[] { this.ChoiceBox01, this.OptionCheck61, this.SectionGroup05, this.SectionGroup07 });
+    this.ContentPanel02.Controls.AddRange(new Control[] { this.ChoiceBox01, this.OptionCheck61, this.CommandButton09, this.SectionGroup05, this.SectionGroup07 });
     this.ContentPanel02.Name = "ContentPanel02";
     this.ContentPanel02.Size = new Size(780, 128);
     this.ContentPanel02.BorderStyle = BorderStyle.FixedSingle;
@@ -2357,6 +2366,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox03.Name = "ChoiceBox03";
     this.ChoiceBox03.Size = new Size(170, 21);
     this.ChoiceBox03.FormattingEnabled = true;
+    this.ChoiceBox03.Items.AddRange(new object[] { "ChoiceBox03 1", "ChoiceBox03 2", "ChoiceBox03 3" });
     // ChoiceBox04
     this.ChoiceBox04.Location = new Point(184, 46);
     this.ChoiceBox04.Name = "ChoiceBox04";
@@ -2763,6 +2773,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox72.Name = "ChoiceBox72";
     this.ChoiceBox72.Size = new Size(170, 21);
     this.ChoiceBox72.FormattingEnabled = true;
+    this.ChoiceBox72.Items.AddRange(new object[] { "ChoiceBox72 1", "ChoiceBox72 2", "ChoiceBox72 3" });
     // ChoiceBox73
     this.ChoiceBox73.Location = new Point(360, 46);
     this.ChoiceBox73.Name = "ChoiceBox73";
@@ -2792,6 +2803,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox77.Name = "ChoiceBox77";
     this.ChoiceBox77.Size = new Size(170, 21);
     this.ChoiceBox77.FormattingEnabled = true;
+    this.ChoiceBox77.Items.AddRange(new object[] { "ChoiceBox77 1", "ChoiceBox77 2", "ChoiceBox77 3" });
     // ChoiceBox78
     this.ChoiceBox78.Location = new Point(536, 74);
     this.ChoiceBox78.Name = "ChoiceBox78";
@@ -2809,6 +2821,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox80.Name = "ChoiceBox80";
     this.ChoiceBox80.Size = new Size(170, 21);
     this.ChoiceBox80.FormattingEnabled = true;
+    this.ChoiceBox80.Items.AddRange(new object[] { "ChoiceBox80 1", "ChoiceBox80 2", "ChoiceBox80 3" });
     // ChoiceBox81
     this.ChoiceBox81.Location = new Point(184, 18);
     this.ChoiceBox81.Name = "ChoiceBox81";
@@ -2838,6 +2851,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox85.Name = "ChoiceBox85";
     this.ChoiceBox85.Size = new Size(170, 21);
     this.ChoiceBox85.FormattingEnabled = true;
+    this.ChoiceBox85.Items.AddRange(new object[] { "ChoiceBox85 1", "ChoiceBox85 2", "ChoiceBox85 3" });
     // ChoiceBox86
     this.ChoiceBox86.Location = new Point(360, 46);
     this.ChoiceBox86.Name = "ChoiceBox86";
@@ -2855,6 +2869,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox88.Name = "ChoiceBox88";
     this.ChoiceBox88.Size = new Size(170, 21);
     this.ChoiceBox88.FormattingEnabled = true;
+    this.ChoiceBox88.Items.AddRange(new object[] { "ChoiceBox88 1", "ChoiceBox88 2", "ChoiceBox88 3" });
     // ChoiceBox89
     this.ChoiceBox89.Location = new Point(184, 74);
     this.ChoiceBox89.Name = "ChoiceBox89";
@@ -2884,6 +2899,7 @@ public sealed partial class OptionsForm11 : Form
     this.ChoiceBox93.Name = "ChoiceBox93";
     this.ChoiceBox93.Size = new Size(170, 21);
     this.ChoiceBox93.FormattingEnabled = true;
+    this.ChoiceBox93.Items.AddRange(new object[] { "ChoiceBox93 1", "ChoiceBox93 2", "ChoiceBox93 3" });
     // ContentPanel07
     this.ContentPanel07.Controls.AddRange(new Control[] { this.ContentPanel01, this.ContentPanel06 });
     this.ContentPanel07.Name = "ContentPanel07";
@@ -3209,5 +3225,20 @@ public sealed partial class OptionsForm11 : Form
     this.ContentPanel01.ResumeLayout(false);
     this.ContentPanel01.PerformLayout();
     this.ResumeLayout(false);
+    // The dependent inputs start as the tab's handlers leave them with every box unticked:
+    // disabled, and the mode lists filled.
+    foreach (System.EventHandler sync in new System.EventHandler[] { this.OnMasterOptionChanged, this.UpdateModeControls, this.SetSectionEnabledByCheck,
+      this.ToggleListOnOptionOne, this.ToggleListOnOptionTwo, this.SetGroupEnabledByFlag, this.ToggleSectionEnabled, this.UpdateFirstGroupEnabled,
+      this.UpdateSecondGroupEnabled, this.UpdateThirdGroupEnabled, this.UpdateFourthGroupEnabled, this.UpdateFifthGroupEnabled, this.UpdateSixthGroupEnabled,
+      this.UpdateSeventhGroupEnabled, this.UpdateEighthGroupEnabled, this.SyncDependentPairOne, this.SyncTwoControlsWithFlagA, this.SyncControlWithFlagB,
+      this.SyncControlWithFlagC, this.SyncEnabledWithFlagD, this.SyncFourControlsWithFlagE, this.SyncControlWithFlagF, this.SyncControlWithFlagG,
+      this.SyncTwoControlsWithFlagH, this.SyncControlWithFlagI, this.SyncControlWithFlagJ, this.SyncDetailOneEnabled, this.SyncDetailTwoEnabled,
+      this.SyncDetailThreeEnabled, this.SyncDetailFourEnabled, this.SyncDetailFiveEnabled, this.SyncDetailSixEnabled, this.SyncDetailSevenEnabled,
+      this.SyncDetailEightEnabled, this.SyncDetailNineEnabled, this.SyncDetailTenEnabled, this.SyncDetailElevenEnabled, this.SyncDetailTwelveEnabled,
+      this.SyncDetailThirteenEnabled, this.SyncDetailFourteenEnabled, this.SyncDetailFifteenEnabled, this.SyncDetailSixteenEnabled,
+      this.SyncDetailSeventeenEnabled, this.SyncDetailEighteenEnabled })
+    {
+      sync(null, null);
+    }
   }
 }

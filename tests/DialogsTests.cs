@@ -170,7 +170,7 @@ public class DialogsTests
         yield return new object[] { typeof(MainForm7), "actionButton2", typeof(OptionsForm7) };
         yield return new object[] { typeof(OptionsForm3), "Button2", typeof(PreferencesForm) };
         yield return new object[] { typeof(OptionsForm8), "ActionButton6", typeof(PrintOptionsForm) };
-        yield return new object[] { typeof(OptionsForm11), "CommandButton06", typeof(SettingsForm3) };
+        yield return new object[] { typeof(OptionsForm11), "CommandButton09", typeof(SettingsForm3) };
         yield return new object[] { typeof(ConfigurationForm2), "actionButton01", typeof(OptionsForm4) };
         yield return new object[] { typeof(ReportBuilderForm), "parametersButton", typeof(ParametersForm) };
         yield return new object[] { typeof(ChildFormEight), "settingsButton", typeof(DocumentSettingsDialog) };
@@ -388,7 +388,7 @@ public class DialogsTests
         MainForm3 tab = TestWindows.OpenTab<MainForm3>(main);
         try
         {
-            WhenShown(typeof(SplashForm), () => TestWindows.Field<Button>(tab, "actionButton6").PerformClick(), picture => picture.Close());
+            WhenShown(typeof(SplashForm), () => TestWindows.Field<Button>(tab, "actionButton7").PerformClick(), picture => picture.Close());
         }
         finally
         {
