@@ -5363,12 +5363,12 @@ public sealed partial class MainForm3 : Form
         this.actionButton6.Location = new Point(753, 558);
         this.actionButton6.Size = new Size(185, 57);
         this.actionButton6.TabIndex = 1133;
-        // actionButton7: the second reference picture, beside the first one's button
+        // actionButton7: the second reference picture, in the button row
         this.actionButton7 = new Button();
         this.actionButton7.Name = "actionButton7";
         this.actionButton7.Anchor = AnchorStyles.Bottom;
         this.actionButton7.Text = "actionButton7";
-        this.actionButton7.Location = new Point(538, 595);
+        this.actionButton7.Location = new Point(570, 558);
         this.actionButton7.Size = new Size(128, 21);
         this.optionPanel7.Controls.Add(this.checkBox13);
         this.optionPanel7.Controls.Add(this.CombinedOptionCheck);
