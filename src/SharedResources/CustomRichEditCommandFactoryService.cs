@@ -1,5 +1,3 @@
-using DevExpress.Office.Commands;
-using DevExpress.Office.Services;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraRichEdit.Services;

@@ -1,6 +1,6 @@
 using NLog;
 using System.Windows.Forms;
-using TabOrder;
+using SMcMaster;
 
 namespace SharedResources
 {

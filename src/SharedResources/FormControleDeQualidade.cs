@@ -1,6 +1,5 @@
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Import.Html;
 using NLog;
 using System.Windows.Forms;
 

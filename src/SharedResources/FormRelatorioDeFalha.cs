@@ -62,7 +62,7 @@ namespace SharedResources
             string WErrBody2 = string.Empty;
             // The e-mail is optional: an empty box skips validation, and only a non-empty, invalid
             // address stops the send and returns focus to the box.
-            if (!string.IsNullOrEmpty(_txtMail.Text) && !Funciones.ValidarEmail(_txtMail.Text))
+            if (!string.IsNullOrEmpty(_txtMail.Text) && !AppUtilities.IsValidEmail(_txtMail.Text))
             {
                 MessageBox.Show(
                     Strings.Msg_Email_Nao_Valido + Environment.NewLine + Strings.Msg_Por_Favor_insira_E_Me_11,

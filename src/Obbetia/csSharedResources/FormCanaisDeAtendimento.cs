@@ -185,5 +185,20 @@ namespace Obbetia.csSharedResources
             this.TopMost = false;
             this.ResumeLayout(false);
         }
+
+        // The three labels with a hand cursor: a click copies the label's text to the clipboard.
+        private void lblTituloOrgao_Click(object sender, EventArgs e) => CopiarTexto(lblTituloOrgao);
+
+        private void lblCodigoProjeto_Click(object sender, EventArgs e) => CopiarTexto(lblCodigoProjeto);
+
+        private void lblCodigoOrgaoAgenciaExecutora_Click(object sender, EventArgs e) => CopiarTexto(lblCodigoOrgaoAgenciaExecutora);
+
+        private static void CopiarTexto(Label label)
+        {
+            if (label.Text.Length > 0)
+            {
+                Clipboard.SetText(label.Text);
+            }
+        }
     }
 }
