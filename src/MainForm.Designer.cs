@@ -1588,6 +1588,7 @@ public sealed partial class MainForm : Form
         this.OptionCheckBox35.CheckedChanged += new EventHandler(AppUtilities.ToggleCheckBoxPanel);
         this.OptionCheckBox36.CheckedChanged += new EventHandler(AppUtilities.ToggleCheckBoxPanel);
         this.OptionCheckBox37.CheckedChanged += new EventHandler(AppUtilities.ToggleCheckBoxPanel);
+        this.ActionButton01.Click += new EventHandler(OnSettingsClick);
         this.ActionButton02.Click += new EventHandler(OnAfterGenerateClick);
         this.ActionButton03.Click += new EventHandler(OnScrollTopClick);
         this.ActionButton04.Click += new EventHandler(OnResetOptionsClick);

@@ -721,6 +721,15 @@ public sealed partial class MainForm : Form
         UncheckAllOptions();
     }
 
+    /// <summary>
+    /// Opens the tab's settings dialog. ShowDialog returns when it closes.
+    /// </summary>
+    private void OnSettingsClick(object sender, EventArgs e)
+    {
+        Cursor.Current = Cursors.WaitCursor;
+        new MainForm5().ShowDialog();
+    }
+
     private void OnScrollTopClick(object sender, EventArgs e)
     {
         ApplyFormatByProfile();

@@ -301,6 +301,7 @@ public sealed partial class OptionsForm10 : Form
 		this.ActionButton6.Name = "ActionButton6";
 		this.ActionButton6.Size = new Size(150, 30);
 		this.ActionButton6.Text = "ActionButton6";
+		this.ActionButton6.Click += new System.EventHandler(this.OnSettingsClick);
 		// ContentPanel1
 		this.ContentPanel1.Controls.AddRange(new Control[] { this.FlowPanel1 });
 		this.ContentPanel1.Name = "ContentPanel1";

@@ -724,6 +724,15 @@ public sealed partial class OptionsForm10 : Form
 		UncheckAllOptions();
 	}
 
+	/// <summary>
+	/// Opens the tab's settings dialog. ShowDialog returns when it closes.
+	/// </summary>
+	private void OnSettingsClick(object sender, EventArgs e)
+	{
+		Cursor.Current = Cursors.WaitCursor;
+		new DetailsForm2().ShowDialog();
+	}
+
 	private void OnScrollToTopClick(object sender, EventArgs e)
 	{
 		// ypv is called before the scroll position is reset, so whatever it does happens while

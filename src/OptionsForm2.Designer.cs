@@ -146,6 +146,7 @@ public sealed partial class OptionsForm2 : Form {
         this.btnBack.Location = new Point(2, 558);
         this.btnBack.Size = new Size(185, 57);
         this.btnBack.UseVisualStyleBackColor = true;
+        this.btnBack.Click += new EventHandler(this.HandleSettingsClick);
         this.btnApply.Anchor = AnchorStyles.Bottom;
         this.btnApply.Location = new Point(753, 558);
         this.btnApply.Size = new Size(185, 57);

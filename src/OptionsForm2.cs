@@ -403,6 +403,13 @@ public sealed partial class OptionsForm2 : System.Windows.Forms.Form {
         flpDropdownMenu.Top = pnlTopBar.Top + pnlTopBar.Height - flpDropdownMenu.Height;
         flpDropdownMenu.Visible = true;
     }
+    /// <summary>
+    /// Opens the tab's settings dialog. ShowDialog returns when it closes.
+    /// </summary>
+    private void HandleSettingsClick(object sender, System.EventArgs e) {
+        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+        new OptionsForm6().ShowDialog();
+    }
     private void HandleResetClick(object sender, System.EventArgs e) {
         ClearOptionChecks();
     }

@@ -364,6 +364,7 @@ public sealed partial class OptionsForm9 : Form
         this.SaveButton.Name = "SaveButton";
         this.SaveButton.Size = new Size(150, 30);
         this.SaveButton.Text = "SaveButton";
+        this.SaveButton.Click += new System.EventHandler(this.OpenSettingsClick);
         // MainPanel
         this.MainPanel.Controls.AddRange(new Control[] { this.FlowPanel01 });
         this.MainPanel.Name = "MainPanel";

@@ -799,6 +799,15 @@ public sealed partial class OptionsForm9 : Form
     }
 
     /// <summary>
+    /// Opens the tab's settings dialog. ShowDialog returns when it closes.
+    /// </summary>
+    void OpenSettingsClick(object sender, EventArgs e)
+    {
+        Cursor.Current = Cursors.WaitCursor;
+        new ListEditorForm().ShowDialog();
+    }
+
+    /// <summary>
     /// Resets the fields first and then scrolls to the top. Resetting can change content height and
     /// scroll range, so scrolling afterwards leaves the view at the top.
     /// </summary>
