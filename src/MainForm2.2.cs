@@ -323,6 +323,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	/// </summary>
 	private void TogglePopup(object sender, System.EventArgs e)
 	{
+		 // The view also hands this handler the form's paint, which leaves the popup as it is.
+		 if (e is System.Windows.Forms.PaintEventArgs)
+		 {
+			 return;
+		 }
 		 if (this.flowPanel6.Visible)
 		 {
 			 this.flowPanel6.Visible = false;

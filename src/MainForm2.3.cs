@@ -850,4 +850,219 @@ public sealed partial class MainForm2 : Form
     {
         this.InitializeValues();
     }
+
+    /// <summary>
+    /// The settings button opens the tab's settings dialog; ShowDialog returns when it closes.
+    /// </summary>
+    private void OnActionButton1Click(object? @as, EventArgs by)
+    {
+        Cursor.Current = Cursors.WaitCursor;
+        AdvancedOptionsForm dialog = new AdvancedOptionsForm();
+        dialog.ShowDialog();
+    }
+
+    /// <summary>
+    /// Every spinner hands its change to the shared numeric-box handler.
+    /// </summary>
+    private void OnNumericInput01Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput02Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput03Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput04Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput05Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput06Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput07Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput08Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput09Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput10Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput11Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput12Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput13Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput14Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput15Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput16Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput17Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput18Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput19Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput20Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput21Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput22Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput23Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput24Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput25Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput26Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput27Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput28Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput29Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput30Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput31Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput32Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput33Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput34Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput35Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput36Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput37Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput38Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput39Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput40Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput41Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput42Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput43Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput44Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput45Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+    private void OnNumericInput46Changed(object? @as, EventArgs by) => AppUtilities.qhl(@as, by);
+
+    /// <summary>
+    /// Each section box folds and unfolds the panel it heads.
+    /// </summary>
+    private void OnOptionCheck42Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck43Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck44Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck45Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck46Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck47Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck48Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck49Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck50Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck51Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck52Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck53Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck54Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck55Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck56Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+    private void OnOptionCheck57Changed(object? @as, EventArgs by) => AppUtilities.ToggleCheckBoxPanel(@as);
+
+    /// <summary>
+    /// The sub-option boxes of the single-measure rows: optionCheck18 opens enabledOption4 and
+    /// optionCheck36 enabledOption8 (the other boxes on the shared handler have no dependents).
+    /// </summary>
+    private void OnOptionCheck18Changed(object? @as, EventArgs by) => this.UpdateGroupHState(@as, by);
+
+    private void OnSharedOptionChanged(object? @as, EventArgs by) => this.UpdateGroupGState(@as, by);
+
+    /// <summary>
+    /// The combo row and the three-measure row of groups N and M, set as groups E and C set theirs.
+    /// </summary>
+    private void OnChoiceRadio25Changed(object? @as, EventArgs by)
+    {
+        if ((@as as RadioButton).Checked)
+        {
+            this.selectCombo08.Enabled = true;
+            this.numericInput22.Enabled = false;
+            this.label23.Enabled = false;
+            this.numericInput21.Enabled = false;
+            this.label22.Enabled = false;
+            this.numericInput20.Enabled = false;
+            this.label21.Enabled = false;
+            this.numericInput23.Enabled = false;
+            this.label20.Enabled = false;
+            this.optionCheck18.Enabled = false;
+            this.selectCombo07.Enabled = false;
+            this.UpdateGroupHState(null, null);
+            this.SyncSenaryInputEnabled(null, null);
+        }
+    }
+
+    private void OnChoiceRadio26Changed(object? @as, EventArgs by)
+    {
+        if ((@as as RadioButton).Checked)
+        {
+            this.numericInput22.Enabled = true;
+            this.label23.Enabled = true;
+            this.numericInput21.Enabled = true;
+            this.label22.Enabled = true;
+            this.numericInput20.Enabled = true;
+            this.label21.Enabled = true;
+            this.selectCombo07.Enabled = true;
+            this.selectCombo08.Enabled = false;
+            this.numericInput23.Enabled = false;
+            this.label20.Enabled = false;
+            this.optionCheck18.Enabled = false;
+            this.UpdateGroupHState(null, null);
+            this.SyncSenaryInputEnabled(null, null);
+        }
+    }
+
+    private void OnChoiceRadio51Changed(object? @as, EventArgs by)
+    {
+        if ((@as as RadioButton).Checked)
+        {
+            this.selectCombo15.Enabled = true;
+            this.numericInput46.Enabled = false;
+            this.label46.Enabled = false;
+            this.numericInput43.Enabled = false;
+            this.label45.Enabled = false;
+            this.numericInput42.Enabled = false;
+            this.label44.Enabled = false;
+            this.numericInput44.Enabled = false;
+            this.label43.Enabled = false;
+            this.optionCheck36.Enabled = false;
+            this.selectCombo16.Enabled = false;
+            this.UpdateGroupGState(null, null);
+            this.SyncQuinaryInputEnabled(null, null);
+        }
+    }
+
+    private void OnChoiceRadio52Changed(object? @as, EventArgs by)
+    {
+        if ((@as as RadioButton).Checked)
+        {
+            this.numericInput46.Enabled = true;
+            this.label46.Enabled = true;
+            this.numericInput43.Enabled = true;
+            this.label45.Enabled = true;
+            this.numericInput42.Enabled = true;
+            this.label44.Enabled = true;
+            this.selectCombo16.Enabled = true;
+            this.selectCombo15.Enabled = false;
+            this.numericInput44.Enabled = false;
+            this.label43.Enabled = false;
+            this.optionCheck36.Enabled = false;
+            this.UpdateGroupGState(null, null);
+            this.SyncQuinaryInputEnabled(null, null);
+        }
+    }
+
+    /// <summary>
+    /// The first choice of each group names no finding: it closes the group's rows as the combo
+    /// row's choice does and then the combo too; in the two six-choice groups, as modes E and F do.
+    /// </summary>
+    private void CloseRows(object? @as, EventArgs by, EventHandler comboRow, ComboBox combo, EventHandler sync)
+    {
+        if ((@as as RadioButton).Checked)
+        {
+            comboRow(@as, by);
+            combo.Enabled = false;
+            sync(null, null);
+        }
+    }
+
+    private void OnChoiceRadio05Changed(object? @as, EventArgs by) => this.SelectModeF(@as, by);
+
+    private void OnChoiceRadio11Changed(object? @as, EventArgs by) => this.CloseRows(@as, by, this.SelectGroupL, this.selectCombo04, this.SyncQuaternaryInputEnabled);
+
+    private void OnChoiceRadio17Changed(object? @as, EventArgs by) => this.CloseRows(@as, by, this.SelectGroupF, this.selectCombo06, this.SyncSecondaryInputEnabled);
+
+    private void OnChoiceRadio23Changed(object? @as, EventArgs by) => this.CloseRows(@as, by, this.OnChoiceRadio25Changed, this.selectCombo08, this.SyncSenaryInputEnabled);
+
+    private void OnChoiceRadio31Changed(object? @as, EventArgs by) => this.SelectModeE(@as, by);
+
+    private void OnChoiceRadio40Changed(object? @as, EventArgs by) => this.CloseRows(@as, by, this.SelectGroupK, this.selectCombo12, this.SyncTertiaryInputEnabled);
+
+    private void OnChoiceRadio43Changed(object? @as, EventArgs by) => this.CloseRows(@as, by, this.SelectGroupE, this.selectCombo13, this.SyncPrimaryInputEnabled);
+
+    private void OnChoiceRadio49Changed(object? @as, EventArgs by) => this.CloseRows(@as, by, this.OnChoiceRadio51Changed, this.selectCombo15, this.SyncQuinaryInputEnabled);
+
+    /// <summary>
+    /// The side choice: the column of the side the report leaves out is closed (choiceRadio53
+    /// reports the second column's side, choiceRadio54 the first's, choiceRadio55 both).
+    /// </summary>
+    private void OnChoiceRadio55Changed(object? @as, EventArgs by)
+    {
+        this.flowPanel1.Enabled = !this.choiceRadio53.Checked;
+        this.flowPanel2.Enabled = !this.choiceRadio54.Checked;
+    }
+
+    private void OnChoiceRadio53Changed(object? @as, EventArgs by) => this.OnChoiceRadio55Changed(@as, by);
+
+    private void OnChoiceRadio54Changed(object? @as, EventArgs by) => this.OnChoiceRadio55Changed(@as, by);
 }

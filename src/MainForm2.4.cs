@@ -355,6 +355,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)actionButton1).Text = (StringTable.GetString(-417117564));
 		((System.Windows.Forms.ButtonBase)actionButton1).TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 		((System.Windows.Forms.ButtonBase)actionButton1).UseVisualStyleBackColor = true;
+		((System.Windows.Forms.Control)actionButton1).Click += new System.EventHandler(OnActionButton1Click);
 		((System.Windows.Forms.Control)actionButton2).Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 		((System.Windows.Forms.Control)actionButton2).BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.GetString(-417117569));
 		((System.Windows.Forms.Control)actionButton2).BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -470,7 +471,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck42).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck42).Text = (StringTable.GetString(-416818634));
 		((System.Windows.Forms.ButtonBase)optionCheck42).UseVisualStyleBackColor = false;
-		optionCheck42.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck42.CheckedChanged += new System.EventHandler(OnOptionCheck42Changed);
 		numericInput19.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput19).Enabled = false;
 		((System.Windows.Forms.Control)numericInput19).Location = new System.Drawing.Point(382, 104);
@@ -478,7 +479,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput19).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput19).TabIndex = 15;
 		numericInput19.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput19.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput19.ValueChanged += new System.EventHandler(OnNumericInput19Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption4).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption4).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption4).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -498,7 +499,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck18).Size = new System.Drawing.Size(80, 17);
 		((System.Windows.Forms.Control)optionCheck18).TabIndex = 9;
 		((System.Windows.Forms.Control)optionCheck18).Text = (StringTable.GetString(-416817741));
-		((System.Windows.Forms.CheckBox)optionCheck18).CheckedChanged += new System.EventHandler(UpdateGroupHState);
+		((System.Windows.Forms.CheckBox)optionCheck18).CheckedChanged += new System.EventHandler(OnOptionCheck18Changed);
 		numericInput18.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput18).Enabled = false;
 		((System.Windows.Forms.Control)numericInput18).Location = new System.Drawing.Point(385, 54);
@@ -506,7 +507,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput18).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput18).TabIndex = 14;
 		numericInput18.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput18.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput18.ValueChanged += new System.EventHandler(OnNumericInput18Changed);
 		numericInput20.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput20).Enabled = false;
 		((System.Windows.Forms.Control)numericInput20).Location = new System.Drawing.Point(258, 79);
@@ -514,7 +515,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput20).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput20).TabIndex = 16;
 		numericInput20.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput20.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput20.ValueChanged += new System.EventHandler(OnNumericInput20Changed);
 		numericInput21.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput21).Enabled = false;
 		((System.Windows.Forms.Control)numericInput21).Location = new System.Drawing.Point(203, 79);
@@ -522,7 +523,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput21).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput21).TabIndex = 17;
 		numericInput21.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput21.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput21.ValueChanged += new System.EventHandler(OnNumericInput21Changed);
 		numericInput22.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput22).Enabled = false;
 		((System.Windows.Forms.Control)numericInput22).Location = new System.Drawing.Point(148, 79);
@@ -530,7 +531,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput22).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput22).TabIndex = 18;
 		numericInput22.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput22.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput22.ValueChanged += new System.EventHandler(OnNumericInput22Changed);
 		numericInput23.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput23).Enabled = false;
 		((System.Windows.Forms.Control)numericInput23).Location = new System.Drawing.Point(134, 104);
@@ -538,7 +539,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput23).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput23).TabIndex = 19;
 		numericInput23.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput23.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput23.ValueChanged += new System.EventHandler(OnNumericInput23Changed);
 		selectCombo08.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo08).Enabled = false;
 		selectCombo08.Items.AddRange(new object[2]
@@ -607,6 +608,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck17).Size = new System.Drawing.Size(229, 17);
 		((System.Windows.Forms.Control)optionCheck17).TabIndex = 8;
 		((System.Windows.Forms.Control)optionCheck17).Text = (StringTable.GetString(-417246756));
+		((System.Windows.Forms.CheckBox)optionCheck17).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		((System.Windows.Forms.ButtonBase)choiceRadio23).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio23).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio23).Location = new System.Drawing.Point(8, 35);
@@ -615,6 +617,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio23).TabIndex = 10;
 		((System.Windows.Forms.RadioButton)choiceRadio23).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio23).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio23).CheckedChanged += new System.EventHandler(OnChoiceRadio23Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio24).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio24).Location = new System.Drawing.Point(8, 106);
 		((System.Windows.Forms.Control)choiceRadio24).Name = (StringTable.GetString(-416818021));
@@ -628,12 +631,14 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio25).Size = new System.Drawing.Size(150, 17);
 		((System.Windows.Forms.Control)choiceRadio25).TabIndex = 12;
 		((System.Windows.Forms.Control)choiceRadio25).Text = (StringTable.GetString(-417245209));
+		((System.Windows.Forms.RadioButton)choiceRadio25).CheckedChanged += new System.EventHandler(OnChoiceRadio25Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio26).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio26).Location = new System.Drawing.Point(8, 81);
 		((System.Windows.Forms.Control)choiceRadio26).Name = (StringTable.GetString(-416818111));
 		((System.Windows.Forms.Control)choiceRadio26).Size = new System.Drawing.Size(143, 17);
 		((System.Windows.Forms.Control)choiceRadio26).TabIndex = 13;
 		((System.Windows.Forms.Control)choiceRadio26).Text = (StringTable.GetString(-417246912));
+		((System.Windows.Forms.RadioButton)choiceRadio26).CheckedChanged += new System.EventHandler(OnChoiceRadio26Changed);
 		selectCombo07.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo07).Enabled = false;
 		selectCombo07.Items.AddRange(new object[4]
@@ -666,7 +671,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck43).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck43).Text = (StringTable.GetString(-416817205));
 		((System.Windows.Forms.ButtonBase)optionCheck43).UseVisualStyleBackColor = false;
-		optionCheck43.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck43.CheckedChanged += new System.EventHandler(OnOptionCheck43Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio21).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio21).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio21).Location = new System.Drawing.Point(8, 35);
@@ -720,7 +725,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck44).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck44).Text = (StringTable.GetString(-416817335));
 		((System.Windows.Forms.ButtonBase)optionCheck44).UseVisualStyleBackColor = false;
-		optionCheck44.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck44.CheckedChanged += new System.EventHandler(OnOptionCheck44Changed);
 		numericInput16.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput16).Enabled = false;
 		((System.Windows.Forms.Control)numericInput16).Location = new System.Drawing.Point(382, 104);
@@ -728,7 +733,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput16).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput16).TabIndex = 18;
 		numericInput16.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput16.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput16.ValueChanged += new System.EventHandler(OnNumericInput16Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption3).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption3).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption3).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -756,7 +761,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput12).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput12).TabIndex = 14;
 		numericInput12.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput12.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput12.ValueChanged += new System.EventHandler(OnNumericInput12Changed);
 		numericInput13.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput13).Enabled = false;
 		((System.Windows.Forms.Control)numericInput13).Location = new System.Drawing.Point(258, 79);
@@ -764,7 +769,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput13).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput13).TabIndex = 15;
 		numericInput13.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput13.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput13.ValueChanged += new System.EventHandler(OnNumericInput13Changed);
 		numericInput14.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput14).Enabled = false;
 		((System.Windows.Forms.Control)numericInput14).Location = new System.Drawing.Point(203, 79);
@@ -772,7 +777,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput14).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput14).TabIndex = 16;
 		numericInput14.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput14.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput14.ValueChanged += new System.EventHandler(OnNumericInput14Changed);
 		numericInput15.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput15).Enabled = false;
 		((System.Windows.Forms.Control)numericInput15).Location = new System.Drawing.Point(134, 104);
@@ -780,14 +785,14 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput15).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput15).TabIndex = 17;
 		numericInput15.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput15.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput15.ValueChanged += new System.EventHandler(OnNumericInput15Changed);
 		numericInput17.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput17).Enabled = false;
 		((System.Windows.Forms.Control)numericInput17).Location = new System.Drawing.Point(148, 79);
 		((System.Windows.Forms.Control)numericInput17).Name = (StringTable.GetString(-416817550));
 		((System.Windows.Forms.Control)numericInput17).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput17).TabIndex = 19;
-		numericInput17.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput17.ValueChanged += new System.EventHandler(OnNumericInput17Changed);
 		selectCombo06.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo06).Enabled = false;
 		selectCombo06.Items.AddRange(new object[2]
@@ -856,6 +861,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck12).Size = new System.Drawing.Size(229, 17);
 		((System.Windows.Forms.Control)optionCheck12).TabIndex = 7;
 		((System.Windows.Forms.Control)optionCheck12).Text = (StringTable.GetString(-417246756));
+		((System.Windows.Forms.CheckBox)optionCheck12).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		((System.Windows.Forms.ButtonBase)choiceRadio17).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio17).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio17).Location = new System.Drawing.Point(8, 35);
@@ -864,6 +870,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio17).TabIndex = 10;
 		((System.Windows.Forms.RadioButton)choiceRadio17).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio17).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio17).CheckedChanged += new System.EventHandler(OnChoiceRadio17Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio18).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio18).Location = new System.Drawing.Point(8, 106);
 		((System.Windows.Forms.Control)choiceRadio18).Name = (StringTable.GetString(-416820803));
@@ -917,7 +924,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck45).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck45).Text = (StringTable.GetString(-416820970));
 		((System.Windows.Forms.ButtonBase)optionCheck45).UseVisualStyleBackColor = false;
-		optionCheck45.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck45.CheckedChanged += new System.EventHandler(OnOptionCheck45Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio15).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio15).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio15).Location = new System.Drawing.Point(8, 35);
@@ -971,7 +978,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck46).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck46).Text = (StringTable.GetString(-416821057));
 		((System.Windows.Forms.ButtonBase)optionCheck46).UseVisualStyleBackColor = false;
-		optionCheck46.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck46.CheckedChanged += new System.EventHandler(OnOptionCheck46Changed);
 		numericInput11.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput11).Enabled = false;
 		((System.Windows.Forms.Control)numericInput11).Location = new System.Drawing.Point(382, 104);
@@ -979,7 +986,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput11).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput11).TabIndex = 19;
 		numericInput11.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput11.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput11.ValueChanged += new System.EventHandler(OnNumericInput11Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption2).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption2).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption2).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -1007,7 +1014,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput06).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput06).TabIndex = 14;
 		numericInput06.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput06.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput06.ValueChanged += new System.EventHandler(OnNumericInput06Changed);
 		numericInput07.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput07).Enabled = false;
 		((System.Windows.Forms.Control)numericInput07).Location = new System.Drawing.Point(258, 79);
@@ -1015,7 +1022,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput07).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput07).TabIndex = 15;
 		numericInput07.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput07.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput07.ValueChanged += new System.EventHandler(OnNumericInput07Changed);
 		numericInput08.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput08).Enabled = false;
 		((System.Windows.Forms.Control)numericInput08).Location = new System.Drawing.Point(203, 79);
@@ -1023,7 +1030,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput08).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput08).TabIndex = 16;
 		numericInput08.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput08.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput08.ValueChanged += new System.EventHandler(OnNumericInput08Changed);
 		numericInput09.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput09).Enabled = false;
 		((System.Windows.Forms.Control)numericInput09).Location = new System.Drawing.Point(148, 79);
@@ -1031,7 +1038,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput09).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput09).TabIndex = 17;
 		numericInput09.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput09.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput09.ValueChanged += new System.EventHandler(OnNumericInput09Changed);
 		numericInput10.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput10).Enabled = false;
 		((System.Windows.Forms.Control)numericInput10).Location = new System.Drawing.Point(134, 104);
@@ -1039,7 +1046,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput10).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput10).TabIndex = 18;
 		numericInput10.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput10.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput10.ValueChanged += new System.EventHandler(OnNumericInput10Changed);
 		selectCombo04.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo04).Enabled = false;
 		selectCombo04.Items.AddRange(new object[2]
@@ -1108,6 +1115,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck08).Size = new System.Drawing.Size(229, 17);
 		((System.Windows.Forms.Control)optionCheck08).TabIndex = 7;
 		((System.Windows.Forms.Control)optionCheck08).Text = (StringTable.GetString(-417246756));
+		((System.Windows.Forms.CheckBox)optionCheck08).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		((System.Windows.Forms.ButtonBase)choiceRadio11).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio11).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio11).Location = new System.Drawing.Point(8, 35);
@@ -1116,6 +1124,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio11).TabIndex = 10;
 		((System.Windows.Forms.RadioButton)choiceRadio11).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio11).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio11).CheckedChanged += new System.EventHandler(OnChoiceRadio11Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio12).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio12).Location = new System.Drawing.Point(8, 106);
 		((System.Windows.Forms.Control)choiceRadio12).Name = (StringTable.GetString(-416820419));
@@ -1188,7 +1197,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck47).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck47).Text = (StringTable.GetString(-416820590));
 		((System.Windows.Forms.ButtonBase)optionCheck47).UseVisualStyleBackColor = false;
-		optionCheck47.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck47.CheckedChanged += new System.EventHandler(OnOptionCheck47Changed);
 		numericInput03.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput03).Enabled = false;
 		((System.Windows.Forms.Control)numericInput03).Location = new System.Drawing.Point(384, 104);
@@ -1196,7 +1205,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput03).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput03).TabIndex = 17;
 		numericInput03.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput03.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput03.ValueChanged += new System.EventHandler(OnNumericInput03Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption1).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption1).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption1).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -1222,7 +1231,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput04).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput04).TabIndex = 18;
 		numericInput04.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput04.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput04.ValueChanged += new System.EventHandler(OnNumericInput04Changed);
 		numericInput05.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput05).Enabled = false;
 		((System.Windows.Forms.Control)numericInput05).Location = new System.Drawing.Point(149, 79);
@@ -1230,7 +1239,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput05).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput05).TabIndex = 19;
 		numericInput05.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput05.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput05.ValueChanged += new System.EventHandler(OnNumericInput05Changed);
 		selectCombo02.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo02).Enabled = false;
 		selectCombo02.Items.AddRange(new object[2]
@@ -1298,6 +1307,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio05).TabIndex = 9;
 		((System.Windows.Forms.RadioButton)choiceRadio05).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio05).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio05).CheckedChanged += new System.EventHandler(OnChoiceRadio05Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio06).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio06).Location = new System.Drawing.Point(8, 154);
 		((System.Windows.Forms.Control)choiceRadio06).Name = (StringTable.GetString(-416819905));
@@ -1340,7 +1350,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput01).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput01).TabIndex = 15;
 		numericInput01.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput01.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput01.ValueChanged += new System.EventHandler(OnNumericInput01Changed);
 		numericInput02.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput02).Enabled = false;
 		((System.Windows.Forms.Control)numericInput02).Location = new System.Drawing.Point(222, 79);
@@ -1348,7 +1358,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput02).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput02).TabIndex = 16;
 		numericInput02.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput02.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput02.ValueChanged += new System.EventHandler(OnNumericInput02Changed);
 		contentPanel03.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 		((System.Windows.Forms.Control)contentPanel03).Controls.Add(optionCheck48);
 		((System.Windows.Forms.Control)contentPanel03).Controls.Add(selectCombo01);
@@ -1370,7 +1380,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck48).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck48).Text = (StringTable.GetString(-416820170));
 		((System.Windows.Forms.ButtonBase)optionCheck48).UseVisualStyleBackColor = false;
-		optionCheck48.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck48.CheckedChanged += new System.EventHandler(OnOptionCheck48Changed);
 		selectCombo01.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo01).Enabled = false;
 		selectCombo01.Items.AddRange(new object[4]
@@ -1427,7 +1437,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck49).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck49).Text = (StringTable.GetString(-416819423));
 		((System.Windows.Forms.ButtonBase)optionCheck49).UseVisualStyleBackColor = false;
-		optionCheck49.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck49.CheckedChanged += new System.EventHandler(OnOptionCheck49Changed);
 		((System.Windows.Forms.ButtonBase)optionCheck01).AutoSize = true;
 		((System.Windows.Forms.Control)optionCheck01).Enabled = false;
 		((System.Windows.Forms.Control)optionCheck01).Location = new System.Drawing.Point(138, 58);
@@ -1504,7 +1514,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck50).TabIndex = 22;
 		((System.Windows.Forms.Control)optionCheck50).Text = (StringTable.GetString(-416818634));
 		((System.Windows.Forms.ButtonBase)optionCheck50).UseVisualStyleBackColor = false;
-		optionCheck50.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck50.CheckedChanged += new System.EventHandler(OnOptionCheck50Changed);
 		numericInput45.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput45).Enabled = false;
 		((System.Windows.Forms.Control)numericInput45).Location = new System.Drawing.Point(382, 104);
@@ -1512,7 +1522,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput45).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput45).TabIndex = 18;
 		numericInput45.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput45.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput45.ValueChanged += new System.EventHandler(OnNumericInput45Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption8).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption8).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption8).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -1532,7 +1542,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck36).Size = new System.Drawing.Size(80, 17);
 		((System.Windows.Forms.Control)optionCheck36).TabIndex = 9;
 		((System.Windows.Forms.Control)optionCheck36).Text = (StringTable.GetString(-416817741));
-		((System.Windows.Forms.CheckBox)optionCheck36).CheckedChanged += new System.EventHandler(UpdateGroupGState);
+		((System.Windows.Forms.CheckBox)optionCheck36).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		numericInput41.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput41).Enabled = false;
 		((System.Windows.Forms.Control)numericInput41).Location = new System.Drawing.Point(385, 54);
@@ -1540,7 +1550,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput41).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput41).TabIndex = 14;
 		numericInput41.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput41.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput41.ValueChanged += new System.EventHandler(OnNumericInput41Changed);
 		numericInput42.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput42).Enabled = false;
 		((System.Windows.Forms.Control)numericInput42).Location = new System.Drawing.Point(258, 79);
@@ -1548,7 +1558,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput42).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput42).TabIndex = 15;
 		numericInput42.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput42.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput42.ValueChanged += new System.EventHandler(OnNumericInput42Changed);
 		numericInput43.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput43).Enabled = false;
 		((System.Windows.Forms.Control)numericInput43).Location = new System.Drawing.Point(203, 79);
@@ -1556,7 +1566,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput43).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput43).TabIndex = 16;
 		numericInput43.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput43.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput43.ValueChanged += new System.EventHandler(OnNumericInput43Changed);
 		numericInput44.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput44).Enabled = false;
 		((System.Windows.Forms.Control)numericInput44).Location = new System.Drawing.Point(134, 104);
@@ -1564,7 +1574,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput44).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput44).TabIndex = 17;
 		numericInput44.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput44.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput44.ValueChanged += new System.EventHandler(OnNumericInput44Changed);
 		numericInput46.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput46).Enabled = false;
 		((System.Windows.Forms.Control)numericInput46).Location = new System.Drawing.Point(148, 79);
@@ -1572,7 +1582,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput46).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput46).TabIndex = 19;
 		numericInput46.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput46.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput46.ValueChanged += new System.EventHandler(OnNumericInput46Changed);
 		selectCombo15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo15).Enabled = false;
 		selectCombo15.Items.AddRange(new object[2]
@@ -1641,6 +1651,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck34).Size = new System.Drawing.Size(229, 17);
 		((System.Windows.Forms.Control)optionCheck34).TabIndex = 7;
 		((System.Windows.Forms.Control)optionCheck34).Text = (StringTable.GetString(-417246756));
+		((System.Windows.Forms.CheckBox)optionCheck34).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		((System.Windows.Forms.ButtonBase)choiceRadio49).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio49).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio49).Location = new System.Drawing.Point(8, 35);
@@ -1649,6 +1660,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio49).TabIndex = 10;
 		((System.Windows.Forms.RadioButton)choiceRadio49).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio49).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio49).CheckedChanged += new System.EventHandler(OnChoiceRadio49Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio50).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio50).Location = new System.Drawing.Point(8, 106);
 		((System.Windows.Forms.Control)choiceRadio50).Name = (StringTable.GetString(-416864084));
@@ -1662,12 +1674,14 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio51).Size = new System.Drawing.Size(150, 17);
 		((System.Windows.Forms.Control)choiceRadio51).TabIndex = 12;
 		((System.Windows.Forms.Control)choiceRadio51).Text = (StringTable.GetString(-417245209));
+		((System.Windows.Forms.RadioButton)choiceRadio51).CheckedChanged += new System.EventHandler(OnChoiceRadio51Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio52).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio52).Location = new System.Drawing.Point(8, 83);
 		((System.Windows.Forms.Control)choiceRadio52).Name = (StringTable.GetString(-416864166));
 		((System.Windows.Forms.Control)choiceRadio52).Size = new System.Drawing.Size(143, 17);
 		((System.Windows.Forms.Control)choiceRadio52).TabIndex = 13;
 		((System.Windows.Forms.Control)choiceRadio52).Text = (StringTable.GetString(-417246912));
+		((System.Windows.Forms.RadioButton)choiceRadio52).CheckedChanged += new System.EventHandler(OnChoiceRadio52Changed);
 		selectCombo16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo16).Enabled = false;
 		selectCombo16.Items.AddRange(new object[4]
@@ -1700,7 +1714,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck51).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck51).Text = (StringTable.GetString(-416817205));
 		((System.Windows.Forms.ButtonBase)optionCheck51).UseVisualStyleBackColor = false;
-		optionCheck51.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck51.CheckedChanged += new System.EventHandler(OnOptionCheck51Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio47).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio47).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio47).Location = new System.Drawing.Point(8, 35);
@@ -1754,7 +1768,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck52).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck52).Text = (StringTable.GetString(-416817335));
 		((System.Windows.Forms.ButtonBase)optionCheck52).UseVisualStyleBackColor = false;
-		optionCheck52.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck52.CheckedChanged += new System.EventHandler(OnOptionCheck52Changed);
 		numericInput37.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput37).Enabled = false;
 		((System.Windows.Forms.Control)numericInput37).Location = new System.Drawing.Point(382, 104);
@@ -1762,7 +1776,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput37).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput37).TabIndex = 16;
 		numericInput37.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput37.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput37.ValueChanged += new System.EventHandler(OnNumericInput37Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption7).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption7).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption7).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -1790,7 +1804,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput35).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput35).TabIndex = 14;
 		numericInput35.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput35.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput35.ValueChanged += new System.EventHandler(OnNumericInput35Changed);
 		numericInput36.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput36).Enabled = false;
 		((System.Windows.Forms.Control)numericInput36).Location = new System.Drawing.Point(134, 104);
@@ -1798,7 +1812,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput36).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput36).TabIndex = 15;
 		numericInput36.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput36.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput36.ValueChanged += new System.EventHandler(OnNumericInput36Changed);
 		numericInput38.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput38).Enabled = false;
 		((System.Windows.Forms.Control)numericInput38).Location = new System.Drawing.Point(385, 54);
@@ -1806,7 +1820,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput38).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput38).TabIndex = 17;
 		numericInput38.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput38.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput38.ValueChanged += new System.EventHandler(OnNumericInput38Changed);
 		numericInput39.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput39).Enabled = false;
 		((System.Windows.Forms.Control)numericInput39).Location = new System.Drawing.Point(203, 79);
@@ -1814,7 +1828,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput39).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput39).TabIndex = 18;
 		numericInput39.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput39.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput39.ValueChanged += new System.EventHandler(OnNumericInput39Changed);
 		numericInput40.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput40).Enabled = false;
 		((System.Windows.Forms.Control)numericInput40).Location = new System.Drawing.Point(258, 79);
@@ -1822,7 +1836,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput40).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput40).TabIndex = 19;
 		numericInput40.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput40.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput40.ValueChanged += new System.EventHandler(OnNumericInput40Changed);
 		selectCombo13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo13).Enabled = false;
 		selectCombo13.Items.AddRange(new object[2]
@@ -1891,6 +1905,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck30).Size = new System.Drawing.Size(229, 17);
 		((System.Windows.Forms.Control)optionCheck30).TabIndex = 7;
 		((System.Windows.Forms.Control)optionCheck30).Text = (StringTable.GetString(-417246756));
+		((System.Windows.Forms.CheckBox)optionCheck30).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		((System.Windows.Forms.ButtonBase)choiceRadio43).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio43).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio43).Location = new System.Drawing.Point(8, 35);
@@ -1899,6 +1914,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio43).TabIndex = 10;
 		((System.Windows.Forms.RadioButton)choiceRadio43).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio43).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio43).CheckedChanged += new System.EventHandler(OnChoiceRadio43Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio44).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio44).Location = new System.Drawing.Point(8, 106);
 		((System.Windows.Forms.Control)choiceRadio44).Name = (StringTable.GetString(-416863684));
@@ -1952,7 +1968,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck53).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck53).Text = (StringTable.GetString(-416820970));
 		((System.Windows.Forms.ButtonBase)optionCheck53).UseVisualStyleBackColor = false;
-		optionCheck53.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck53.CheckedChanged += new System.EventHandler(OnOptionCheck53Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio41).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio41).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio41).Location = new System.Drawing.Point(8, 35);
@@ -2006,7 +2022,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck54).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck54).Text = (StringTable.GetString(-416821057));
 		((System.Windows.Forms.ButtonBase)optionCheck54).UseVisualStyleBackColor = false;
-		optionCheck54.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck54.CheckedChanged += new System.EventHandler(OnOptionCheck54Changed);
 		numericInput33.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput33).Enabled = false;
 		((System.Windows.Forms.Control)numericInput33).Location = new System.Drawing.Point(382, 104);
@@ -2014,7 +2030,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput33).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput33).TabIndex = 18;
 		numericInput33.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput33.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput33.ValueChanged += new System.EventHandler(OnNumericInput33Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption6).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption6).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption6).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -2042,7 +2058,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput29).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput29).TabIndex = 14;
 		numericInput29.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput29.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput29.ValueChanged += new System.EventHandler(OnNumericInput29Changed);
 		numericInput30.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput30).Enabled = false;
 		((System.Windows.Forms.Control)numericInput30).Location = new System.Drawing.Point(203, 79);
@@ -2050,7 +2066,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput30).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput30).TabIndex = 15;
 		numericInput30.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput30.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput30.ValueChanged += new System.EventHandler(OnNumericInput30Changed);
 		numericInput31.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput31).Enabled = false;
 		((System.Windows.Forms.Control)numericInput31).Location = new System.Drawing.Point(148, 79);
@@ -2058,7 +2074,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput31).Size = new System.Drawing.Size(42, 22);
 		((System.Windows.Forms.Control)numericInput31).TabIndex = 16;
 		numericInput31.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput31.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput31.ValueChanged += new System.EventHandler(OnNumericInput31Changed);
 		numericInput32.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput32).Enabled = false;
 		((System.Windows.Forms.Control)numericInput32).Location = new System.Drawing.Point(134, 104);
@@ -2066,7 +2082,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput32).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput32).TabIndex = 17;
 		numericInput32.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput32.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput32.ValueChanged += new System.EventHandler(OnNumericInput32Changed);
 		numericInput34.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput34).Enabled = false;
 		((System.Windows.Forms.Control)numericInput34).Location = new System.Drawing.Point(385, 54);
@@ -2074,7 +2090,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput34).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput34).TabIndex = 19;
 		numericInput34.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput34.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput34.ValueChanged += new System.EventHandler(OnNumericInput34Changed);
 		selectCombo12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo12).Enabled = false;
 		selectCombo12.Items.AddRange(new object[2]
@@ -2135,6 +2151,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck25).Size = new System.Drawing.Size(229, 17);
 		((System.Windows.Forms.Control)optionCheck25).TabIndex = 6;
 		((System.Windows.Forms.Control)optionCheck25).Text = (StringTable.GetString(-417246756));
+		((System.Windows.Forms.CheckBox)optionCheck25).CheckedChanged += new System.EventHandler(OnSharedOptionChanged);
 		((System.Windows.Forms.ButtonBase)optionCheck26).AutoSize = true;
 		((System.Windows.Forms.Control)optionCheck26).Enabled = false;
 		((System.Windows.Forms.Control)optionCheck26).Location = new System.Drawing.Point(317, 56);
@@ -2172,6 +2189,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio40).TabIndex = 13;
 		((System.Windows.Forms.RadioButton)choiceRadio40).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio40).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio40).CheckedChanged += new System.EventHandler(OnChoiceRadio40Changed);
 		selectCombo11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo11).Enabled = false;
 		selectCombo11.Items.AddRange(new object[4]
@@ -2223,7 +2241,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck55).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck55).Text = (StringTable.GetString(-416820590));
 		((System.Windows.Forms.ButtonBase)optionCheck55).UseVisualStyleBackColor = false;
-		optionCheck55.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck55.CheckedChanged += new System.EventHandler(OnOptionCheck55Changed);
 		numericInput27.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput27).Enabled = false;
 		((System.Windows.Forms.Control)numericInput27).Location = new System.Drawing.Point(385, 104);
@@ -2231,7 +2249,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput27).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput27).TabIndex = 18;
 		numericInput27.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput27.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput27.ValueChanged += new System.EventHandler(OnNumericInput27Changed);
 		((System.Windows.Forms.ButtonBase)enabledOption5).AutoSize = true;
 		((System.Windows.Forms.CheckBox)enabledOption5).Checked = true;
 		((System.Windows.Forms.CheckBox)enabledOption5).CheckState = System.Windows.Forms.CheckState.Checked;
@@ -2257,7 +2275,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput26).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput26).TabIndex = 17;
 		numericInput26.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput26.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput26.ValueChanged += new System.EventHandler(OnNumericInput26Changed);
 		numericInput28.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput28).Enabled = false;
 		((System.Windows.Forms.Control)numericInput28).Location = new System.Drawing.Point(149, 79);
@@ -2265,7 +2283,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput28).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput28).TabIndex = 19;
 		numericInput28.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput28.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput28.ValueChanged += new System.EventHandler(OnNumericInput28Changed);
 		selectCombo10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo10).Enabled = false;
 		selectCombo10.Items.AddRange(new object[2]
@@ -2333,6 +2351,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio31).TabIndex = 9;
 		((System.Windows.Forms.RadioButton)choiceRadio31).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio31).Text = (StringTable.GetString(-417157367));
+		((System.Windows.Forms.RadioButton)choiceRadio31).CheckedChanged += new System.EventHandler(OnChoiceRadio31Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio32).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio32).Location = new System.Drawing.Point(8, 154);
 		((System.Windows.Forms.Control)choiceRadio32).Name = (StringTable.GetString(-416862693));
@@ -2375,7 +2394,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput24).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput24).TabIndex = 15;
 		numericInput24.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput24.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput24.ValueChanged += new System.EventHandler(OnNumericInput24Changed);
 		numericInput25.DecimalPlaces = 1;
 		((System.Windows.Forms.Control)numericInput25).Enabled = false;
 		((System.Windows.Forms.Control)numericInput25).Location = new System.Drawing.Point(222, 79);
@@ -2383,7 +2402,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)numericInput25).Size = new System.Drawing.Size(49, 22);
 		((System.Windows.Forms.Control)numericInput25).TabIndex = 16;
 		numericInput25.Value = (new decimal(new int[4] { 1, 0, 0, 0 }));
-		numericInput25.ValueChanged += new System.EventHandler(AppUtilities.HandleControlEvent);
+		numericInput25.ValueChanged += new System.EventHandler(OnNumericInput25Changed);
 		contentPanel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 		((System.Windows.Forms.Control)contentPanel11).Controls.Add(optionCheck56);
 		((System.Windows.Forms.Control)contentPanel11).Controls.Add(selectCombo09);
@@ -2405,7 +2424,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck56).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck56).Text = (StringTable.GetString(-416820170));
 		((System.Windows.Forms.ButtonBase)optionCheck56).UseVisualStyleBackColor = false;
-		optionCheck56.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck56.CheckedChanged += new System.EventHandler(OnOptionCheck56Changed);
 		selectCombo09.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		((System.Windows.Forms.Control)selectCombo09).Enabled = false;
 		selectCombo09.Items.AddRange(new object[4]
@@ -2462,7 +2481,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)optionCheck57).TabIndex = 23;
 		((System.Windows.Forms.Control)optionCheck57).Text = (StringTable.GetString(-416819423));
 		((System.Windows.Forms.ButtonBase)optionCheck57).UseVisualStyleBackColor = false;
-		optionCheck57.CheckedChanged += new System.EventHandler(AppUtilities.ToggleCheckBoxPanel);
+		optionCheck57.CheckedChanged += new System.EventHandler(OnOptionCheck57Changed);
 		((System.Windows.Forms.ButtonBase)optionCheck19).AutoSize = true;
 		((System.Windows.Forms.Control)optionCheck19).Enabled = false;
 		((System.Windows.Forms.Control)optionCheck19).Location = new System.Drawing.Point(138, 58);
@@ -2519,6 +2538,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio53).Size = new System.Drawing.Size(66, 17);
 		((System.Windows.Forms.Control)choiceRadio53).TabIndex = 0;
 		((System.Windows.Forms.Control)choiceRadio53).Text = (StringTable.GetString(-417291057));
+		((System.Windows.Forms.RadioButton)choiceRadio53).CheckedChanged += new System.EventHandler(OnChoiceRadio53Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio54).AutoSize = true;
 		((System.Windows.Forms.Control)choiceRadio54).Font = (new System.Drawing.Font(StringTable.GetString(-417126008), 8.25f, System.Drawing.FontStyle.Bold));
 		((System.Windows.Forms.Control)choiceRadio54).Location = new System.Drawing.Point(157, 35);
@@ -2526,6 +2546,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio54).Size = new System.Drawing.Size(82, 17);
 		((System.Windows.Forms.Control)choiceRadio54).TabIndex = 1;
 		((System.Windows.Forms.Control)choiceRadio54).Text = (StringTable.GetString(-417291114));
+		((System.Windows.Forms.RadioButton)choiceRadio54).CheckedChanged += new System.EventHandler(OnChoiceRadio54Changed);
 		((System.Windows.Forms.ButtonBase)choiceRadio55).AutoSize = true;
 		((System.Windows.Forms.RadioButton)choiceRadio55).Checked = true;
 		((System.Windows.Forms.Control)choiceRadio55).Font = (new System.Drawing.Font(StringTable.GetString(-417126008), 8.25f, System.Drawing.FontStyle.Bold));
@@ -2535,6 +2556,7 @@ public sealed partial class MainForm2 : Form
 		((System.Windows.Forms.Control)choiceRadio55).TabIndex = 2;
 		((System.Windows.Forms.RadioButton)choiceRadio55).TabStop = true;
 		((System.Windows.Forms.Control)choiceRadio55).Text = (StringTable.GetString(-417291165));
+		((System.Windows.Forms.RadioButton)choiceRadio55).CheckedChanged += new System.EventHandler(OnChoiceRadio55Changed);
 		((System.Windows.Forms.Control)flowPanel4).Anchor = System.Windows.Forms.AnchorStyles.Top;
 		((System.Windows.Forms.Control)flowPanel4).Controls.Add(contentPanel19);
 		((System.Windows.Forms.Control)flowPanel4).Location = new System.Drawing.Point(473, 70);
@@ -2680,6 +2702,7 @@ public sealed partial class MainForm2 : Form
 		base.ShowInTaskbar = false;
 		Text = (StringTable.GetString(-416865383));
 		base.Load += new System.EventHandler(OnFormLoad);
+		base.Paint += new System.Windows.Forms.PaintEventHandler(TogglePopup);
 		contentPanel01.ResumeLayout(false);
 		((System.Windows.Forms.Control)flowPanel1).ResumeLayout(false);
 		((System.Windows.Forms.Control)contentPanel09).ResumeLayout(false);
