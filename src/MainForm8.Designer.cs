@@ -27,6 +27,7 @@ public sealed partial class MainForm8 : Form
 	private Button ResetButton;
 	private Button ApplyButton;
 	private Button CloseButton;
+	private Button ClearChecksButton { get => CloseButton; set => CloseButton = value; }
 	private Button BrowseButton;
 	private Button HelpButton;
 	private Button ToggleButton;
@@ -518,6 +519,17 @@ public sealed partial class MainForm8 : Form
 
 	private void TogglePopup(object sender, EventArgs e)
 	{
+		// The view also hands this handler the form's paint, which leaves the pop-up as it is, and
+		// the press on the right normal box (see ClearChecksClick).
+		if (e is PaintEventArgs)
+		{
+			return;
+		}
+		if (sender is CheckBox)
+		{
+			AppUtilities.ValidateCheckBox(sender);
+			return;
+		}
 		if (((Control)PopupPanel).Visible)
 		{
 			((Control)PopupPanel).Visible = false;
@@ -530,6 +542,13 @@ public sealed partial class MainForm8 : Form
 
 	private void ClearChecksClick(object sender, EventArgs e)
 	{
+		// The view also hands this handler the press on the left normal box: a ticked normal box is
+		// not unticked by hand, as in the other tabs, but by ticking a finding.
+		if (sender is CheckBox)
+		{
+			AppUtilities.ValidateCheckBox(sender);
+			return;
+		}
 		ClearCheckBoxes();
 	}
 
@@ -899,6 +918,51 @@ public sealed partial class MainForm8 : Form
 	}
 
 	/// <summary>
+	/// A normal box (04 and 15 on each side, 24 and 28 in the lower sections) and the findings that
+	/// contradict it exclude each other: ticking one clears the others, as the vessels' normal boxes
+	/// of the other tabs do.
+	/// </summary>
+	private static void ClearOthers(CheckBox ticked, params CheckBox[] others)
+	{
+		if (ticked.Checked)
+		{
+			foreach (CheckBox other in others)
+			{
+				other.Checked = false;
+			}
+		}
+	}
+
+	private void OptionCheck04Changed(object sender, EventArgs e) => ClearOthers(OptionCheck04, OptionCheck06, OptionCheck07);
+
+	private void OptionCheck06Changed(object sender, EventArgs e) => ClearOthers(OptionCheck06, OptionCheck04);
+
+	private void OptionCheck07Changed(object sender, EventArgs e) => ClearOthers(OptionCheck07, OptionCheck04);
+
+	private void OptionCheck15Changed(object sender, EventArgs e) => ClearOthers(OptionCheck15, OptionCheck17, OptionCheck18);
+
+	private void OptionCheck17Changed(object sender, EventArgs e) => ClearOthers(OptionCheck17, OptionCheck15);
+
+	private void OptionCheck18Changed(object sender, EventArgs e) => ClearOthers(OptionCheck18, OptionCheck15);
+
+	private void OptionCheck24Changed(object sender, EventArgs e) => ClearOthers(OptionCheck24, OptionCheck26);
+
+	private void OptionCheck26Changed(object sender, EventArgs e) => ClearOthers(OptionCheck26, OptionCheck24);
+
+	private void OptionCheck28Changed(object sender, EventArgs e) => ClearOthers(OptionCheck28, OptionCheck29);
+
+	private void OptionCheck29Changed(object sender, EventArgs e) => ClearOthers(OptionCheck29, OptionCheck28);
+
+	/// <summary>
+	/// The help link of each side (its icon and the volume-formula label) shows the help its tooltip
+	/// holds.
+	/// </summary>
+	private void HelpLinkClick(object sender, EventArgs e)
+	{
+		MessageBox.Show(ToolTipHelp.GetToolTip((Control)sender), VolumeInfo.etd());
+	}
+
+	/// <summary>
 	/// Boxes 45 and 43 mark a side without its organ: while one is checked, that side's findings,
 	/// measurements and the boxes the report reads only when enabled are closed.
 	/// </summary>
@@ -1006,15 +1070,16 @@ public sealed partial class MainForm8 : Form
 	}
 
 	/// <summary>
-	/// Opens the tab's settings dialog. The wait cursor covers its construction; ShowDialog returns
-	/// when it closes.
+	/// The new-exam button: the owner is notified first, then the form puts itself back to its
+	/// starting state. ProcessReport is the same step after a report.
 	/// </summary>
 	private void HelpButtonClick(object sender, EventArgs e)
 	{
-		Cursor.Current = Cursors.WaitCursor;
-		OptionsForm5 dialog = new OptionsForm5();
-		dialog.ShowDialog();
+		(Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).ykt();
+		ResetToDefaults();
 	}
+
+	private void ProcessReport(object sender, EventArgs e) => HelpButtonClick(sender, e);
 
 	/// <summary>
 	/// The panel takes focus when clicked, so the wheel scrolls it.
@@ -1025,12 +1090,14 @@ public sealed partial class MainForm8 : Form
 	}
 
 	/// <summary>
-	/// The owner is notified first, then the form puts itself back to its starting state.
+	/// Opens the tab's settings dialog. The wait cursor covers its construction; ShowDialog returns
+	/// when it closes.
 	/// </summary>
 	private void ResetButtonClick(object sender, EventArgs e)
 	{
-		(Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).ykt();
-		ResetToDefaults();
+		Cursor.Current = Cursors.WaitCursor;
+		OptionsForm5 dialog = new OptionsForm5();
+		dialog.ShowDialog();
 	}
 
 	/// <summary>

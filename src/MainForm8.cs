@@ -1151,15 +1151,15 @@ public sealed partial class MainForm8 : Form
 		(Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).yhk(StringTable.dqf(-416989959));
 		// Focus is moved off the input controls after the report is handed to the main window.
 		PopupAnchor.Focus();
-		// Depending on GetComments, the reset runs automatically or only after a Yes answer to
+		// Depending on GetComments, ProcessReport runs automatically or only after a Yes answer to
 		// the confirmation. Any other value skips it.
 		if (MainForm4.GetComments() == StringTable.dqf(-417106214))
 		{
-			ResetButtonClick(null, null);
+			ProcessReport(null, null);
 		}
 		if (MainForm4.GetComments() == StringTable.dqf(-417106233) && AppUtilities.ConfirmYesNo())
 		{
-			ResetButtonClick(null, null);
+			ProcessReport(null, null);
 		}
 	}
 }

@@ -15,7 +15,7 @@ public sealed partial class MainForm8 : Form
 		ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm8));
 		this.ResetButton = new Button();
 		this.ApplyButton = new Button();
-		this.CloseButton = new Button();
+		this.ClearChecksButton = new Button();
 		this.BrowseButton = new Button();
 		this.HelpButton = new Button();
 		this.ToggleButton = new Button();
@@ -229,14 +229,14 @@ public sealed partial class MainForm8 : Form
 		this.ApplyButton.TabIndex = 1;
 		this.ApplyButton.UseVisualStyleBackColor = true;
 		this.ApplyButton.Click += new EventHandler(this.ResetScrollOnShown);
-		this.CloseButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
-		this.CloseButton.Image = AppResources.ClearIcon();
-		this.CloseButton.Location = new Point(196, 596);
-		this.CloseButton.Name = StringTable.Get(-417117685);
-		this.CloseButton.Size = new Size(20, 19);
-		this.CloseButton.TabIndex = 2;
-		this.CloseButton.UseVisualStyleBackColor = true;
-		this.CloseButton.Click += new EventHandler(this.ClearChecksClick);
+		this.ClearChecksButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
+		this.ClearChecksButton.Image = AppResources.ClearIcon();
+		this.ClearChecksButton.Location = new Point(196, 596);
+		this.ClearChecksButton.Name = StringTable.Get(-417117685);
+		this.ClearChecksButton.Size = new Size(20, 19);
+		this.ClearChecksButton.TabIndex = 2;
+		this.ClearChecksButton.UseVisualStyleBackColor = true;
+		this.ClearChecksButton.Click += new EventHandler(this.ClearChecksClick);
 		this.BrowseButton.Anchor = AnchorStyles.Bottom;
 		this.BrowseButton.Location = new Point(374, 558);
 		this.BrowseButton.Name = StringTable.Get(-417116699);
@@ -407,6 +407,7 @@ public sealed partial class MainForm8 : Form
 		this.Icon01.TabIndex = 55;
 		this.Icon01.TabStop = false;
 		this.ToolTipHelp.SetToolTip(this.Icon01, StringTable.Get(-416989487));
+		this.Icon01.Click += new EventHandler(this.HelpLinkClick);
 		this.Choice07.DropDownStyle = ComboBoxStyle.DropDownList;
 		this.Choice07.Enabled = false;
 		this.Choice07.Items.AddRange(new object[]
@@ -619,6 +620,7 @@ public sealed partial class MainForm8 : Form
 		this.StatusLabel1.TabIndex = 8;
 		this.StatusLabel1.Text = StringTable.Get(-416992551);
 		this.ToolTipHelp.SetToolTip(this.StatusLabel1, StringTable.Get(-416989487));
+		this.StatusLabel1.Click += new EventHandler(this.HelpLinkClick);
 		this.FieldLabel08.AutoSize = true;
 		this.FieldLabel08.Location = new Point(250, 57);
 		this.FieldLabel08.Name = StringTable.Get(-417118266);
@@ -640,6 +642,8 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck04.Size = new Size(132, 17);
 		this.OptionCheck04.TabIndex = 9;
 		this.OptionCheck04.Text = StringTable.Get(-416992662);
+		this.OptionCheck04.CheckedChanged += new EventHandler(this.OptionCheck04Changed);
+		this.OptionCheck04.MouseDown += new MouseEventHandler(this.ClearChecksClick);
 		this.OptionCheck05.AutoSize = true;
 		this.OptionCheck05.Location = new Point(175, 101);
 		this.OptionCheck05.Name = StringTable.Get(-416992702);
@@ -660,12 +664,14 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck06.Size = new Size(243, 17);
 		this.OptionCheck06.TabIndex = 11;
 		this.OptionCheck06.Text = StringTable.Get(-416991822);
+		this.OptionCheck06.CheckedChanged += new EventHandler(this.OptionCheck06Changed);
 		this.OptionCheck07.AutoSize = true;
 		this.OptionCheck07.Location = new Point(8, 147);
 		this.OptionCheck07.Name = StringTable.Get(-416991870);
 		this.OptionCheck07.Size = new Size(221, 17);
 		this.OptionCheck07.TabIndex = 12;
 		this.OptionCheck07.Text = StringTable.Get(-416991873);
+		this.OptionCheck07.CheckedChanged += new EventHandler(this.OptionCheck07Changed);
 		this.OptionCheck08.AutoSize = true;
 		this.OptionCheck08.Location = new Point(8, 194);
 		this.OptionCheck08.Name = StringTable.Get(-416991925);
@@ -932,6 +938,7 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck24.Size = new Size(145, 17);
 		this.OptionCheck24.TabIndex = 3;
 		this.OptionCheck24.Text = StringTable.Get(-417114312);
+		this.OptionCheck24.CheckedChanged += new EventHandler(this.OptionCheck24Changed);
 		this.OptionCheck25.AutoSize = true;
 		this.OptionCheck25.Location = new Point(8, 104);
 		this.OptionCheck25.Name = StringTable.Get(-417003377);
@@ -945,6 +952,7 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck26.Size = new Size(258, 17);
 		this.OptionCheck26.TabIndex = 5;
 		this.OptionCheck26.Text = StringTable.Get(-417003478);
+		this.OptionCheck26.CheckedChanged += new EventHandler(this.OptionCheck26Changed);
 		this.OptionCheck27.AutoSize = true;
 		this.OptionCheck27.Location = new Point(8, 81);
 		this.OptionCheck27.Name = StringTable.Get(-417002503);
@@ -1084,6 +1092,7 @@ public sealed partial class MainForm8 : Form
 		this.Icon02.TabIndex = 55;
 		this.Icon02.TabStop = false;
 		this.ToolTipHelp.SetToolTip(this.Icon02, StringTable.Get(-416989487));
+		this.Icon02.Click += new EventHandler(this.HelpLinkClick);
 		this.StatusLabel2.AutoSize = true;
 		this.StatusLabel2.Cursor = Cursors.Hand;
 		this.StatusLabel2.ForeColor = Color.Blue;
@@ -1093,6 +1102,7 @@ public sealed partial class MainForm8 : Form
 		this.StatusLabel2.TabIndex = 33;
 		this.StatusLabel2.Text = StringTable.Get(-416992551);
 		this.ToolTipHelp.SetToolTip(this.StatusLabel2, StringTable.Get(-416989487));
+		this.StatusLabel2.Click += new EventHandler(this.HelpLinkClick);
 		this.Choice18.DropDownStyle = ComboBoxStyle.DropDownList;
 		this.Choice18.Items.AddRange(new object[]
 		{
@@ -1317,6 +1327,8 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck15.Size = new Size(132, 17);
 		this.OptionCheck15.TabIndex = 9;
 		this.OptionCheck15.Text = StringTable.Get(-416992662);
+		this.OptionCheck15.CheckedChanged += new EventHandler(this.OptionCheck15Changed);
+		this.OptionCheck15.MouseDown += new MouseEventHandler(this.TogglePopup);
 		this.OptionCheck44.AutoSize = true;
 		this.OptionCheck44.Location = new Point(108, 29);
 		this.OptionCheck44.Name = StringTable.Get(-417002154);
@@ -1337,12 +1349,14 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck17.Size = new Size(243, 17);
 		this.OptionCheck17.TabIndex = 11;
 		this.OptionCheck17.Text = StringTable.Get(-416991822);
+		this.OptionCheck17.CheckedChanged += new EventHandler(this.OptionCheck17Changed);
 		this.OptionCheck18.AutoSize = true;
 		this.OptionCheck18.Location = new Point(8, 147);
 		this.OptionCheck18.Name = StringTable.Get(-417002240);
 		this.OptionCheck18.Size = new Size(221, 17);
 		this.OptionCheck18.TabIndex = 12;
 		this.OptionCheck18.Text = StringTable.Get(-416991873);
+		this.OptionCheck18.CheckedChanged += new EventHandler(this.OptionCheck18Changed);
 		this.OptionCheck19.AutoSize = true;
 		this.OptionCheck19.Location = new Point(8, 194);
 		this.OptionCheck19.Name = StringTable.Get(-417002243);
@@ -1609,12 +1623,14 @@ public sealed partial class MainForm8 : Form
 		this.OptionCheck28.Size = new Size(145, 17);
 		this.OptionCheck28.TabIndex = 3;
 		this.OptionCheck28.Text = StringTable.Get(-417114312);
+		this.OptionCheck28.CheckedChanged += new EventHandler(this.OptionCheck28Changed);
 		this.OptionCheck29.AutoSize = true;
 		this.OptionCheck29.Location = new Point(8, 58);
 		this.OptionCheck29.Name = StringTable.Get(-417001911);
 		this.OptionCheck29.Size = new Size(258, 17);
 		this.OptionCheck29.TabIndex = 4;
 		this.OptionCheck29.Text = StringTable.Get(-417003478);
+		this.OptionCheck29.CheckedChanged += new EventHandler(this.OptionCheck29Changed);
 		this.OptionCheck30.AutoSize = true;
 		this.OptionCheck30.Location = new Point(8, 104);
 		this.OptionCheck30.Name = StringTable.Get(-417001937);
@@ -1770,7 +1786,7 @@ public sealed partial class MainForm8 : Form
 		base.Controls.Add(this.PopupPanel);
 		base.Controls.Add(this.ResetButton);
 		base.Controls.Add(this.ApplyButton);
-		base.Controls.Add(this.CloseButton);
+		base.Controls.Add(this.ClearChecksButton);
 		base.Controls.Add(this.BrowseButton);
 		base.Controls.Add(this.HelpButton);
 		base.Controls.Add(this.ToggleButton);
@@ -1783,6 +1799,7 @@ public sealed partial class MainForm8 : Form
 		base.ShowInTaskbar = false;
 		this.Text = StringTable.Get(-416881429);
 		base.Load += this.MainFormLoad;
+		base.Paint += this.TogglePopup;
 		this.ScrollHost.ResumeLayout(false);
 		this.FlowPanel01.ResumeLayout(false);
 		this.SectionPanel04.ResumeLayout(false);

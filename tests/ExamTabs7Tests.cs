@@ -302,7 +302,7 @@ public class ExamTabs7Tests
             Assert.False(kind.Enabled);
             Field<RadioButton>(form, "RadioOption05").Checked = true;
             Assert.True(Field<ComboBox>(form, "Choice09").Enabled);
-            Click(form, "ResetButton");
+            Click(form, "HelpButton");
             Assert.False(Field<CheckBox>(form, "OptionCheck45").Checked);
             Assert.True(Field<CheckBox>(form, "OptionCheck08").Enabled);
             Assert.False(kind.Enabled);
