@@ -919,8 +919,8 @@ public sealed partial class MainForm8 : Form
 
 	/// <summary>
 	/// A normal box (04 and 15 on each side, 24 and 28 in the lower sections) and the findings that
-	/// contradict it exclude each other: ticking one clears the others, as the vessels' normal boxes
-	/// of the other tabs do.
+	/// contradict it exclude each other: ticking one clears the others, as the normal boxes of
+	/// SettingsForm4 and ConfigurationForm2 do.
 	/// </summary>
 	private static void ClearOthers(CheckBox ticked, params CheckBox[] others)
 	{
