@@ -13,6 +13,8 @@ public partial class ChildFormEleven
     public ChildFormEleven()
     {
         InitializeComponent();
+        // The view's places and sizes are the numbers of hidden values: laid out as DisplaySettings lays out its twin.
+        DisplaySettings.LayOutTab(this, sobre, Panel_Fixo_ActiveForm, RadGroupBox3, 920, new Control[] { Panel_Fixo_ActiveForm2 });
     }
 
     // MainForm4.6.cs (INI) and MainForm4.13.cs (XML) load and write the thirteen settings under

@@ -13,6 +13,9 @@ public partial class ChildFormFifteen
 	public ChildFormFifteen()
 	{
 		InitializeComponent();
+		// The view's places and sizes are hidden values: laid out as DisplaySettings lays out its twin.
+		DisplaySettings.LayOutTab(this, pnContainer, pnPrincipal, flRetorno, 460,
+			new Control[] { flLado, flFluxo }, new Control[] { flRotuloDireito, flRotuloEsquerdo }, new Control[] { flDireito, flEsquerdo });
 	}
 
 	// MainForm4.6.cs (INI) and MainForm4.13.cs (XML) load and write the eight settings under two

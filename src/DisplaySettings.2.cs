@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 /// <summary>
@@ -13,6 +15,98 @@ public partial class DisplaySettings
     public DisplaySettings()
     {
         InitializeComponent();
+        LayOutTab(this, panelRolagem, panelPrincipal, flowComplementos, 460,
+            new Control[] { flowEspelhamento }, new Control[] { flowOutroExame, flowComparacao }, new Control[] { flowLadoDireito, flowLadoEsquerdo });
+    }
+
+    /// <summary>
+    /// Lays out a tab joined from another version whose view places and sizes its controls through
+    /// hidden values (cl.aofa, which the stand-in answers with the value's number, so that they pile
+    /// up over each other and off screen): the buttons in a row at the bottom, left-anchored first and
+    /// right-anchored last; the scroll panel over the rest, holding the given rows of section columns;
+    /// in each section, and in the popup's, its controls in lines under its title. A section takes the
+    /// height of what it holds, so that its title still folds and unfolds it.
+    /// </summary>
+    internal static void LayOutTab(Form tab, Control scroller, Control main, FlowLayoutPanel popup, int width, params Control[][] rows)
+    {
+        var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
+        foreach (Button button in tab.Controls.OfType<Button>().OrderBy(b => (b.Anchor & AnchorStyles.Left) != 0 ? 0 : (b.Anchor & AnchorStyles.Right) != 0 ? 2 : 1).ToList())
+        {
+            button.MinimumSize = new Size(40, 40);
+            button.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            button.AutoSize = true;
+            bar.Controls.Add(button);
+        }
+        tab.Controls.Add(bar);
+        scroller.Dock = DockStyle.Fill;
+        var lines = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+        foreach (FlowLayoutPanel column in rows.SelectMany(row => row).Append(popup))
+        {
+            column.AutoSize = true;
+            column.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            column.FlowDirection = FlowDirection.TopDown;
+            column.WrapContents = false;
+            foreach (Control section in column.Controls)
+            {
+                FitBox(section, width);
+            }
+        }
+        foreach (Control[] row in rows)
+        {
+            lines.Controls.AddRange(row);
+            lines.SetFlowBreak(row.Last(), true);
+        }
+        main.Controls.Add(lines);
+    }
+
+    /// <summary>
+    /// Puts the box's controls in lines of the given width under its docked title and gives the box
+    /// their height; a box within is laid out the same way and takes the width it needs, returned.
+    /// </summary>
+    private static int FitBox(Control box, int width)
+    {
+        box.Width = width;
+        int x = 6, y = box is GroupBox ? 20 : 6, line = 0, right = 0;
+        foreach (Control title in box.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.Top))
+        {
+            title.Height = 28;
+            y += 28;
+        }
+        foreach (Control c in box.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None))
+        {
+            if (c is Panel || c is GroupBox)
+            {
+                c.Width = FitBox(c, width - 12);
+            }
+            else if (c is Label || c is ButtonBase)
+            {
+                bool first = !c.AutoSize;
+                c.MaximumSize = new Size(width - 12, 0);
+                c.AutoSize = true;
+                c.Size = c.PreferredSize;
+                if (first)
+                {
+                    // A text set later, such as a unit, moves what follows it.
+                    c.SizeChanged += (sender, e) => FitBox(box, width);
+                }
+            }
+            else
+            {
+                c.Size = new Size(Math.Min(c.Width, width - 12), Math.Min(c.Height, 60));
+            }
+            if (x > 6 && x + c.Width > width - 6)
+            {
+                x = 6;
+                y += line + 4;
+                line = 0;
+            }
+            c.Location = new Point(x, y);
+            x += c.Width + 12;
+            line = Math.Max(line, c.Height);
+            right = Math.Max(right, c.Right + 6);
+        }
+        box.Height = y + line + 6;
+        return right;
     }
 
     // MainForm4.6.cs (INI) and MainForm4.13.cs (XML) load and write the thirteen settings under
