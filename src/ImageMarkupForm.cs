@@ -274,6 +274,8 @@ public sealed class ImageMarkupForm : Form
             // The next segment starts where this one ended, so the segments join into one line.
             lastX = (int)(e.X * scaleX);
             lastY = (int)(e.Y * scaleY);
+            // Paint no longer repaints itself, so each segment asks for its repaint.
+            canvasPictureBox.Invalidate();
         }
     }
 
@@ -366,7 +368,9 @@ public sealed class ImageMarkupForm : Form
         // The overlay is drawn onto the canvas bitmap on every paint, so it stays on top of all
         // marks and becomes part of the image.
         canvasGraphics.DrawImage(overlayImage, 0, 0);
-        canvasPictureBox.Image = canvasBitmap;
+        // Setting the image repaints the box, so it is set only when it differs.
+        if (canvasPictureBox.Image != canvasBitmap)
+            canvasPictureBox.Image = canvasBitmap;
     }
 
     void TextToolBox_Click(object sender, EventArgs e)
@@ -392,6 +396,7 @@ public sealed class ImageMarkupForm : Form
         // Clearing repaints the background resource over the whole page, and no undo step is
         // pushed, so a clear cannot be undone.
         canvasGraphics.DrawImage(AppResources.czw(), 0, 0);
+        canvasPictureBox.Invalidate();
     }
 
     void DrawRandomMarksAndClose()

@@ -384,6 +384,8 @@ public sealed class SketchPadForm : Form
             canvasGraphics.DrawLine(currentPen, new Point(lastX, lastY), new Point((int)((float)e.Location.X * scaleX), (int)((float)e.Location.Y * scaleY)));
             lastX = (int)((float)e.X * scaleX);
             lastY = (int)((float)e.Y * scaleY);
+            // Paint no longer repaints itself, so each segment asks for its repaint.
+            canvasBox.Invalidate();
         }
     }
 
@@ -457,7 +459,11 @@ public sealed class SketchPadForm : Form
         // The overlay is drawn into canvasBitmap itself on every paint. It is therefore part of
         // the image GetCanvasImage returns and of every later undo snapshot.
         canvasGraphics.DrawImage(overlayImage, 0, 0);
-        canvasBox.Image = canvasBitmap;
+        // Setting the image repaints the box, so it is set only when it differs.
+        if (canvasBox.Image != canvasBitmap)
+        {
+            canvasBox.Image = canvasBitmap;
+        }
     }
 
     private void TextToolBox_Click(object sender, EventArgs e)
@@ -482,6 +488,7 @@ public sealed class SketchPadForm : Form
         // clip in effect still applies, so under a highlighter clip only the area inside the
         // region is reset.
         canvasGraphics.DrawImage(AppResources.daa(), 0, 0);
+        canvasBox.Invalidate();
     }
 
     private void DrawRandomScribbleAndClose()
