@@ -42,7 +42,14 @@ public sealed class FileDropForm : Form
 		OpenFileDialog dialog = new OpenFileDialog();
 		dialog.Title = LocalizedText.SelectLicenseFileTitle();
 		dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-		dialog.Filter = LocalizedText.LicenseFileFilterPrefix() + extension + LocalizedText.LicenseFileFilterSuffix();
+		try
+		{
+			dialog.Filter = LocalizedText.LicenseFileFilterPrefix() + extension + LocalizedText.LicenseFileFilterSuffix();
+		}
+		catch (ArgumentException)
+		{
+			// A filter text that is no list of description|pattern pairs is refused: the dialog then shows all files.
+		}
 		dialog.DefaultExt = extension.Replace(StringTable.Get(-417125895), "");
 		dialog.FileName = StringTable.Get(-417080001) + extension;
 		dialog.FilterIndex = 1;

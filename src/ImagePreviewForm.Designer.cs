@@ -47,7 +47,14 @@ public sealed class ImagePreviewForm : Form
 	{
 		PictureBox pictureBox = this.imagePictureBox;
 		SaveFileDialog newDialog = new SaveFileDialog();
+		try
+	{
 		newDialog.Filter = StringTable.Get(-416994024);
+	}
+	catch (ArgumentException)
+	{
+		// A filter text that is no list of description|pattern pairs is refused: the dialog then shows all files.
+	}
 		SaveFileDialog dialog = newDialog;
 		if (dialog.ShowDialog() == DialogResult.OK)
 		{

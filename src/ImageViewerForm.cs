@@ -39,10 +39,15 @@ public sealed class ImageViewerForm : Form
 	private void SaveImage()
 	{
 		PictureBox pictureBox = this.pictureBox;
-		SaveFileDialog saveFileDialog = new SaveFileDialog
+		SaveFileDialog saveFileDialog = new SaveFileDialog();
+		try
 		{
-			Filter = StringTable.dqf(-416994024)
-		};
+			saveFileDialog.Filter = StringTable.dqf(-416994024);
+		}
+		catch (ArgumentException)
+		{
+			// A filter text that is no list of description|pattern pairs is refused: the dialog then shows all files.
+		}
 		// Cancelling the dialog saves nothing.
 		if (saveFileDialog.ShowDialog() != DialogResult.OK)
 		{

@@ -745,7 +745,14 @@ public sealed partial class MainForm4 : Form
 				{
 					openFileDialog.Title = StringTable.dqf(-416845679);
 					openFileDialog.Multiselect = false;
-					openFileDialog.Filter = StringTable.dqf(-416845719);
+					try
+					{
+						openFileDialog.Filter = StringTable.dqf(-416845719);
+					}
+					catch (ArgumentException)
+					{
+						// A filter text that is no list of description|pattern pairs is refused: the dialog then shows all files.
+					}
 					if (openFileDialog.ShowDialog() == DialogResult.OK)
 					{
 						string fileName = openFileDialog.FileName;

@@ -487,14 +487,22 @@ public sealed partial class MainForm4 : Form
                 // The eight filter segments are appended in order, and their positions are the
                 // FilterIndex values 1 to 8 used in both switches below. Reordering them here
                 // without changing the switches would save files in the wrong format.
-                withBlock.Filter = StringTable.dqf(-416878631);
-                withBlock.Filter += StringTable.dqf(-416846110);
-                withBlock.Filter += StringTable.dqf(-416846142);
-                withBlock.Filter += StringTable.dqf(-416846182);
-                withBlock.Filter += StringTable.dqf(-416846236);
-                withBlock.Filter += StringTable.dqf(-416846286);
-                withBlock.Filter += StringTable.dqf(-416849429);
-                withBlock.Filter += StringTable.dqf(-416849483);
+                try
+                {
+                    withBlock.Filter = StringTable.dqf(-416878631);
+                    withBlock.Filter += StringTable.dqf(-416846110);
+                    withBlock.Filter += StringTable.dqf(-416846142);
+                    withBlock.Filter += StringTable.dqf(-416846182);
+                    withBlock.Filter += StringTable.dqf(-416846236);
+                    withBlock.Filter += StringTable.dqf(-416846286);
+                    withBlock.Filter += StringTable.dqf(-416849429);
+                    withBlock.Filter += StringTable.dqf(-416849483);
+                }
+                catch (ArgumentException)
+                {
+                    // A filter text that is no list of description|pattern pairs is refused: the dialog
+                    // then shows all files, and index 1 stays the format.
+                }
                 // Index 1 is also the fallback for an unknown or missing extension. FileDialog
                 // indexes are 1-based.
                 withBlock.FilterIndex = 1;
@@ -588,6 +596,8 @@ public sealed partial class MainForm4 : Form
                     // name ending in one extension can therefore be saved in another format.
                     switch (withBlock.FilterIndex)
                     {
+                        // A dialog without a filter (see above) reports index 0 under Mono: index 1's format.
+                        case 0:
                         case 1:
                             {
                                 editor.SaveDocument(withBlock.FileName, DevExpress.XtraRichEdit.DocumentFormat.Rtf);
