@@ -282,6 +282,123 @@ public sealed partial class MainForm4 : Form
 		}
 	}
 
+	/// <summary>
+	/// Backup to the saved backup folder, for an administrator with the licence key, after a
+	/// confirmation and the digits of the machine serial.
+	/// </summary>
+	private void OnFolderBackupClick(object sender, EventArgs e)
+	{
+		if (AppUtilities.IsAdministrator() || AppUtilities.IsSupportedWindows())
+		{
+			if (string.IsNullOrEmpty(MainWindow.GetSavedEmail()))
+			{
+				MessageBox.Show(LocalizedText.BackupFolderMissing(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+			else if (MainWindow.GetSavedKey() != StringTable.Get(-417093443))
+			{
+				MessageBox.Show(LocalizedText.LicenseKeyRequired(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+			else if (Directory.Exists(MainWindow.GetSavedEmail()))
+			{
+				string text = DateTime.Now.ToString(StringTable.Get(-417150666));
+				try
+				{
+					Directory.CreateDirectory(MainWindow.GetSavedEmail() + StringTable.Get(-417079969) + text);
+					if (!Directory.Exists(MainWindow.GetSavedEmail() + StringTable.Get(-417079969) + text))
+					{
+						MessageBox.Show(LocalizedText.FolderNotWritable() + MainWindow.GetSavedEmail() + StringTable.Get(-417150635) + Environment.NewLine + Environment.NewLine + LocalizedText.CheckPermissions(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						return;
+					}
+					Directory.Delete(MainWindow.GetSavedEmail() + StringTable.Get(-417079969) + text);
+				}
+				catch (Exception ex)
+				{
+					AppUtilities.WriteLog(LocalizedText.ErrorPrefix() + ex.Message);
+					MessageBox.Show(LocalizedText.FolderNotWritable() + MainWindow.GetSavedEmail() + StringTable.Get(-417150635) + Environment.NewLine + Environment.NewLine + LocalizedText.CheckPermissions(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
+				if (MessageBox.Show(LocalizedText.BackupConfirmIntro() + Environment.NewLine + Environment.NewLine + LocalizedText.BackupConfirmDetails() + Environment.NewLine + Environment.NewLine + LocalizedText.BackupConfirmQuestion(), LocalizedText.ConfirmCaption(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				{
+					Form form = new();
+					try
+					{
+						Label label = new();
+						TextBox textBox = new();
+						CheckBox checkBox = new();
+						Button button = new();
+						Button button2 = new();
+						label.Text = LocalizedText.BackupDialogIntro() + Environment.NewLine + Environment.NewLine + LocalizedText.BackupDialogInstruction();
+						label.AutoSize = false;
+						label.Width = 270;
+						label.Height = 90;
+						label.Location = new Point(10, 15);
+						textBox.Location = new Point(15, 105);
+						textBox.Text = string.Empty;
+						textBox.Width = 200;
+						checkBox.Location = new Point(15, 125);
+						checkBox.Checked = false;
+						checkBox.Text = LocalizedText.BackupConfirmCheck();
+						checkBox.Width = 290;
+						checkBox.Height = 60;
+						button.Width = 80;
+						button.Text = LocalizedText.ButtonProceed();
+						button.DialogResult = DialogResult.Yes;
+						button.Location = new Point(10, 180);
+						button2.Width = 80;
+						button2.Text = LocalizedText.ButtonCancel();
+						button2.DialogResult = DialogResult.No;
+						button2.Location = new Point(200, 180);
+						form.Text = LocalizedText.BackupDialogTitle();
+						form.Height = 250;
+						form.Width = 310;
+						form.StartPosition = FormStartPosition.CenterScreen;
+						form.FormBorderStyle = FormBorderStyle.FixedDialog;
+						form.MaximizeBox = false;
+						form.MinimizeBox = false;
+						form.ControlBox = false;
+						form.Controls.Add(label);
+						form.Controls.Add(textBox);
+						form.Controls.Add(checkBox);
+						form.Controls.Add(button);
+						button.DataBindings.Add("Enabled", checkBox, "Checked");
+						form.Controls.Add(button2);
+						button.BringToFront();
+						button2.BringToFront();
+						form.ShowDialog();
+						if (form.DialogResult == DialogResult.Yes && checkBox.Checked)
+						{
+							if (!string.IsNullOrEmpty(textBox.Text.Trim()) && AppUtilities.KeepDigits(textBox.Text) == VolumeInfo.GetCurrent().GetSerialDigits())
+							{
+								BackupData(false, MainWindow.GetSavedEmail(), true, true, true, false);
+							}
+							else
+							{
+								MessageBox.Show(LocalizedText.InvalidCode() + Environment.NewLine + Environment.NewLine + LocalizedText.BackupCancelled(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+							}
+						}
+						else
+						{
+							MessageBox.Show(LocalizedText.BackupCancelled(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.None);
+						}
+					}
+					finally
+					{
+						form.Dispose();
+					}
+				}
+			}
+			else
+			{
+				MessageBox.Show(LocalizedText.FolderNotFound() + MainWindow.GetSavedEmail() + StringTable.Get(-417150635) + Environment.NewLine + Environment.NewLine + LocalizedText.CheckFolderSetting(), LocalizedText.WarningCaption(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+		}
+		else
+		{
+			MessageBox.Show(LocalizedText.AdminRequired(), VolumeInfo.GetProductTitle(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		}
+	}
+
+
 	private void OnEmptyClick(object sender, EventArgs e)
 	{
 	}
@@ -707,6 +824,7 @@ public sealed partial class MainForm4 : Form
 		formatMenu = new ToolStripMenuItem();
 		fileMenu2 = new ToolStripMenuItem();
 		optionsMenuItemOne = new ToolStripMenuItem();
+		flagItem26 = new ToolStripMenuItem();
 		optionsMenuItemTwo = new ToolStripMenuItem();
 		exportMenuItem = new ToolStripMenuItem();
 		optionsMenuSeparator = new ToolStripSeparator();
@@ -967,12 +1085,15 @@ public sealed partial class MainForm4 : Form
 		formatMenu.Click += new EventHandler(SetDefaultFormat);
 		fileMenu2.Name = "fileMenu2";
 		fileMenu2.Text = "MainForm4.fileMenu2";
-		fileMenu2.DropDownItems.AddRange(new ToolStripItem[] { optionsMenuItemOne, optionsMenuItemTwo, exportMenuItem, optionsMenuSeparator, optionsMenuItemFive, optionsMenuItemSeven, optionsMenuSeparatorTwo, optionsMenuItemEight, optionsMenuItemNine, optionsMenuItemTwentySeven });
+		fileMenu2.DropDownItems.AddRange(new ToolStripItem[] { optionsMenuItemOne, flagItem26, optionsMenuItemTwo, exportMenuItem, optionsMenuSeparator, optionsMenuItemFive, optionsMenuItemSeven, optionsMenuSeparatorTwo, optionsMenuItemEight, optionsMenuItemNine, optionsMenuItemTwentySeven });
 		fileMenu2.Click += new EventHandler(OnPlaceholderClickFive);
 		fileMenu2.DropDownOpening += new EventHandler(UpdateMenuAvailability);
 		optionsMenuItemOne.Name = "optionsMenuItemOne";
 		optionsMenuItemOne.Text = "MainForm4.optionsMenuItemOne";
 		optionsMenuItemOne.Click += new EventHandler(OnBackupClick);
+		flagItem26.Name = "flagItem26";
+		flagItem26.Text = "MainForm4.flagItem26";
+		flagItem26.Click += new EventHandler(OnFolderBackupClick);
 		optionsMenuItemTwo.Name = "optionsMenuItemTwo";
 		optionsMenuItemTwo.Text = "MainForm4.optionsMenuItemTwo";
 		optionsMenuItemTwo.Click += new EventHandler(InstallFromFolder);
