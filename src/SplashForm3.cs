@@ -315,6 +315,12 @@ public sealed class SplashForm3 : Form
 
     public static void UpdateExpiryStatus(SplashForm3 form)
     {
+        // Without an expiry date there is nothing to parse or show, as in FadeIn.
+        if (string.IsNullOrEmpty(VolumeInfo.xwx().etx()))
+        {
+            form.expiryLabel.Text = string.Empty;
+            return;
+        }
         // The date is parsed with a fixed culture, so the stored string must match that culture's
         // format, or Parse throws. Any date less than a day ahead, or already past, turns red.
         if (DateTime.Now.AddDays(1.0) >= DateTime.Parse(VolumeInfo.xwx().etx(), new CultureInfo(StringTable.dqf(-417079594))))
