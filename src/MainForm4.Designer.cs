@@ -725,7 +725,10 @@ public sealed partial class MainForm4 : Form
 	{
 		if (AppUtilities.IsAdministrator() || AppUtilities.IsSupportedWindows())
 		{
-			new XmlSettingsForm().ShowDialog(this);
+			using (XmlSettingsForm form = new XmlSettingsForm())
+			{
+				form.ShowDialog(this);
+			}
 			ApplyAutoCorrectTable();
 		}
 		else

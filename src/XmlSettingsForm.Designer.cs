@@ -738,18 +738,23 @@ public sealed partial class XmlSettingsForm : Form
         List<string> categories = new List<string>();
         List<string> descriptions = new List<string>();
         Control[] foundTabControls = pnlMain.Controls.Find(StringTable.dqf(-417317538), true);
-        Panel categoryPanel = foundTabControls[0].Controls.Find(StringTable.dqf(-417318217), true)[0].Controls.Find(StringTable.dqf(-417317853), true)[0] as Panel;
-        foreach (Control control in categoryPanel.Controls)
+        // The pair page is there only when the file holds its section; the other sections save without it.
+        Control[] pairPage = foundTabControls[0].Controls.Find(StringTable.dqf(-417318217), true);
+        if (pairPage.Length != 0)
         {
-            if (control.GetType().ToString().Contains(StringTable.dqf(-417318225)) && control.Name.Contains(StringTable.dqf(-417317887)))
+            Panel categoryPanel = pairPage[0].Controls.Find(StringTable.dqf(-417317853), true)[0] as Panel;
+            foreach (Control control in categoryPanel.Controls)
             {
-                if (control.Name.Contains(StringTable.dqf(-417316870)))
+                if (control.GetType().ToString().Contains(StringTable.dqf(-417318225)) && control.Name.Contains(StringTable.dqf(-417317887)))
                 {
-                    descriptions.Add(control.Text);
-                }
-                else
-                {
-                    categories.Add(control.Text);
+                    if (control.Name.Contains(StringTable.dqf(-417316870)))
+                    {
+                        descriptions.Add(control.Text);
+                    }
+                    else
+                    {
+                        categories.Add(control.Text);
+                    }
                 }
             }
         }
@@ -783,7 +788,11 @@ public sealed partial class XmlSettingsForm : Form
                 return false;
             }
         }
-        TabControl_Deselecting(tabControl.SelectedTab, null);
+        // A file without sections has no page whose edits are read back.
+        if (tabControl.SelectedTab != null)
+        {
+            TabControl_Deselecting(tabControl.SelectedTab, null);
+        }
         XmlTextWriter writer = new XmlTextWriter(string.Concat(AppUtilities.AppDataFolder2(), StringTable.dqf(-417317477)), null);
         writer.WriteStartDocument();
         writer.Formatting = Formatting.Indented;
