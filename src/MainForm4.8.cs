@@ -11,7 +11,7 @@ public sealed partial class MainForm4 : Form
     {
         // One notice dialog is shared by all status branches below; each branch fills its text and
         // the machine code before showing it modally.
-        MainWindow frmNoticeConfigSection = new MainWindow();
+        using MainWindow frmNoticeConfigSection = new MainWindow();
 
         // The flag is cleared before any check, so every path that does not reach a successful
         // activation leaves the program marked as not activated.

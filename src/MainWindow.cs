@@ -147,7 +147,7 @@ public sealed class MainWindow : Form
 		string ls2;
 		// OSVersion can throw on some hosts, so a placeholder keeps the payload complete.
 		try {ls2 = System.Environment.OSVersion.VersionString;} catch {ls2 = "<Unknown>";}
-		RegistrationForm np = new RegistrationForm();
+		using RegistrationForm np = new RegistrationForm();
 
 		if(!string.IsNullOrEmpty(VolumeInfo.esr()))
 		{
