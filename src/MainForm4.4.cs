@@ -582,7 +582,10 @@ public sealed partial class MainForm4 : Form
 			mainForm3.Dock = DockStyle.Fill;
 			this.MainTabs.TabPages[0].Controls.Add(mainForm3);
 			System.Windows.Forms.Cursor.Current = Cursors.Default;
-			// Index 0 is the page inserted last, because every insert went to the front.
+			// Index 0 is the page inserted last, because every insert went to the front. The index
+			// stayed 0 through the inserts while the editor page stayed shown (Mono), so the
+			// selection leaves that page first.
+			this.MainTabs.SelectedTab = this.mainTabPage;
 			this.MainTabs.SelectedIndex = 0;
 			this.ApplyViewLayout();
 			this.State.SetSubtitle(LocalizedText.bqz());
