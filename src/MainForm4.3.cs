@@ -42,6 +42,17 @@ public sealed partial class MainForm4 : Form
         FormHelper.InitializeEditor(documentEditor);
         statusLabel.Text = string.Empty;
     }
+    /// <summary>
+    /// Opens a saved report: the search window finds it in the save folder and hands it to
+    /// OpenDocument.
+    /// </summary>
+    private void OpenFile(object sender, ItemClickEventArgs e)
+    {
+        using (FileSearchForm form = new FileSearchForm())
+        {
+            form.ShowDialog();
+        }
+    }
     private void SaveFile(object sender, ItemClickEventArgs e)
     {
         // The base save folder is the fallback target. It stays in use when no dated layout

@@ -531,6 +531,17 @@ public sealed partial class MainForm4 : Form
 
 	private void InsertTemplate(object sender)
 	{
+		// Ctrl+click opens the template in its editor instead, which reads the name from the same
+		// menu text.
+		if ((ModifierKeys & Keys.Control) != Keys.None)
+		{
+			DocumentEditorForm.SetCurrentFileName((sender as ToolStripMenuItem).Text.Replace("_", "&"));
+			using (DocumentEditorForm form = new DocumentEditorForm())
+			{
+				form.ShowDialog();
+			}
+			return;
+		}
 		// Menu captions store "&" as "_" because WinForms treats "&" in item text as a mnemonic
 		// marker; the swap back gives the real file name under Export.
 		DocumentEditorForm.SetPendingFileName((sender as ToolStripMenuItem).Text.Replace("_", "&"));

@@ -792,6 +792,7 @@ public sealed partial class MainForm4 : Form
 		ToolbarManager = new DevExpress.XtraBars.BarManager(components);
 		mainBar = new DevExpress.XtraBars.Bar();
 		newBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
+		openBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
 		saveBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
 		contextMenuBarItem = new DevExpress.XtraBars.BarButtonItem();
 		helpBarButtonItem = new DevExpress.XtraBars.BarButtonItem();
@@ -1278,6 +1279,9 @@ public sealed partial class MainForm4 : Form
 		newBarButtonItem.Name = "newBarButtonItem";
 		newBarButtonItem.Caption = "MainForm4.newBarButtonItem";
 		newBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(NewDocument);
+		openBarButtonItem.Name = "openBarButtonItem";
+		openBarButtonItem.Caption = "MainForm4.openBarButtonItem";
+		openBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(OpenFile);
 		saveBarButtonItem.Name = "saveBarButtonItem";
 		saveBarButtonItem.Caption = "MainForm4.saveBarButtonItem";
 		saveBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(SaveFile);
@@ -1291,8 +1295,9 @@ public sealed partial class MainForm4 : Form
 		PageMarginsItem.Caption = "MainForm4.PageMarginsItem";
 		mainBar.BarName = "mainBar";
 		mainBar.Text = "MainForm4.mainBar";
-		mainBar.AddItems(new DevExpress.XtraBars.BarItem[] { newBarButtonItem, saveBarButtonItem, contextMenuBarItem, PageMarginsItem, helpBarButtonItem });
+		mainBar.AddItems(new DevExpress.XtraBars.BarItem[] { newBarButtonItem, openBarButtonItem, saveBarButtonItem, contextMenuBarItem, PageMarginsItem, helpBarButtonItem });
 		ToolbarManager.Items.Add(newBarButtonItem);
+		ToolbarManager.Items.Add(openBarButtonItem);
 		ToolbarManager.Items.Add(saveBarButtonItem);
 		ToolbarManager.Items.Add(contextMenuBarItem);
 		ToolbarManager.Items.Add(PageMarginsItem);
