@@ -94,38 +94,7 @@ public sealed partial class ConfigurationForm2 : Form
             AppState.ExportFormState(this, Name);
         }
         string yes = StringTable.dqf(-417093443);
-        MainForm4.LogColorSettings();
-        string title = StringTable.dqf(-417080706) + Setting33();
-        if (MainForm4.GetConfigFile() == yes)
-        {
-            title = title.ToUpperInvariant();
-        }
-        if (MainForm4.GetThemePath() == yes)
-        {
-            title = StringTable.dqf(-417122915) + title.Trim() + StringTable.dqf(-417122934);
-        }
-        if (MainForm4.GetPluginPath() == yes)
-        {
-            title = StringTable.dqf(-417122956) + title.Trim() + StringTable.dqf(-417122974);
-        }
-        if (MainForm4.GetLogPath() == yes)
-        {
-            title = StringTable.dqf(-417122968) + title.Trim() + StringTable.dqf(-417122986);
-        }
-        title = StringTable.dqf(-417122980) + title + StringTable.dqf(-417123000);
-        if (Setting19() == yes)
-        {
-            AppendStamp(MainForm4.GetStampPrefix());
-            AppendStamp(MainForm4.GetDataFolder() + StringTable.dqf(-417187839) + title + StringTable.dqf(-417187826));
-        }
-        AppendStamp(MainForm4.GetStampHeader());
-        AppendStamp(MainForm4.GetConfigPath());
-        if (MainForm4.GetFilter() == yes)
-        {
-            AppendStamp(StringTable.dqf(-417123035));
-        }
-        AppendStamp(StringTable.dqf(-417123028));
-        MainForm4.PrepareSections();
+        MainForm4.AppendReportOpening(Setting33(), Setting19() == yes);
         // One section per group, in the order the groups stand on the form.
         bool abnormal = false;
         CheckBox[] toggles = { optionCheck009, optionCheck015, masterOptionCheck, optionCheck022, optionCheck028, optionCheck034, optionCheck040 };

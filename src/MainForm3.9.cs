@@ -19,38 +19,7 @@ public sealed partial class MainForm3 : Form
             AppState.TrackUsage(this, Name);
         }
         string yes = StringTable.Get(-417093443);
-        MainForm4.LogColorSettings();
-        string title = StringTable.Get(-417080706) + modeCombo.Text;
-        if (MainForm4.GetConfigFile() == yes)
-        {
-            title = title.ToUpperInvariant();
-        }
-        if (MainForm4.GetThemePath() == yes)
-        {
-            title = StringTable.Get(-417122915) + title.Trim() + StringTable.Get(-417122934);
-        }
-        if (MainForm4.GetPluginPath() == yes)
-        {
-            title = StringTable.Get(-417122956) + title.Trim() + StringTable.Get(-417122974);
-        }
-        if (MainForm4.GetLogPath() == yes)
-        {
-            title = StringTable.Get(-417122968) + title.Trim() + StringTable.Get(-417122986);
-        }
-        title = StringTable.Get(-417122980) + title + StringTable.Get(-417123000);
-        if (PresetValue70() == yes)
-        {
-            MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetHeaderPrefix());
-            MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetDataFolder() + StringTable.Get(-417187839) + title + StringTable.Get(-417187826));
-        }
-        MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetLogMessage());
-        MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetConfigPath());
-        if (MainForm4.GetFilter() == yes)
-        {
-            MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417123035));
-        }
-        MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417123028));
-        MainForm4.PrepareSections();
+        MainForm4.AppendReportOpening(modeCombo.Text, PresetValue70() == yes);
         bool findings = false;
         int index = 0;
         foreach (FlowLayoutPanel column in new[] { leftFlowPanel, rightFlowPanel })

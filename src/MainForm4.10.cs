@@ -361,6 +361,48 @@ public sealed partial class MainForm4 : Form
     public static void CheckSpotRuns() => AppendCombinedParts();
 
     /// <summary>
+    /// Opens a tab's report in the stamp in the steps the tabs' report handlers take: the title
+    /// (upper case and wrapped as the settings say), written when the tab shows it, then the
+    /// header and the opening; the sections are then cleared for the tab's findings.
+    /// </summary>
+    public static void AppendReportOpening(string titleText, bool showTitle)
+    {
+        string yes = StringTable.Get(-417093443);
+        LogColorSettings();
+        string title = StringTable.Get(-417080706) + titleText;
+        if (GetConfigFile() == yes)
+        {
+            title = title.ToUpperInvariant();
+        }
+        if (GetThemePath() == yes)
+        {
+            title = StringTable.Get(-417122915) + title.Trim() + StringTable.Get(-417122934);
+        }
+        if (GetPluginPath() == yes)
+        {
+            title = StringTable.Get(-417122956) + title.Trim() + StringTable.Get(-417122974);
+        }
+        if (GetLogPath() == yes)
+        {
+            title = StringTable.Get(-417122968) + title.Trim() + StringTable.Get(-417122986);
+        }
+        title = StringTable.Get(-417122980) + title + StringTable.Get(-417123000);
+        if (showTitle)
+        {
+            SetStamp(GetStamp() + GetHeaderPrefix());
+            SetStamp(GetStamp() + GetDataFolder() + StringTable.Get(-417187839) + title + StringTable.Get(-417187826));
+        }
+        SetStamp(GetStamp() + GetLogMessage());
+        SetStamp(GetStamp() + GetConfigPath());
+        if (GetFilter() == yes)
+        {
+            SetStamp(GetStamp() + StringTable.Get(-417123035));
+        }
+        SetStamp(GetStamp() + StringTable.Get(-417123028));
+        PrepareSections();
+    }
+
+    /// <summary>
     /// Adds the conclusion heading that ComposeHeaderText builds to the summary buffer instead of
     /// the stamp; the stamp is left as it was.
     /// </summary>

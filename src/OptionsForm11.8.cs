@@ -27,38 +27,7 @@ public sealed partial class OptionsForm11 : Form
             AppState.TrackUsage(this, Name);
         }
         string yes = StringTable.Get(-417093443);
-        MainForm4.LogColorSettings();
-        string title = StringTable.Get(-417080706) + GetStringValue57();
-        if (MainForm4.GetConfigFile() == yes)
-        {
-            title = title.ToUpperInvariant();
-        }
-        if (MainForm4.GetThemePath() == yes)
-        {
-            title = StringTable.Get(-417122915) + title.Trim() + StringTable.Get(-417122934);
-        }
-        if (MainForm4.GetPluginPath() == yes)
-        {
-            title = StringTable.Get(-417122956) + title.Trim() + StringTable.Get(-417122974);
-        }
-        if (MainForm4.GetLogPath() == yes)
-        {
-            title = StringTable.Get(-417122968) + title.Trim() + StringTable.Get(-417122986);
-        }
-        title = StringTable.Get(-417122980) + title + StringTable.Get(-417123000);
-        if (GetStringValue15() == yes)
-        {
-            MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetHeaderPrefix());
-            MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetDataFolder() + StringTable.Get(-417187839) + title + StringTable.Get(-417187826));
-        }
-        MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetLogMessage());
-        MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetConfigPath());
-        if (MainForm4.GetFilter() == yes)
-        {
-            MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417123035));
-        }
-        MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417123028));
-        MainForm4.PrepareSections();
+        MainForm4.AppendReportOpening(GetStringValue57(), GetStringValue15() == yes);
         AddSection(0, OptionCheck01, ValueInput01, ValueInput02, ValueInput03, ChoiceBox02, ChoiceBox03, ChoiceBox04, ChoiceBox05, OptionCheck02, ChoiceBox06, OptionCheck03, ValueInput04, ChoiceBox07);
         AddSection(0, OptionCheck06, ChoiceBox12, ChoiceBox13, ValueInput06, ValueInput05, ValueInput07, ValueInput08, ChoiceBox08, ChoiceBox09, OptionCheck04, ChoiceBox10, OptionCheck05, ValueInput09, ChoiceBox11);
         AddSection(1, OptionCheck22);
