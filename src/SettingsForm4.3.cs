@@ -864,9 +864,13 @@ public sealed partial class SettingsForm4 : Form
 	}
 
 	/// <summary>
-	/// The two buttons beside the measured values of each side; their work is not in the sources.
+	/// The two buttons beside the measured values of each side: open the carotid table picture.
 	/// </summary>
 	private void ActionButton8_Click(object sender, EventArgs e)
 	{
+		using (ImageViewerForm form = new ImageViewerForm())
+		{
+			form.ShowDialog();
+		}
 	}
 }
