@@ -1,5 +1,6 @@
 // Stand-in for the program's hidden image and icon resources, which are not in the sources.
-// Every icon is a plain empty 16x16 icon and every image a plain empty bitmap (see README, 'Stand-ins').
+// Every icon is a plain empty 16x16 icon and every image a plain empty bitmap, but the image editors'
+// page pictures (czw, daa) are blank white pages of their 1478 x 2077 canvas (see README, 'Stand-ins').
 using System.Drawing;
 using System.IO;
 
@@ -23,6 +24,14 @@ public static class AppResources
     }
 
     private static Image BlankImage() => new Bitmap(16, 16);
+
+    private static Image BlankPage()
+    {
+        Bitmap page = new Bitmap(1478, 2077);
+        using (Graphics graphics = Graphics.FromImage(page))
+            graphics.Clear(Color.White);
+        return page;
+    }
 
     public static Icon AppIcon() => BlankIcon();
     public static Icon GetAppIcon() => BlankIcon();
@@ -54,11 +63,11 @@ public static class AppResources
     public static Image czt() => BlankImage();
     public static Image czu() => BlankImage();
     public static Image czv() => BlankImage();
-    public static Image czw() => BlankImage();
+    public static Image czw() => BlankPage();
     public static Image czx() => BlankImage();
     public static Image czy() => BlankImage();
     public static Image czz() => BlankImage();
-    public static Image daa() => BlankImage();
+    public static Image daa() => BlankPage();
     public static Image dab() => BlankImage();
     public static Image dac() => BlankImage();
     public static Image dad() => BlankImage();
