@@ -537,6 +537,14 @@ public sealed partial class MainForm4 : Form
         OpenInfoDialog();
     }
 
+    private void OnFeedbackClick(object sender, EventArgs e)
+    {
+        using (FeedbackForm form = new FeedbackForm())
+        {
+            form.ShowDialog();
+        }
+    }
+
     private void OnOpenWebsiteClick(object sender, EventArgs e)
     {
         try

@@ -871,6 +871,7 @@ public sealed partial class MainForm4 : Form
 		debugMenuItem = new ToolStripMenuItem();
 		helpMenu = new ToolStripMenuItem();
 		helpMenuItemOne = new ToolStripMenuItem();
+		helpMenuItemTwo = new ToolStripMenuItem();
 		extraMenuItem = new ToolStripMenuItem();
 		helpMenuSeparatorOne = new ToolStripSeparator();
 		flagItem28 = new ToolStripMenuItem();
@@ -1219,11 +1220,14 @@ public sealed partial class MainForm4 : Form
 		debugMenuItem.Click += new EventHandler(ToggleCheckedOption);
 		helpMenu.Name = "helpMenu";
 		helpMenu.Text = "MainForm4.helpMenu";
-		helpMenu.DropDownItems.AddRange(new ToolStripItem[] { helpMenuItemOne, extraMenuItem, helpMenuSeparatorOne, flagItem28, flagItem29, flagItem30, flagItem31, flagItem32, flagItem33, flagItem34, flagItem35 });
+		helpMenu.DropDownItems.AddRange(new ToolStripItem[] { helpMenuItemOne, helpMenuItemTwo, extraMenuItem, helpMenuSeparatorOne, flagItem28, flagItem29, flagItem30, flagItem31, flagItem32, flagItem33, flagItem34, flagItem35 });
 		helpMenu.Click += new EventHandler(OnPlaceholderClickSeven);
 		helpMenuItemOne.Name = "helpMenuItemOne";
 		helpMenuItemOne.Text = "MainForm4.helpMenuItemOne";
 		helpMenuItemOne.Click += new EventHandler(OnCheckUpdateClick);
+		helpMenuItemTwo.Name = "helpMenuItemTwo";
+		helpMenuItemTwo.Text = "MainForm4.helpMenuItemTwo";
+		helpMenuItemTwo.Click += new EventHandler(OnFeedbackClick);
 		extraMenuItem.Name = "extraMenuItem";
 		extraMenuItem.Text = "MainForm4.extraMenuItem";
 		extraMenuItem.Click += new EventHandler(OnInstallUpdateClick);
