@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static TestWindows;
@@ -14,24 +13,8 @@ public class CarotidTableTests
         SettingsForm4 tab = OpenTab<SettingsForm4>(OpenMainWindow());
         foreach (string button in new[] { "actionButton8", "actionButton9" })
         {
-            ImageViewerForm shown = null;
             bool modal = false;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    shown = Application.OpenForms.OfType<ImageViewerForm>().FirstOrDefault(f => f.Visible);
-                    if (shown != null)
-                    {
-                        timer.Stop();
-                        modal = shown.Modal;
-                        shown.Close();
-                    }
-                };
-                timer.Start();
-                // Without a modal window the click returns at once and nothing was shown.
-                Field<Button>(tab, button).PerformClick();
-            }
+            Form shown = WhenShown(typeof(ImageViewerForm), () => Field<Button>(tab, button).PerformClick(), table => modal = table.Modal);
             Assert.True(modal, button);
             Assert.True(shown.IsDisposed, button);
         }

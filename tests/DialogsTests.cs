@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The dialogs of issue 6, each opened from its caller as a user opens it behind the licence check
@@ -16,54 +17,6 @@ public class DialogsTests
     private static readonly string On = StringTable.dqf(-417093443);
 
     private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-    /// <summary>
-    /// Runs the action that opens a modal dialog and, once a dialog of the given type is shown,
-    /// hands it to the user's part; the dialog is closed afterwards if the user's part left it open.
-    /// </summary>
-    private static Form WhenShown(Type type, Action open, Action<Form> user)
-    {
-        Form shown = null;
-        List<Form> before = Application.OpenForms.Cast<Form>().ToList();
-        int ticks = 0;
-        using (Timer timer = new Timer { Interval = 50 })
-        {
-            timer.Tick += delegate
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type && f.Visible);
-                if (form == null && ++ticks > 200)
-                {
-                    // The dialog did not come: whatever window came instead is closed, so the
-                    // test fails instead of waiting.
-                    timer.Stop();
-                    foreach (Form other in Application.OpenForms.Cast<Form>().Except(before).ToList())
-                    {
-                        other.Close();
-                    }
-                }
-                if (form != null && shown == null)
-                {
-                    shown = form;
-                    timer.Stop();
-                    try
-                    {
-                        user(form);
-                    }
-                    finally
-                    {
-                        if (form.Visible)
-                        {
-                            form.Close();
-                        }
-                    }
-                }
-            };
-            timer.Start();
-            open();
-        }
-        Assert.NotNull(shown);
-        return shown;
-    }
 
     private static T Base<T>(Form dialog, string name)
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,35 +21,22 @@ public class FeedbackMenuTests
     public void Feedback_item_opens_the_window_whose_send_checks_and_posts_and_it_is_disposed_once_closed()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
-        FeedbackForm feedback = null;
         List<List<string>> texts = new List<List<string>>();
         Exception failure = null;
-        using (Timer timer = new Timer { Interval = 50 })
+        Form feedback = TestWindows.WhenShown(typeof(FeedbackForm), () => TestWindows.Field<ToolStripMenuItem>(main, "helpMenuItemTwo").PerformClick(), form =>
         {
-            timer.Tick += delegate
+            try
             {
-                feedback = Application.OpenForms.OfType<FeedbackForm>().FirstOrDefault();
-                if (feedback == null)
-                {
-                    return;
-                }
-                timer.Stop();
-                try
-                {
-                    texts.Add(Send(feedback, "a", ""));
-                    texts.Add(Send(feedback, "A proper message", "user@"));
-                    // A proper message and e-mail are posted; Send closes the window after.
-                    texts.Add(Send(feedback, "A proper message", "user@example.org"));
-                }
-                catch (Exception ex)
-                {
-                    failure = ex;
-                    feedback.Close();
-                }
-            };
-            timer.Start();
-            TestWindows.Field<ToolStripMenuItem>(main, "helpMenuItemTwo").PerformClick();
-        }
+                texts.Add(Send((FeedbackForm)form, "a", ""));
+                texts.Add(Send((FeedbackForm)form, "A proper message", "user@"));
+                // A proper message and e-mail are posted; Send closes the window after.
+                texts.Add(Send((FeedbackForm)form, "A proper message", "user@example.org"));
+            }
+            catch (Exception ex)
+            {
+                failure = ex;
+            }
+        });
         Assert.Null(failure);
         Assert.Equal(new[] { "LocalizedText.GetMessageTooShort" }, texts[0]);
         Assert.Equal(new[] { "LocalizedText.GetInvalidEmail" + Environment.NewLine + "LocalizedText.GetPleaseCorrect" }, texts[1]);

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static TestWindows;
@@ -21,31 +20,19 @@ public class ImageEditorsClearTests
     {
         ConfigurationForm form = OpenTab<ConfigurationForm>(OpenMainWindow());
         int stroke = 0, cleared = 0;
-        using (Timer timer = new Timer { Interval = 50 })
+        WhenShown(type, () => Field<Button>(form, button).PerformClick(), editor =>
         {
-            timer.Tick += delegate
-            {
-                Form editor = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type && f.Visible);
-                if (editor == null)
-                {
-                    return;
-                }
-                timer.Stop();
-                PictureBox canvas = Field<PictureBox>(editor, canvasName);
-                Invoke(Field<PictureBox>(editor, penName), "OnClick", EventArgs.Empty);
-                Invoke(canvas, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 50, 50, 0));
-                Invoke(canvas, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 100, 100, 0));
-                Invoke(canvas, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
-                Bitmap page = Field<Bitmap>(editor, "canvasBitmap");
-                int x = (int)(100 * Field<float>(editor, "scaleX")), y = (int)(100 * Field<float>(editor, "scaleY"));
-                stroke = page.GetPixel(x, y).ToArgb();
-                MessageBoxes.Answer(DialogResult.Yes, () => Field<Button>(editor, "clearButton").PerformClick());
-                cleared = page.GetPixel(x, y).ToArgb();
-                editor.Close();
-            };
-            timer.Start();
-            Field<Button>(form, button).PerformClick();
-        }
+            PictureBox canvas = Field<PictureBox>(editor, canvasName);
+            Invoke(Field<PictureBox>(editor, penName), "OnClick", EventArgs.Empty);
+            Invoke(canvas, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 50, 50, 0));
+            Invoke(canvas, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 100, 100, 0));
+            Invoke(canvas, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+            Bitmap page = Field<Bitmap>(editor, "canvasBitmap");
+            int x = (int)(100 * Field<float>(editor, "scaleX")), y = (int)(100 * Field<float>(editor, "scaleY"));
+            stroke = page.GetPixel(x, y).ToArgb();
+            MessageBoxes.Answer(DialogResult.Yes, () => Field<Button>(editor, "clearButton").PerformClick());
+            cleared = page.GetPixel(x, y).ToArgb();
+        });
         CloseTab(form);
         Assert.Equal(Color.Red.ToArgb(), stroke);
         Assert.Equal(Color.White.ToArgb(), cleared);
