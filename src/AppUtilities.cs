@@ -531,7 +531,7 @@ public static class AppUtilities
 
             }
         }
-        else if (AtaFlnome.Length != 0)
+        else
         {
             AtaStnum = false;
         }
@@ -1081,13 +1081,13 @@ public static class AppUtilities
             AtaSb.AppendFormat(StringTable.dqf(-417128083), AtaOrigem);
         }
 
-        int AtaInicioHtml = AtaSb.Length;
+        int AtaInicioHtml = Encoding.UTF8.GetByteCount(AtaSb.ToString());
         AtaSb.Append(AtaCabecalho);
-        int AtaInicioFragmento = AtaSb.Length;
+        int AtaInicioFragmento = Encoding.UTF8.GetByteCount(AtaSb.ToString());
         AtaSb.Append(AtaHtml);
-        int AtaFimFragmento = AtaSb.Length;
+        int AtaFimFragmento = Encoding.UTF8.GetByteCount(AtaSb.ToString());
         AtaSb.Append(StringTable.dqf(-417128128));
-        int AtaFimHtml = AtaSb.Length;
+        int AtaFimHtml = Encoding.UTF8.GetByteCount(AtaSb.ToString());
 
         AtaSb.Replace(StringTable.dqf(-417128205), FormatOffset(AtaInicioHtml));
         AtaSb.Replace(StringTable.dqf(-417128221), FormatOffset(AtaFimHtml));
@@ -1711,11 +1711,11 @@ public static class AppUtilities
         AtaCep = AtaCep.Replace(StringTable.dqf(-417080706), string.Empty);
         if (AtaCep.Length == 9)
         {
-            AtaCep = AtaCep.Remove(4, 1);
+            AtaCep = AtaCep.Remove(5, 1);
         }
         if (AtaCep.Length == 8)
         {
-            AtaCep = AtaCep.Insert(4, StringTable.dqf(-417093420));
+            AtaCep = AtaCep.Insert(5, StringTable.dqf(-417093420));
         }
         return AtaCep;
     }
@@ -3246,6 +3246,11 @@ public static class AppUtilities
         catch (Exception AtaE)
         {
             AtaRet = false;
+
+            if (AtaThMessages && !AtaTh.IsDisposed)
+            {
+                AtaTh.Close();
+            }
 
             if (AtaShowErrors)
             {
