@@ -129,10 +129,22 @@ public sealed class DocumentEditorForm : Form
         }
         // The file is written under the normalized name, which can differ from what was typed.
         string newName = AppUtilities.NormalizeName(nameTextBox.Text, false);
+        // A rename in letter case only renames the file itself, and the delete below passes it
+        // over: on a disk that ignores case the old and new names are one file.
+        if (GetCurrentFileName() != newName && string.Equals(GetCurrentFileName(), newName, StringComparison.OrdinalIgnoreCase))
+        {
+            try
+            {
+                File.Move(AppUtilities.AppDataFolder2() + StringTable.Get(-416826806) + GetCurrentFileName() + StringTable.Get(-416826822), AppUtilities.AppDataFolder2() + StringTable.Get(-416826806) + newName + StringTable.Get(-416826822));
+            }
+            catch
+            {
+            }
+        }
         documentEditor.RichEditControl.SaveDocument(AppUtilities.AppDataFolder2() + StringTable.Get(-416826806) + newName + StringTable.Get(-416826822), DocumentFormat.Rtf);
         // A rename writes the new file first and only then deletes the old one, so a failed save
         // never loses the note.
-        if (GetCurrentFileName() != newName)
+        if (!string.Equals(GetCurrentFileName(), newName, StringComparison.OrdinalIgnoreCase))
         {
             try
             {
