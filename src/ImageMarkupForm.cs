@@ -102,8 +102,8 @@ public sealed class ImageMarkupForm : Form
         {
             ClearCanvas();
 
-            if (currentPen.Width == highlighterPen.Width)
-                canvasGraphics.Clip = highlightClip;
+            if (currentPen == highlighterPen)
+                canvasGraphics.Clip = highlighterPen.Color == Color.Gray ? grayHighlightClip : highlightClip;
         }
 
         BringToFront();
@@ -113,34 +113,44 @@ public sealed class ImageMarkupForm : Form
     {
         if (undoLevel1 != null)
         {
+            Bitmap oldCanvas = canvasBitmap;
+            Graphics oldGraphics = canvasGraphics;
             canvasBitmap = (Bitmap)undoLevel1.Clone();
             // The old Graphics still targets the replaced bitmap, so a new one is made for the
             // restored canvas.
             canvasGraphics = Graphics.FromImage(canvasBitmap);
 
             // A Graphics made from a bitmap has no clip. The highlighter's clip is re-applied when
-            // the current pen has the highlighter's width of 20.
-            if (currentPen.Width == highlighterPen.Width)
-                canvasGraphics.Clip = highlightClip;
+            // the current pen is the highlighter, using the gray mask for the gray colour.
+            if (currentPen == highlighterPen)
+                canvasGraphics.Clip = highlighterPen.Color == Color.Gray ? grayHighlightClip : highlightClip;
+
+            canvasPictureBox.Image = canvasBitmap;
+            oldGraphics.Dispose();
+            oldCanvas.Dispose();
         }
 
         // Each level moves up one slot as a clone, so no two levels share a bitmap. When the next
         // level is null, this one becomes null.
+        undoLevel1?.Dispose();
         if (undoLevel2 != null)
             undoLevel1 = (Bitmap)undoLevel2.Clone();
         else
             undoLevel1 = null;
 
+        undoLevel2?.Dispose();
         if (undoLevel3 != null)
             undoLevel2 = (Bitmap)undoLevel3.Clone();
         else
             undoLevel2 = null;
 
+        undoLevel3?.Dispose();
         if (undoLevel4 != null)
             undoLevel3 = (Bitmap)undoLevel4.Clone();
         else
             undoLevel3 = null;
 
+        undoLevel4?.Dispose();
         if (undoLevel5 != null)
             undoLevel4 = (Bitmap)undoLevel5.Clone();
         else
@@ -148,6 +158,7 @@ public sealed class ImageMarkupForm : Form
 
         // The oldest slot is always empty after an undo, so at most five undos can follow a run of
         // pushes.
+        undoLevel5?.Dispose();
         undoLevel5 = null;
 
         canvasPictureBox.Invalidate();
@@ -395,6 +406,7 @@ public sealed class ImageMarkupForm : Form
     {
         // Clearing repaints the background resource over the whole page, and no undo step is
         // pushed, so a clear cannot be undone.
+        canvasGraphics.ResetClip();
         canvasGraphics.DrawImage(AppResources.czw(), 0, 0);
         canvasPictureBox.Invalidate();
     }
@@ -436,31 +448,37 @@ public sealed class ImageMarkupForm : Form
     /// </summary>
     void PushUndo()
     {
+        undoLevel5?.Dispose();
         if (undoLevel4 != null)
             undoLevel5 = (Bitmap)undoLevel4.Clone();
         else
             undoLevel5 = null;
 
+        undoLevel4?.Dispose();
         if (undoLevel3 != null)
             undoLevel4 = (Bitmap)undoLevel3.Clone();
         else
             undoLevel4 = null;
 
+        undoLevel3?.Dispose();
         if (undoLevel2 != null)
             undoLevel3 = (Bitmap)undoLevel2.Clone();
         else
             undoLevel3 = null;
 
+        undoLevel2?.Dispose();
         if (undoLevel1 != null)
             undoLevel2 = (Bitmap)undoLevel1.Clone();
         else
             undoLevel2 = null;
 
+        Bitmap previousLevel1 = undoLevel1;
         // Level 1 holds a copy of the canvas as it was before the stroke or stamp about to be
         // drawn.
         undoLevel1 = (Bitmap)canvasBitmap.Clone();
         // The picture box shows the snapshot until Canvas_Paint sets it back to canvasBitmap.
         canvasPictureBox.Image = undoLevel1;
+        previousLevel1?.Dispose();
     }
 
     /// <summary>
