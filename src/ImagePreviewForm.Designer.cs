@@ -104,7 +104,6 @@ public sealed class ImagePreviewForm : Form
 		this.saveLinkLabel.TabStop = true;
 		this.saveLinkLabel.Text = StringTable.Get(-416994176);
 		this.saveLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.SaveImage_Click);
-		this.saveLinkLabel.Click += new EventHandler(this.SaveImage_Click);
 		this.imagePictureBox.ContextMenuStrip = this.contextMenu;
 		this.imagePictureBox.Dock = DockStyle.Fill;
 		this.imagePictureBox.Image = (Image)resources.GetObject(StringTable.Get(-417190298));
