@@ -126,7 +126,6 @@ public sealed class ImageViewerForm : Form
 		saveLinkLabel.TabStop = true;
 		saveLinkLabel.Text = StringTable.dqf(-416994176);
 		saveLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(OnSaveClick);
-		saveLinkLabel.Click += new EventHandler(OnSaveClick);
 		base.AutoScaleDimensions = new SizeF(96f, 96f);
 		base.AutoScaleMode = AutoScaleMode.Dpi;
 		base.ClientSize = new Size(661, 283);
