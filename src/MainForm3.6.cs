@@ -669,9 +669,11 @@ public sealed partial class MainForm3 : Form
 	{
 		if (SelectionCCheck.Checked)
 		{
+			SelectionACheck.Checked = false;
 			SelectionGCheck.Checked = false;
 			SelectionHCheck.Checked = false;
 			SelectionFCheck.Checked = false;
+			SelectionICheck.Checked = false;
 		}
 	}
 
