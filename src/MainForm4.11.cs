@@ -48,6 +48,7 @@ public sealed partial class MainForm4 : Form
 
         // The table is created at the caret, which now sits after the page break and any title. It
         // has two rows and one column, one picture per row.
+        editor.Document.CaretPosition = editor.Document.Range.End;
         table = editor.Document.Tables.Create(editor.Document.CaretPosition, 2, 1);
 
         table.TableLayout = TableLayoutType.Fixed;
@@ -176,6 +177,7 @@ public sealed partial class MainForm4 : Form
             titleOffset = 10;
         }
 
+        editor.Document.CaretPosition = editor.Document.Range.End;
         table = editor.Document.Tables.Create(editor.Document.CaretPosition, 2, 2);
 
         table.TableLayout = TableLayoutType.Fixed;
@@ -304,6 +306,7 @@ public sealed partial class MainForm4 : Form
             titleOffset = 10;
         }
 
+        editor.Document.CaretPosition = editor.Document.Range.End;
         table = editor.Document.Tables.Create(editor.Document.CaretPosition, 2, 2);
 
         table.TableLayout = TableLayoutType.Fixed;
