@@ -29,7 +29,7 @@ public sealed partial class MainForm4 : Form
         }
         // Three rows by two columns. This method fills five cells, and the last cell of the bottom
         // row stays empty.
-        Table table = this.documentEditor.Document.Tables.Create(this.documentEditor.Document.CaretPosition, 3, 2);
+        Table table = this.documentEditor.Document.Tables.Create(this.documentEditor.Document.Range.End, 3, 2);
         table.TableLayout = TableLayoutType.Fixed;
         // 5000 fiftieths of a percent is 100 percent, so the table spans the full text width. This
         // works together with the width type set below.
