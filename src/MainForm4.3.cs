@@ -320,7 +320,10 @@ public sealed partial class MainForm4 : Form
                 // The suggested name must be set before SaveDocumentAs, because the dialog reads
                 // it when it opens.
                 documentEditor.Options.DocumentSaveOptions.CurrentFileName = fileName;
-                documentEditor.SaveDocumentAs();
+                if (!documentEditor.SaveDocumentAs())
+                {
+                    return;
+                }
                 if (GetIconPath() == StringTable.Get(-417081370))
                 {
                     statusLabel.Text = string.Empty;
