@@ -358,17 +358,34 @@ public sealed partial class MainForm4 : Form
         try
         {
             string folder = AppUtilities.AppDataFolder2();
-            // Directory.Move fails when the target already exists, so the old folder has to be
-            // removed first. If the move then fails, the old data is already gone.
+            // Directory.Move fails when the target already exists, so the old folder is moved
+            // aside first. If the move then fails, the old folder is put back.
+            string backup = null;
             if (Directory.Exists(folder))
             {
-                Directory.Delete(folder, true);
+                backup = folder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + "." + Guid.NewGuid().ToString("N");
+                Directory.Move(folder, backup);
             }
 
-            Directory.Move(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + StringTable.dqf(-416848388), folder);
+            try
+            {
+                Directory.Move(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + StringTable.dqf(-416848388), folder);
+            }
+            catch
+            {
+                if (backup != null)
+                {
+                    Directory.Move(backup, folder);
+                }
+                throw;
+            }
             // Settings are reloaded only after the move has succeeded. On failure the settings
             // currently in memory stay as they are.
             LoadSettings();
+            if (backup != null)
+            {
+                Directory.Delete(backup, true);
+            }
 
         }
         catch (Exception ex)
