@@ -124,7 +124,7 @@ public sealed partial class MainForm7 : Form
                 }
                 // The measure line is appended directly after the result line for the same item,
                 // so the two read as a pair.
-                if (choiceRadio46.Checked) { MainForm4.GetRecentFiles()[findingsIndex] += MeasureText(StringTable.Get(-416983026), StringTable2.MeasureTemplate, separator, amountInput38, amountInput37, amountInput39); }
+                if (choiceRadio46.Checked) { MainForm4.GetRecentFiles()[findingsIndex] += MeasureText(StringTable.Get(-416983026), StringTable2.MeasureTemplate, separator, amountInput37, amountInput38, amountInput39); }
 
                 // Each later item checks whether its chain already has text. If it does, it
                 // appends a connector. The connector depends on whether a later item in the same
