@@ -121,21 +121,24 @@ public sealed partial class ReportForm3 : Form
       {
         if (MessageBox.Show("*** Warning - Units have been changed to " + unitsChange + "." + Environment.NewLine + Environment.NewLine +
           "Do you want to continue?", "VARIABLE Selection Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
-          DialogResult.Yes)
+          DialogResult.No)
         {
           reportCancelled = true;
           return;
         }
 
-        // Answering No clears the flag, so an earlier cancellation does not block this run.
+        // Answering Yes clears the flag, so an earlier cancellation does not block this run.
         reportCancelled = false;
       }
 
       var transposition = BuildSecondaryValidationMessage();
       if (!string.IsNullOrEmpty(transposition) && MessageBox.Show("*** Warning - Transposition has been selected for " + transposition + "." +
         Environment.NewLine + Environment.NewLine + "Do you want to continue?", VolumeInfo.GetCaption(), MessageBoxButtons.YesNo,
-        MessageBoxIcon.Question) == DialogResult.Yes)
+        MessageBoxIcon.Question) == DialogResult.No)
+      {
+        reportCancelled = true;
         return;
+      }
     }
 
     // All section indices default to 0. Any text aimed at a section that the current chart type
@@ -1719,7 +1722,14 @@ public sealed partial class ReportForm3 : Form
       // 1.5. It is written only when both methods and both noise options are on.
       if (ToggleOption2.Checked && ToggleOption5.Checked && ToggleOption10.Checked && ToggleOption11.Checked)
       {
-        MainForm4.SetSpotText(MainForm4.GetSpotText() + StoredText23() + AppUtilities.ReplaceTokens(StringTable2.NoiseRatioText, (ValueSpin4.Value / ValueSpin3.Value).ToString("pN1"), "", "", "", "", "", ""));
+        if (ValueSpin3.Value != 0.0m)
+        {
+          MainForm4.SetSpotText(MainForm4.GetSpotText() + StoredText23() + AppUtilities.ReplaceTokens(StringTable2.NoiseRatioText, (ValueSpin4.Value / ValueSpin3.Value).ToString("N1"), "", "", "", "", "", ""));
+        }
+        else
+        {
+          MainForm4.SetSpotText(MainForm4.GetSpotText() + StoredText23() + AppUtilities.ReplaceTokens(StringTable2.NoiseRatioText, StringTable.Get(-416840986), "", "", "", "", "", ""));
+        }
       }
 
       if (ToggleOption2.Checked && ToggleOption5.Checked && ValueSpin1.Enabled && ValueSpin2.Enabled && !string.IsNullOrEmpty(StringTable2.ProbabilityRatioText))
@@ -1727,7 +1737,7 @@ public sealed partial class ReportForm3 : Form
         // A zero divisor prints the stored placeholder instead of a ratio.
         if (ValueSpin2.Value != 0.0m)
         {
-          MainForm4.SetSpotText(MainForm4.GetSpotText() + StoredText23() + AppUtilities.ReplaceTokens(StringTable2.ProbabilityRatioText, (ValueSpin1.Value / ValueSpin2.Value).ToString("pN1"), "", "", "", "", "", ""));
+          MainForm4.SetSpotText(MainForm4.GetSpotText() + StoredText23() + AppUtilities.ReplaceTokens(StringTable2.ProbabilityRatioText, (ValueSpin1.Value / ValueSpin2.Value).ToString("N1"), "", "", "", "", "", ""));
         }
         else
         {
