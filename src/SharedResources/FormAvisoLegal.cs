@@ -21,14 +21,14 @@ namespace SharedResources
                 const int wsMinimizeboxe = 0x00020000;
                 const int wsSysmenu = 0x00080000;
                 const int cpNoclosebutton = 0x200;
-                // Each style field below is assigned, not OR-ed, so every style the base form
-                // computed is replaced.
+                // The window and class style fields below are assigned, not OR-ed, so those styles
+                // the base form computed are replaced.
                 var cp = base.CreateParams;
-                cp.ExStyle = csDropShadow;
                 // Only these two bits remain in the window style; the base caption and border bits
                 // are gone.
                 cp.Style = wsMinimizeboxe | wsSysmenu;
                 cp.ClassStyle = cpNoclosebutton;
+                cp.ClassStyle |= csDropShadow;
                 return cp;
             }
         }
