@@ -24,14 +24,14 @@ namespace SharedResources
                 const int wsMinimizeboxe = 0x00020000;
                 const int wsSysmenu = 0x00080000;
                 const int cpNoclosebutton = 0x200;
-                // Style fields are overwritten outright rather than combined, so base form styles
-                // do not carry over.
+                // Style and class-style fields are overwritten outright rather than combined, so base
+                // form styles do not carry over there.
                 var cp = base.CreateParams;
-                cp.ExStyle = csDropShadow;
+                cp.ClassStyle = csDropShadow;
                 // The style ends up holding just these two bits. Two of the constants above share
                 // one value, so keep them in sync if either changes.
                 cp.Style = wsMinimizeboxe | wsSysmenu;
-                cp.ClassStyle = cpNoclosebutton;
+                cp.ClassStyle |= cpNoclosebutton;
                 return cp;
             }
         }
