@@ -167,8 +167,8 @@ namespace SharedResources
                 // loop if it reads ImpressaoLaudo.
                 PreencherLaudo();
 
-                // A failed save is only logged. The process goes on to SaveAntesDeImprimir and the
-                // window closing, so the user sees no error.
+                // A failed save is logged and shown to the user, and the form stays open without
+                // running SaveAntesDeImprimir or closing any window.
                 try
                 {
                     // The file name is appended directly to ReportPath, so ReportPath must end
@@ -178,6 +178,8 @@ namespace SharedResources
                 catch (Exception ex)
                 {
                     Manguito.Utils.WriteErrorLog(ResourcesTexts.StrResources.button17_ImpressaoLaudoNormalCompleta + ex.Message);
+                    MyMessageBox.Show(ResourcesTexts.StrResources.button17_ImpressaoLaudoNormalCompleta + ex.Message, AppLog.strCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 SaveAntesDeImprimir(false);
