@@ -485,7 +485,7 @@ namespace SharedResources
             if (IO.RecuperaMaisDigitadas() == "2")
                 ddlMaisDigitadas.Text = Idioma.MaisDigitadas2;
             if (IO.RecuperaMaisDigitadas() == "3")
-                ddlMaisDigitadas.Text = Idioma.MaisDigitadas3Texto;
+                ddlMaisDigitadas.Text = Idioma.MaisDigitadas3;
             if (IO.RecuperaMaisDigitadas() == "4")
                 ddlMaisDigitadas.Text = Idioma.MaisDigitadas4;
             if (IO.RecuperaMaisDigitadas() == "5")
