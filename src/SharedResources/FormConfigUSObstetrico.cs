@@ -118,11 +118,16 @@ namespace SharedResources
             adk.aqjc(this.zlz, cl.aofa(2) != 0);
             lg.aoza(this.zlx, cl.aofa(2) != 0);
             this.yjb = cl.aofa(2) != 0;
-            // These two stored strings are overwritten before they are split into the list boxes
-            // below, so the lists always start from these texts rather than from earlier saved
-            // values.
-            ddw.awjx(ch.aoep(235474));
-            ddx.awjz(ch.aoep(234362));
+            // These two stored strings take these texts only when they are empty, before they are
+            // split into the list boxes below, so earlier saved values are kept.
+            if (string.IsNullOrEmpty(ddt.awjr()))
+            {
+                ddw.awjx(ch.aoep(235474));
+            }
+            if (string.IsNullOrEmpty(ddu.awjt()))
+            {
+                ddx.awjz(ch.aoep(234362));
+            }
             // The list is cleared before the split parts are added, so loading twice never doubles
             // its entries.
             bri.atkx(brh.atkv(this.yns));
