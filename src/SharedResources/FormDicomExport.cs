@@ -105,7 +105,7 @@ namespace SharedResources
 			DicomDataset dicomDataset = new DicomDataset();
 			try
 			{
-				dicomDataset.Add(DicomTag.SpecificCharacterSet, new string[1] { "ORIGINAL\\PRIMARY" });
+				dicomDataset.Add(DicomTag.SpecificCharacterSet, new string[1] { "ISO_IR 192" });
 				dicomDataset.Add(DicomTag.InstanceCreationDate, new string[1] { DateTime.Now.ToString("yyyyMMdd") });
 				dicomDataset.Add(DicomTag.InstanceCreationTime, new string[1] { DateTime.Now.ToString("HHmmss") });
 				dicomDataset.Add(DicomTag.SOPClassUID, new DicomUID[1] { DicomUID.BasicTextSRStorage });
@@ -158,20 +158,23 @@ namespace SharedResources
 				dicomDataset.Add(DicomTag.VerificationFlag, new string[1] { "VERIFIED" });
 				DicomSequence dicomSequence5 = new DicomSequence(DicomTag.ContentTemplateSequence, new DicomDataset[1] { GenerateSRDataset("111058", "DCM", "Basic Diagnostic Imaging Report Template") });
 				dicomDataset.Add(dicomSequence5);
-				// Child content item of the root; the findings item is placed inside its own
-				// ContentSequence below.
+				// Child content items of the root; the findings item is placed inside the
+				// container's ContentSequence below.
 				DicomDataset dicomDataset2 = new DicomDataset();
 				dicomDataset2.Add(DicomTag.RelationshipType, "HAS CONCEPT MOD");
 				dicomDataset2.Add(DicomTag.ValueType, "CODE");
 				dicomDataset2.Add(DicomTag.ConceptNameCodeSequence, new DicomDataset[1] { GenerateSRDataset("121049", "DCM", "Language of Content Item and Descendants") });
 				dicomDataset2.Add(DicomTag.ConceptCodeSequence, new DicomDataset[1] { GenerateSRDataset(LanguageCode, "RFC3066", LanguageName) });
-				dicomDataset2.Add(DicomTag.RelationshipType, "HAS CONCEPT MOD");
-				dicomDataset2.Add(DicomTag.ValueType, "CODE");
-				dicomDataset2.Add(DicomTag.ConceptNameCodeSequence, new DicomDataset[1] { GenerateSRDataset("121046", "DCM", "Country of Language") });
-				dicomDataset2.Add(DicomTag.RelationshipType, "CONTAINS");
-				dicomDataset2.Add(DicomTag.ValueType, "CONTAINER");
-				dicomDataset2.Add(DicomTag.ConceptNameCodeSequence, new DicomDataset[1] { GenerateSRDataset("121079", "DCM", "Concern") });
-				dicomDataset2.Add(DicomTag.ContinuityOfContent, "SEPARATE");
+				DicomDataset dicomDataset5 = new DicomDataset();
+				dicomDataset5.Add(DicomTag.RelationshipType, "HAS CONCEPT MOD");
+				dicomDataset5.Add(DicomTag.ValueType, "CODE");
+				dicomDataset5.Add(DicomTag.ConceptNameCodeSequence, new DicomDataset[1] { GenerateSRDataset("121046", "DCM", "Country of Language") });
+				dicomDataset2.Add(DicomTag.ContentSequence, new DicomDataset[1] { dicomDataset5 });
+				DicomDataset dicomDataset3 = new DicomDataset();
+				dicomDataset3.Add(DicomTag.RelationshipType, "CONTAINS");
+				dicomDataset3.Add(DicomTag.ValueType, "CONTAINER");
+				dicomDataset3.Add(DicomTag.ConceptNameCodeSequence, new DicomDataset[1] { GenerateSRDataset("121079", "DCM", "Concern") });
+				dicomDataset3.Add(DicomTag.ContinuityOfContent, "SEPARATE");
 				DicomDataset dicomDataset4 = new DicomDataset();
 				dicomDataset4.Add(DicomTag.RelationshipType, "CONTAINS");
 				dicomDataset4.Add(DicomTag.ValueType, "TEXT");
@@ -180,8 +183,8 @@ namespace SharedResources
 				// VRs.
 				DicomUnlimitedText dicomUnlimitedText = new DicomUnlimitedText(DicomTag.TextValue, Encoding.UTF8, ReportFindings);
 				dicomDataset4.Add(dicomUnlimitedText);
-				dicomDataset2.Add(DicomTag.ContentSequence, new DicomDataset[1] { dicomDataset4 });
-				DicomSequence dicomSequence6 = new DicomSequence(DicomTag.ContentSequence, new DicomDataset[1] { dicomDataset2 });
+				dicomDataset3.Add(DicomTag.ContentSequence, new DicomDataset[1] { dicomDataset4 });
+				DicomSequence dicomSequence6 = new DicomSequence(DicomTag.ContentSequence, new DicomDataset[2] { dicomDataset2, dicomDataset3 });
 				DicomSequence dicomSequence7 = dicomSequence6;
 				// Attaching the content tree last means the root only receives it after all nested
 				// items are complete.
