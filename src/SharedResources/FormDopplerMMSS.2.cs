@@ -132,7 +132,7 @@ namespace SharedResources
             ReportDocument.SetText(TextOps.Join(ReportDocument.GetText(), Res.Text(267358)));
             // Each intro is added only when its study type matches and the checked intro text is
             // not empty, so no bare line break is written for an empty intro.
-            if (TextOps.AreEqual(ControlState.GetText(cboStudyType), Res.Text(288610)) && !TextOps.IsEmpty(ReportTexts.VenousIntro))
+            if (TextOps.AreEqual(ControlState.GetText(cboStudyType), Res.Text(288610)) && !TextOps.IsEmpty(ReportTexts.ArterialIntro))
             {
                 ReportDocument.SetText(TextOps.Join3(ReportDocument.GetText(), ReportText.NewLine(), ReportTexts.ArterialIntro));
             }
@@ -140,7 +140,7 @@ namespace SharedResources
             {
                 ReportDocument.SetText(TextOps.Join3(ReportDocument.GetText(), ReportText.NewLine(), ReportTexts.VenousIntro));
             }
-            if (TextOps.AreEqual(ControlState.GetText(cboStudyType), Res.Text(290032)) && !TextOps.IsEmpty(ReportTexts.VenousIntro))
+            if (TextOps.AreEqual(ControlState.GetText(cboStudyType), Res.Text(290032)) && !TextOps.IsEmpty(ReportTexts.CombinedIntro))
             {
                 ReportDocument.SetText(TextOps.Join3(ReportDocument.GetText(), ReportText.NewLine(), ReportTexts.CombinedIntro));
             }
