@@ -369,12 +369,12 @@ namespace SharedResources
             Control[] controles = pnlPrincipal.Controls.Find("tabFrasePadrao", true);
             XmlTextWriter fileNameSend;
 
-            // This assumes the tab control and the TagMacro tab and panel exist. Find returns an
-            // empty array when they are missing, and indexing [0] would throw outside any try
-            // block.
-            Panel painelFrases = controles[0].Controls.Find("TagMacro", true)[0].Controls.Find("PanelTagMacro", true)[0] as Panel;
+            // The tab control or the TagMacro tab may be missing. Find then returns an empty
+            // array, and painelFrases stays null so no phrase rows are scanned.
+            Control[] abasFrases = controles.Length > 0 ? controles[0].Controls.Find("TagMacro", true) : new Control[0];
+            Panel painelFrases = abasFrases.Length > 0 ? abasFrases[0].Controls.Find("PanelTagMacro", true)[0] as Panel : null;
 
-            foreach (Control txt in painelFrases.Controls)
+            foreach (Control txt in painelFrases != null ? (System.Collections.IEnumerable)painelFrases.Controls : new Control[0])
             {
                 if (txt.GetType().Name.StartsWith("TextBox") && txt.Name.StartsWith("txtFrase"))
                 {
