@@ -298,7 +298,7 @@ namespace SharedResources
             series5.ChartType = SeriesChartType.Spline;
             series5.Color = Color.Red;
             series5.Legend = "Legend1";
-            series5.Name = "PontosPardestranspericardiomitral";
+            series5.Name = "PontosPardestranspericardio";
             series6.BorderWidth = 3;
             series6.ChartArea = "ChartArea1";
             series6.ChartType = SeriesChartType.Point;
