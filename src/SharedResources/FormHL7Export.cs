@@ -466,44 +466,36 @@ namespace SharedResources
                                             // still logged and shown below.
                                             var ackMessageFileName = mllp.ReceiveMessage();
                                             this.txtMessageStatus.Text += DateTime.Now.ToString(FormHL7.LogDateFormat) + " " + Idioma.Current.FormHL7Exportar_hl7Message6 + ackMessageFileName + Environment.NewLine;
-                                            // The reply is cast to the V2.3.1 ACK type whatever
-                                            // version was sent. If the parser returns another
-                                            // type, the cast gives null, and reading MSA throws
-                                            // into the catch below. The user then sees the default
-                                            // text set above.
-                                            var hl7AckMessage = hl7MessagemParser.Parse(ackMessageFileName) as NHapi.Model.V231.Message.ACK;
+                                            // The reply is read through a Terser, whatever
+                                            // version was sent. A reply that cannot be parsed
+                                            // throws into the catch below. The user then sees
+                                            // the default text set above.
+                                            var hl7AckMessage = new Terser(hl7MessagemParser.Parse(ackMessageFileName));
                                             // A reply whose MSA-2 does not match the sent MSH-10
                                             // is ignored here. The default text from the line
                                             // above is then logged and shown.
-                                            if (hl7AckMessage.MSA.MessageControlID.Value == messageControlID)
+                                            if (hl7AckMessage.Get("/MSA-2") == messageControlID)
                                             {
                                                 // Each code is tested on its own. A code other than
                                                 // AA, CE or CR leaves the default text in place.
-                                                if (hl7AckMessage.MSA.AcknowledgementCode.Value == "AA")
+                                                if (hl7AckMessage.Get("/MSA-1") == "AA")
                                                 {
                                                     hl7AckMessageFileName = Idioma.Current.FormHL7Exportar_hl7Message11;
                                                 }
-                                                if (hl7AckMessage.MSA.AcknowledgementCode.Value == "CE")
+                                                if (hl7AckMessage.Get("/MSA-1") == "CE")
                                                 {
                                                     hl7AckMessageFileName = Idioma.Current.FormHL7Exportar_hl7Message13;
-                                                    // Only the presence of MSA-6 is checked, but the
-                                                    // text appended is MSA-3. The appended part can
-                                                    // therefore be empty even when an error condition
-                                                    // exists.
-                                                    if (hl7AckMessage.MSA.ErrorCondition.Identifier != null)
-                                                    {
-                                                        hl7AckMessageFileName += Environment.NewLine +
-                                                    Idioma.Current.GenErrMessage + hl7AckMessage.MSA.TextMessage.Value;
-                                                    }
+                                                    // The MSA-3 text is appended whether MSA-6 holds an
+                                                    // error condition or not, so the appended part can
+                                                    // be empty.
+                                                    hl7AckMessageFileName += Environment.NewLine +
+                                                    Idioma.Current.GenErrMessage + hl7AckMessage.Get("/MSA-3");
                                                 }
-                                                if (hl7AckMessage.MSA.AcknowledgementCode.Value == "CR")
+                                                if (hl7AckMessage.Get("/MSA-1") == "CR")
                                                 {
                                                     hl7AckMessageFileName = Idioma.Current.FormHL7Exportar_hl7Message15;
-                                                    if (hl7AckMessage.MSA.ErrorCondition.Identifier != null)
-                                                    {
-                                                        hl7AckMessageFileName = hl7AckMessageFileName + Environment.NewLine +
-                                                    Idioma.Current.GenErrMessage + hl7AckMessage.MSA.TextMessage.Value;
-                                                    }
+                                                    hl7AckMessageFileName = hl7AckMessageFileName + Environment.NewLine +
+                                                    Idioma.Current.GenErrMessage + hl7AckMessage.Get("/MSA-3");
                                                 }
                                             }
                                         }
@@ -568,30 +560,24 @@ namespace SharedResources
                                         {
                                             var ackMessageFileName = mllp.ReceiveMessage();
                                             this.txtMessageStatus.Text += DateTime.Now.ToString(FormHL7.LogDateFormat) + " " + Idioma.Current.FormHL7Exportar_hl7Message6 + ackMessageFileName + Environment.NewLine;
-                                            var hl7AckMessage = hl7MessagemParser.Parse(ackMessageFileName) as NHapi.Model.V231.Message.ACK;
-                                            if (hl7AckMessage.MSA.MessageControlID.Value == messageControlID)
+                                            var hl7AckMessage = new Terser(hl7MessagemParser.Parse(ackMessageFileName));
+                                            if (hl7AckMessage.Get("/MSA-2") == messageControlID)
                                             {
-                                                if (hl7AckMessage.MSA.AcknowledgementCode.Value == "AA")
+                                                if (hl7AckMessage.Get("/MSA-1") == "AA")
                                                 {
                                                     hl7AckMessageFileName = Idioma.Current.FormHL7Exportar_hl7Message11;
                                                 }
-                                                if (hl7AckMessage.MSA.AcknowledgementCode.Value == "CE")
+                                                if (hl7AckMessage.Get("/MSA-1") == "CE")
                                                 {
                                                     hl7AckMessageFileName = Idioma.Current.FormHL7Exportar_hl7Message13;
-                                                    if (hl7AckMessage.MSA.ErrorCondition.Identifier != null)
-                                                    {
-                                                        hl7AckMessageFileName += Environment.NewLine +
-                                                    Idioma.Current.GenErrMessage + hl7AckMessage.MSA.TextMessage.Value;
-                                                    }
+                                                    hl7AckMessageFileName += Environment.NewLine +
+                                                    Idioma.Current.GenErrMessage + hl7AckMessage.Get("/MSA-3");
                                                 }
-                                                if (hl7AckMessage.MSA.AcknowledgementCode.Value == "CR")
+                                                if (hl7AckMessage.Get("/MSA-1") == "CR")
                                                 {
                                                     hl7AckMessageFileName = Idioma.Current.FormHL7Exportar_hl7Message15;
-                                                    if (hl7AckMessage.MSA.ErrorCondition.Identifier != null)
-                                                    {
-                                                        hl7AckMessageFileName = hl7AckMessageFileName + Environment.NewLine +
-                                                    Idioma.Current.GenErrMessage + hl7AckMessage.MSA.TextMessage.Value;
-                                                    }
+                                                    hl7AckMessageFileName = hl7AckMessageFileName + Environment.NewLine +
+                                                    Idioma.Current.GenErrMessage + hl7AckMessage.Get("/MSA-3");
                                                 }
                                             }
                                         }
