@@ -105,7 +105,7 @@ namespace SharedResources
                     int longitud;
                     int limite = finLinea;
 
-                    if (posCono > 0 & posCono > inicio & posInfo < finLinea)
+                    if (posCono > 0 & posCono > inicio & posCono < finLinea)
                     {
                         limite = posCono;
                     }
@@ -179,7 +179,7 @@ namespace SharedResources
                     int longitud;
                     int limite = finLinea;
 
-                    if (posCono > 0 & posCono > inicio & posInfo < finLinea)
+                    if (posCono > 0 & posCono > inicio & posCono < finLinea)
                     {
                         limite = posCono;
                     }
@@ -244,7 +244,7 @@ namespace SharedResources
                     int longitud;
                     int limite = finLinea;
 
-                    if (posCono > 0 & posCono > inicio & posInfo < finLinea)
+                    if (posCono > 0 & posCono > inicio & posCono < finLinea)
                     {
                         limite = posCono;
                     }
@@ -309,7 +309,7 @@ namespace SharedResources
                     int longitud;
                     int limite = finLinea;
 
-                    if (posCono > 0 & posCono > inicio & posInfo < finLinea)
+                    if (posCono > 0 & posCono > inicio & posCono < finLinea)
                     {
                         limite = posCono;
                     }
