@@ -143,10 +143,14 @@ Entre em contato com a Exemplo Sistemas para obtê-los.",
                                         try
                                         {
                                             File.Copy(backupCommand1, Path.Combine(appDirectory, appName, Backup.MQ_ComandoBackup1), true);
+                                            if (!File.Exists(backupCommand2))
+                                            {
+                                                Backup.ScheduleBackup();
+                                            }
                                         }
                                         catch (Exception ex) { UIApp.MessageBoxShow(Resources.Error + GenericBase.GetExceptionMessage(ex)); }
                                     }
-                                    else if (File.Exists(backupCommand2))
+                                    if (File.Exists(backupCommand2))
                                     {
                                         try
                                         {
