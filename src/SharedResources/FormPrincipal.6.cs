@@ -319,12 +319,16 @@ namespace SharedResources
 			}
 			else if (!StringHelper.IsNullOrEmptyOrBlank(Globais.CaminhoPadraoEditadoArquivo))
 			{
-				// The document is marked as saved before the write, so a failed write still clears
-				// the changed state.
-				ControleAlteracoesHelper.setDocumentoGravado(ControleAlteracoesHelper.getAssinatura(RichEditControlHelper.getRtfDoRichEditControl(aiew)), Globais.CaminhoPadraoEditadoArquivo);
+				// The document is marked as saved only after the write succeeds, so a failed write
+				// keeps the changed state.
+				bool gravado = UtilExportadorTemplateHelper.gravarEGerarThumbnail(this, aiew, Globais.CaminhoPadraoEditadoArquivo);
+				if (gravado)
+				{
+					ControleAlteracoesHelper.setDocumentoGravado(ControleAlteracoesHelper.getAssinatura(RichEditControlHelper.getRtfDoRichEditControl(aiew)), Globais.CaminhoPadraoEditadoArquivo);
+				}
 				// The signature label is redrawn only when the helper reports success and this is
 				// not the lite version.
-				if (UtilExportadorTemplateHelper.gravarEGerarThumbnail(this, aiew, Globais.CaminhoPadraoEditadoArquivo) && !ApplicationHelper.isCOMLiteVersion() && ApplicationHelper.getShowAssinaturaInCOM() == Constantes.SIM)
+				if (gravado && !ApplicationHelper.isCOMLiteVersion() && ApplicationHelper.getShowAssinaturaInCOM() == Constantes.SIM)
 				{
 					ahrz.Text = ApplicationHelper.getAssinaturaStyledAssistant();
 					Draw.drawTextFromLabelControl(ahrz, ahpx);
@@ -339,8 +343,8 @@ namespace SharedResources
 		}
 
 		/// <summary>
-		/// Appends the report text for an exam type to the editor, restoring the user's clipboard
-		/// afterwards if it was swapped out. TipoDeExame must be at least five characters long,
+		/// Appends the report text for an exam type to the editor and leaves this form's data
+		/// object on the clipboard. TipoDeExame must be at least five characters long,
 		/// because its first five characters name the temporary file; a shorter value throws before
 		/// any editing is done, and the finally block still runs.
 		/// </summary>
@@ -350,7 +354,7 @@ namespace SharedResources
 			try
 			{
 				// The clipboard is cleared only when it holds something other than this form's own
-				// data object, and the flag records that it must be restored.
+				// data object, and the flag records that the form's object is set at the end.
 				if (ClipboardHelper.isDataObjectDiferente(ClipboardHelper.GetDataObject(), returnIDataObjectHelper(this)))
 				{
 					flag = true;
@@ -548,7 +552,7 @@ namespace SharedResources
 			finally
 			{
 				// Runs even after the early return for a locked document or an exception, so the
-				// clipboard content that was replaced is always put back.
+				// cleared clipboard always ends up holding this form's data object.
 				if (flag)
 				{
 					ClipboardHelper.SetDataObject(returnIDataObjectHelper(this));
