@@ -103,7 +103,7 @@ namespace SharedResources
                 // in half-points, so 15 pt). After that the alignment returns to left for the
                 // patient data.
                 string bLinha = uClinica.uRTF_EnderecoCod(linha: "36", extenso: "S");
-                bLinha = bLinha + @"{\qc {\fs30  " + uClinica.uRTF_EnderecoCod(linha: "35", extenso: "S") + @"}" + @"\par" + @"\ql ";
+                bLinha = bLinha + @"{\qc {\fs30  " + uClinica.uRTF_EnderecoCod(linha: "35", extenso: "S") + @"}" + @"\par" + @"}" + @"\ql ";
                 Write_RichEditControl.Document.InsertText(Write_RichEditControl.Document.CaretPosition, bLinha);
                 DadosPaciente();
 
@@ -388,6 +388,7 @@ namespace SharedResources
 
                 // With both ticked, ckAchados31 wins. With neither ticked, the sentence reads
                 // "mostra-se com ." with an empty value.
+                Achados2 = "";
                 if (ckAchados30.Checked == true) { Achados2 = RichAlteraDescr(ckAchados30.Text); }
                 if (ckAchados31.Checked == true) { Achados2 = RichAlteraDescr(ckAchados31.Text); }
                 Achados2 = $" A estrutura óssea mostra-se com " + Achados2 + ".";
@@ -641,7 +642,7 @@ namespace SharedResources
                         if ((ckTrans1.Checked == true))
                         {
                             TranslucenciaDireito = VarDicDicom("mqd", teTrans1.Text);
-                            TranslucenciaEsquerdo = VarDicDicom("mqd", geTransEsquerda.Text);
+                            TranslucenciaEsquerdo = VarDicDicom("mqi", geTransEsquerda.Text);
                             uReportLib.UltrasomToRich(this, rtFinal: Achados1, BoldFinal: soBold.Checked, rtDifusao: DifusaoDireito, rtDifusaoE: DifusaoEsquerdo, rtTransEsquerda: TranslucenciaEsquerdo, rtTransDireito: TranslucenciaDireito);
                         }
 
@@ -667,7 +668,7 @@ namespace SharedResources
 
                         }
 
-                        if (ckVolume1.Checked == true)
+                        else if (ckVolume1.Checked == true)
                         {
                             if (geVolumeDireito.Text != "")
                             {
@@ -683,7 +684,7 @@ namespace SharedResources
 
                             if (geVolumeEsquerdo.Text != "")
                             {
-                                VolumeEsquerdo = VarDicDicom("telc", uDoubleToString(geVolumeEsquerdo.Text) + " " + geVolumeEsquerdo.Text);
+                                VolumeEsquerdo = VarDicDicom("telc", uDoubleToString(geVolumeEsquerdo.Text) + " " + geVolumegeral.Text);
                                 uReportLib.UltrasomToRich(this, rtFinal: Achados1, BoldFinal: soBold.Checked, rtDifusao: DifusaoDireito, rtDifusaoE: DifusaoEsquerdo, rtVolumeDireito: VolumeDireito, rtTransDireito: TranslucenciaDireito, rtVolumeEsquerdo: VolumeEsquerdo, rtTransEsquerda: TranslucenciaEsquerdo);
                             }
                             else
@@ -783,12 +784,11 @@ namespace SharedResources
                 Write_RichEditControl.Document.InsertText(Write_RichEditControl.Document.CaretPosition, @" ");
                 if (ckFlexao.Checked == true)
                 {
-                    // The return value of RichAlteraDescr is discarded here, so the flexion
-                    // checkbox text does not reach the report.
-                    RichAlteraDescr(ckFlexao.Text + vbTab);
+                    // The flexion checkbox text is kept in AchadosAUX for the sentence below.
+                    AchadosAUX = RichAlteraDescr(ckFlexao.Text + vbTab);
                     VBR = VarDicDicom("amp90", "ampsa");
-                    // AchadosAUX is a field that is read here, not rebuilt, so text from a
-                    // previous run is wrapped again inside the new sentence.
+                    // AchadosAUX is rebuilt above, so only the current flexion text is wrapped
+                    // inside the new sentence.
                     if (AchadosAUX != "")
                     {
                         AchadosAUX = @" Em " + RichAlteraDescr(VBR) + " e " + AchadosAUX + ".";
