@@ -404,7 +404,8 @@ namespace SharedResources
                     {
                         // The quadrant text is removed from the composed location so it does not
                         // appear twice in the template.
-                        location = LocationText.Compose(cboOtherFindingPosition.Text, cboOtherFindingQuadrant.Text).Replace(cboOtherFindingQuadrant.Text, string.Empty);
+                        location = LocationText.Compose(cboOtherFindingPosition.Text, cboOtherFindingQuadrant.Text);
+                        if (!string.IsNullOrEmpty(cboOtherFindingQuadrant.Text)) location = location.Replace(cboOtherFindingQuadrant.Text, string.Empty);
                         location = location.Replace(ResourceText.Get(524954), ResourceText.Get(539308));
                         location = location.Replace(ResourceText.Get(539193), ResourceText.Get(533909));
                     }
