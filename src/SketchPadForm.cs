@@ -191,12 +191,12 @@ public sealed class SketchPadForm : Form
         // No is the default button, so pressing Enter does not clear.
         if (MessageBox.Show(StringTable.dqf(-417194607) + Environment.NewLine + Environment.NewLine + StringTable.dqf(-417194618), StringTable.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.ServiceNotification) == DialogResult.Yes)
         {
+            canvasGraphics.Clip = new Region();
             ClearCanvas();
-            // highlighterPen and eraserPen are both 20 wide, so this test matches either one.
-            // finePen, stampPen and textPen are 5 wide and do not match.
-            if (currentPen.Width == highlighterPen.Width)
+            // Only a highlighter tool restores its clip; the gray highlighter uses its own mask.
+            if (currentPen == highlighterPen)
             {
-                canvasGraphics.Clip = highlighterRegion;
+                canvasGraphics.Clip = (highlighterPen.Color.ToArgb() == Color.Gray.ToArgb()) ? grayHighlighterRegion : highlighterRegion;
             }
         }
         BringToFront();
@@ -211,9 +211,9 @@ public sealed class SketchPadForm : Form
             // is set again.
             canvasBitmap = (Bitmap)undoBitmap1.Clone();
             canvasGraphics = Graphics.FromImage(canvasBitmap);
-            if (currentPen.Width == highlighterPen.Width)
+            if (currentPen == highlighterPen)
             {
-                canvasGraphics.Clip = highlighterRegion;
+                canvasGraphics.Clip = (highlighterPen.Color.ToArgb() == Color.Gray.ToArgb()) ? grayHighlighterRegion : highlighterRegion;
             }
         }
         // Moves each remaining snapshot up one slot and empties slot 5. Pressing undo with slot 1
@@ -484,9 +484,8 @@ public sealed class SketchPadForm : Form
 
     private void ClearCanvas()
     {
-        // Redraws the default page resource rather than the image passed to the constructor. Any
-        // clip in effect still applies, so under a highlighter clip only the area inside the
-        // region is reset.
+        // Redraws the default page resource rather than the image passed to the constructor. The
+        // clear button removes the clip first, so the whole page is reset.
         canvasGraphics.DrawImage(AppResources.daa(), 0, 0);
         canvasBox.Invalidate();
     }
@@ -520,6 +519,7 @@ public sealed class SketchPadForm : Form
     /// </summary>
     private void PushUndo()
     {
+        undoBitmap5?.Dispose();
         if (undoBitmap4 != null)
         {
             undoBitmap5 = (Bitmap)undoBitmap4.Clone();
@@ -528,6 +528,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap5 = null;
         }
+        undoBitmap4?.Dispose();
         if (undoBitmap3 != null)
         {
             undoBitmap4 = (Bitmap)undoBitmap3.Clone();
@@ -536,6 +537,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap4 = null;
         }
+        undoBitmap3?.Dispose();
         if (undoBitmap2 != null)
         {
             undoBitmap3 = (Bitmap)undoBitmap2.Clone();
@@ -544,6 +546,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap3 = null;
         }
+        undoBitmap2?.Dispose();
         if (undoBitmap1 != null)
         {
             undoBitmap2 = (Bitmap)undoBitmap1.Clone();
@@ -552,10 +555,12 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap2 = null;
         }
+        Bitmap previousSnapshot = undoBitmap1;
         undoBitmap1 = (Bitmap)canvasBitmap.Clone();
         // The box shows the snapshot until the next Paint, which sets the image back to
         // canvasBitmap.
         canvasBox.Image = undoBitmap1;
+        previousSnapshot?.Dispose();
     }
 
     /// <summary>
