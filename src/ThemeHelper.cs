@@ -390,9 +390,9 @@ public static class ThemeHelper
     }
 
     /// <summary>
-    /// Draws the drop-down button and its arrow over the native look, then the outline. When the
-    /// box is disabled, it also covers the light inner bevel with a 3-pixel band in the back
-    /// colour.
+    /// Draws the background and selected item text of a drop-down list, then the drop-down button
+    /// and its arrow, then the outline. When the box is disabled, it also covers the light inner
+    /// bevel with a 3-pixel band in the back colour.
     /// </summary>
     private static void PaintComboBox(ComboBox comboBox, Graphics graphics)
     {
@@ -405,6 +405,19 @@ public static class ThemeHelper
         if (!GetComboBoxInfo(comboBox.Handle, ref info))
         {
             info = default;
+        }
+
+        if (comboBox.DropDownStyle == ComboBoxStyle.DropDownList)
+        {
+            graphics.Clear(comboBox.BackColor);
+            Rectangle itemRect = Rectangle.FromLTRB(info.ItemRect.Left, info.ItemRect.Top, info.ItemRect.Right, info.ItemRect.Bottom);
+            if (itemRect.Width <= 0 || itemRect.Height <= 0)
+            {
+                itemRect = comboBox.ClientRectangle;
+            }
+
+            Color textColor = (comboBox.Enabled ? Palette.DefaultForeColor() : Palette.SecondaryForeColor());
+            TextRenderer.DrawText(graphics, comboBox.Text, comboBox.Font, itemRect, textColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
         }
 
         PaintComboBoxButton(comboBox, graphics, info);
