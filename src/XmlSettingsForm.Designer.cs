@@ -104,7 +104,12 @@ public sealed partial class XmlSettingsForm : Form
 
     private void TabControl_SelectedIndexChanged(object sender, EventArgs e)
     {
-        BuildTabPanel((sender as TabControl).SelectedIndex, 0, 10);
+        // A file without sections has no page to build.
+        if ((sender as TabControl).SelectedTab == null)
+        {
+            return;
+        }
+        BuildTabPanel(Array.IndexOf(tabPages, (sender as TabControl).SelectedTab), 0, 10);
         RunSearch();
         ClampSearchIndex();
         HighlightCurrentMatch();
@@ -114,7 +119,7 @@ public sealed partial class XmlSettingsForm : Form
     {
         if (tabControl.SelectedTab.Name != StringTable.dqf(-417318217))
         {
-            int index = tabControl.SelectedIndex;
+            int index = Array.IndexOf(tabPages, tabControl.SelectedTab);
             if (tabPanels[index] != null)
             {
                 Control.ControlCollection controls = tabPanels[index].Controls;
@@ -248,7 +253,7 @@ public sealed partial class XmlSettingsForm : Form
 
     private void Form_FormClosing(object sender, FormClosingEventArgs e)
     {
-        if (!discardRequested && !isSaved && MessageBox.Show(LocalizedText.bgm(), VolumeInfo.etd(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && !SaveSettings())
+        if (!discardRequested && !isSaved && btnSave.Enabled && MessageBox.Show(LocalizedText.bgm(), VolumeInfo.etd(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && !SaveSettings())
         {
             e.Cancel = true;
         }
@@ -290,7 +295,10 @@ public sealed partial class XmlSettingsForm : Form
         {
             if (AppUtilities.NormalizeName(child.Text.ToUpperInvariant(), true).Contains(AppUtilities.NormalizeName(txtSearch.Text.ToUpperInvariant(), true)))
             {
-                matches.Add(child.Name);
+                if (child.Name.Length > 0)
+                {
+                    matches.Add(child.Name);
+                }
                 child.BackColor = Color.Yellow;
             }
             if (child.HasChildren)
@@ -679,6 +687,7 @@ public sealed partial class XmlSettingsForm : Form
                 }
             }
             AppUtilities.WriteLog(LocalizedText.bcz() + ex.Message);
+            btnSave.Enabled = false;
         }
     }
 
