@@ -142,6 +142,34 @@ public class SharedTests
     }
 
     [Fact]
+    public void XmlSettingsForm_does_not_save_over_a_file_it_could_not_load()
+    {
+        string file = AppUtilities.AppDataFolder2() + StringTable.dqf(-417317477);
+        // A new install's file (the empty root) opens without an error and can be saved.
+        File.Delete(file);
+        using (XmlSettingsForm form = new XmlSettingsForm())
+        {
+            Assert.Empty(MessageBoxes.Answer(DialogResult.OK, () => { form.Show(); Application.DoEvents(); }));
+            Assert.True(TestWindows.Field<Button>(form, "btnSave").Enabled);
+            MessageBoxes.Answer(DialogResult.Yes, () => TestWindows.Field<Button>(form, "btnCancel").PerformClick());
+        }
+        // A section written under its plain name, as Save writes it, is not found by the load's
+        // section path under the stand-in table (README), so the load stops there.
+        File.WriteAllText(file, "<" + StringTable.dqf(-417317494) + "><" + StringTable.dqf(-417317534) + " Alpha=\"first\"/></" + StringTable.dqf(-417317494) + ">");
+        using (XmlSettingsForm form = new XmlSettingsForm())
+        {
+            form.Show();
+            Application.DoEvents();
+            // Save, and closing the window, answered Yes, leave the file as it was.
+            MessageBoxes.Answer(DialogResult.Yes, () => TestWindows.Field<Button>(form, "btnSave").PerformClick());
+            Assert.Contains("Alpha=\"first\"", File.ReadAllText(file));
+            MessageBoxes.Answer(DialogResult.Yes, () => form.Close());
+        }
+        Assert.Contains("Alpha=\"first\"", File.ReadAllText(file));
+        File.Delete(file);
+    }
+
+    [Fact]
     public void FileSearchForm_finds_a_report_by_name_and_opens_it_in_the_main_editor()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
