@@ -209,15 +209,21 @@ public sealed class SketchPadForm : Form
             // A clone replaces canvasBitmap, so the old Graphics would still draw on the discarded
             // bitmap. A new Graphics is made, and it starts with no clip, so the highlighter clip
             // is set again.
+            Bitmap oldCanvas = canvasBitmap;
+            Graphics oldGraphics = canvasGraphics;
             canvasBitmap = (Bitmap)undoBitmap1.Clone();
             canvasGraphics = Graphics.FromImage(canvasBitmap);
             if (currentPen == highlighterPen)
             {
                 canvasGraphics.Clip = (highlighterPen.Color.ToArgb() == Color.Gray.ToArgb()) ? grayHighlighterRegion : highlighterRegion;
             }
+            canvasBox.Image = canvasBitmap;
+            oldGraphics.Dispose();
+            oldCanvas.Dispose();
         }
         // Moves each remaining snapshot up one slot and empties slot 5. Pressing undo with slot 1
         // empty changes nothing on the canvas.
+        undoBitmap1?.Dispose();
         if (undoBitmap2 != null)
         {
             undoBitmap1 = (Bitmap)undoBitmap2.Clone();
@@ -226,6 +232,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap1 = null;
         }
+        undoBitmap2?.Dispose();
         if (undoBitmap3 != null)
         {
             undoBitmap2 = (Bitmap)undoBitmap3.Clone();
@@ -234,6 +241,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap2 = null;
         }
+        undoBitmap3?.Dispose();
         if (undoBitmap4 != null)
         {
             undoBitmap3 = (Bitmap)undoBitmap4.Clone();
@@ -242,6 +250,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap3 = null;
         }
+        undoBitmap4?.Dispose();
         if (undoBitmap5 != null)
         {
             undoBitmap4 = (Bitmap)undoBitmap5.Clone();
@@ -250,6 +259,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap4 = null;
         }
+        undoBitmap5?.Dispose();
         undoBitmap5 = null;
         canvasBox.Invalidate();
     }
