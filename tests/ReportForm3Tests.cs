@@ -161,6 +161,89 @@ public class ReportForm3Tests
     }
 
     /// <summary>
+    /// Turns on the two-section report (both sections built in turn, each from its own saved
+    /// state) with the first approach, runs the report button, answers Yes to each "Do you want to
+    /// continue?" question and returns the messages shown.
+    /// </summary>
+    private static List<string> GenerateSectionsReport(ReportForm3 form)
+    {
+        Get<ComboBox>(form, "ChoiceCombo12").SelectedIndex = 0;
+        Get<CheckBox>(form, "EnableCheckBox").Checked = true;
+        Get<RadioButton>(form, "FirstModeRadio").Checked = true;
+        return MessageBoxes.Answer(DialogResult.Yes, () => Get<Button>(form, "actionButton06").PerformClick());
+    }
+
+    [Fact]
+    public void Sections_report_goes_on_when_the_units_question_is_answered_yes()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        ReportForm3 form = OpenTab(main);
+        try
+        {
+            RichEditControl editor = TestWindows.Field<RichEditControl>(main, "documentEditor");
+            editor.Text = string.Empty;
+            // The first chart type with its measured dimensions ticked but not entered: the
+            // report asks whether to continue.
+            Get<ComboBox>(form, "chartTypeCombo").SelectedIndex = 0;
+            Get<CheckBox>(form, "ToggleOption1").Checked = true;
+            Get<NumericUpDown>(form, "ValueSpin10").Value = 1m;
+            Get<NumericUpDown>(form, "ValueSpin11").Value = 1m;
+            // The second section opens three more fields, which are filled there.
+            Get<CheckBox>(form, "EnableCheckBox").Checked = true;
+            TestWindows.Invoke(form, "SelectSecondTitle", Get<CheckBox>(form, "showSubtitleCheck"), EventArgs.Empty);
+            foreach (string spin in new[] { "ValueSpin12", "ValueSpin13", "ValueSpin14" })
+            {
+                Get<NumericUpDown>(form, spin).Value = 1m;
+            }
+
+            List<string> messages = GenerateSectionsReport(form);
+
+            Assert.Contains(messages, m => m.EndsWith("Do you want to continue?"));
+            Assert.NotEqual(string.Empty, editor.Text);
+        }
+        finally
+        {
+            TestWindows.CloseTab(form);
+        }
+    }
+
+    [Fact]
+    public void Sections_report_with_both_methods_and_the_third_method_noise_at_zero_is_written()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        ReportForm3 form = OpenTab(main);
+        try
+        {
+            RichEditControl editor = TestWindows.Field<RichEditControl>(main, "documentEditor");
+            editor.Text = string.Empty;
+            EnterBiometry(form);
+            Get<NumericUpDown>(form, "ValueSpin6").Value = 2m;
+            Get<NumericUpDown>(form, "ValueSpin19").Value = 3m;
+            Get<NumericUpDown>(form, "AmountSpin09").Value = 2m;
+            Get<NumericUpDown>(form, "ValueSpin20").Value = 1500m;
+            // Both methods with both noise options (on by default); the fourth method's noise is
+            // 6 and the third's is changed to 0 (a field never changed counts as not entered).
+            Get<CheckBox>(form, "MainOptionCheckBox").Checked = true;
+            Get<CheckBox>(form, "ToggleOption2").Checked = true;
+            Get<CheckBox>(form, "ToggleOption5").Checked = true;
+            Get<NumericUpDown>(form, "ValueSpin1").Value = 2m;
+            Get<NumericUpDown>(form, "ValueSpin2").Value = 4m;
+            Get<NumericUpDown>(form, "ValueSpin42").Value = 1m;
+            Get<NumericUpDown>(form, "ValueSpin4").Value = 6m;
+            Get<NumericUpDown>(form, "ValueSpin3").Value = 4m;
+            Get<NumericUpDown>(form, "ValueSpin3").Value = 0m;
+
+            GenerateSectionsReport(form);
+
+            Assert.Contains(StringTable2.NoiseRatioText, editor.Text);
+        }
+        finally
+        {
+            TestWindows.CloseTab(form);
+        }
+    }
+
+    /// <summary>
     /// Opens a chart through its handler, reads the point on the named series and closes it.
     /// </summary>
     private static double PlottedPoint<TChart>(ReportForm3 form, string handler, Func<TChart, Chart> chartOf, int series) where TChart : Form

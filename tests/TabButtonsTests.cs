@@ -9,7 +9,7 @@ using Xunit;
 /// <summary>
 /// The buttons and events of issue 15 as a user meets them on the exam tabs in the main window
 /// behind the licence check: each tab's settings button, MainForm8's new-exam button, and the
-/// events of MainForm2 and MainForm8 that their views wire.
+/// events of MainForm2, MainForm3 and MainForm8 that their views wire.
 /// </summary>
 public class TabButtonsTests
 {
@@ -178,6 +178,29 @@ public class TabButtonsTests
             form.Refresh();
             Application.DoEvents();
             Assert.False(Field<FlowLayoutPanel>(form, "PopupPanel").Visible);
+        }
+        finally
+        {
+            TestWindows.CloseTab(form);
+        }
+    }
+
+    [Fact]
+    public void MainForm3_selection_box_C_clears_the_exclusive_boxes_A_and_I()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        MainForm3 form = TestWindows.OpenTab<MainForm3>(main);
+        try
+        {
+            CheckBox selectionC = Field<CheckBox>(form, "SelectionCCheck");
+            foreach (string exclusive in new[] { "SelectionACheck", "SelectionICheck" })
+            {
+                CheckBox box = Field<CheckBox>(form, exclusive);
+                box.Checked = true;
+                selectionC.Checked = true;
+                Assert.False(box.Checked);
+                selectionC.Checked = false;
+            }
         }
         finally
         {
