@@ -139,7 +139,7 @@ public sealed partial class MainForm4 : Form
             this.documentEditor.Document.AppendRtfText(StringTable.dqf(-416875042) + note + StringTable.dqf(-416875118));
             bm = 10f;
         }
-        Table table = this.documentEditor.Document.Tables.Create(this.documentEditor.Document.CaretPosition, 3, 2);
+        Table table = this.documentEditor.Document.Tables.Create(this.documentEditor.Document.Range.End, 3, 2);
         table.TableLayout = TableLayoutType.Fixed;
         table.PreferredWidth = 5000f;
         table.BottomPadding = 1f;
