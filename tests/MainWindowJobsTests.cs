@@ -134,6 +134,24 @@ public class MainWindowJobsTests
     }
 
     [Fact]
+    public void Save_As_cancelled_in_its_file_dialog_leaves_the_report_marked_unsaved()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        RichEditControl editor = TestWindows.Field<RichEditControl>(main, "documentEditor");
+        Label status = TestWindows.Field<Label>(main, "statusLabel");
+        MainForm4.SetIconPath(StringTable.Get(-417081370));
+        DocumentEditorForm2.SetLicenseKey(string.Empty);
+        main.ResetDocument();
+        MainForm4.SetStamp(@"{\rtf1\ansi Spleen 11 cm.\par}");
+        main.ShowReport("Spleen");
+        Assert.True(editor.Modified);
+        MessageBoxes.Answer(DialogResult.Cancel, () => TestWindows.Field<BarButtonItem>(main, "contextMenuBarItem").PerformClick());
+        Assert.True(editor.Modified);
+        // The red note of unsaved changes stays.
+        Assert.Equal(StringTable.dqf(-416848162), status.Text);
+    }
+
+    [Fact]
     public void Autocorrect_import_reads_the_chosen_file_into_the_table()
     {
         MainForm4 main = TestWindows.OpenMainWindow();

@@ -124,6 +124,46 @@ public class MainWindowWindowsTests
     }
 
     [Fact]
+    public void Template_renamed_in_letter_case_only_is_listed_once_under_its_new_name()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        string prefix = AppUtilities.AppDataFolder2() + StringTable.Get(-416826806);
+        string template = prefix + "002 spleen" + StringTable.Get(-416826822);
+        Directory.CreateDirectory(Path.GetDirectoryName(template));
+        File.WriteAllText(template, @"{\rtf1\ansi Spleen normal.\par}");
+        try
+        {
+            main.RefreshDocumentList();
+            ToolStripMenuItem menu = TestWindows.Field<ToolStripMenuItem>(main, "fileMenu");
+            Func<string[]> listed = () => menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available && i.Text.EndsWith("pleen", StringComparison.OrdinalIgnoreCase)).Select(i => i.Text.Substring(10)).ToArray();
+            Assert.Equal(new[] { "002 spleen" }, listed());
+            HoldControl(true);
+            try
+            {
+                Drive(menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Available && i.Text.EndsWith("002 spleen")).PerformClick, editor =>
+                {
+                    HoldControl(false);
+                    // The name changed in letter case only.
+                    TestWindows.Field<TextBox>(editor, "nameTextBox").Text = "002 Spleen";
+                    MessageBoxes.Answer(DialogResult.Yes, TestWindows.Field<Button>(editor, "saveButton").PerformClick);
+                    editor.Close();
+                }, typeof(DocumentEditorForm));
+            }
+            finally
+            {
+                HoldControl(false);
+            }
+            Assert.Equal(new[] { "002 Spleen" }, listed());
+            Assert.Contains("Spleen normal.", File.ReadAllText(prefix + "002 Spleen" + StringTable.Get(-416826822)));
+        }
+        finally
+        {
+            File.Delete(template);
+            File.Delete(prefix + "002 Spleen" + StringTable.Get(-416826822));
+        }
+    }
+
+    [Fact]
     public void Licence_notice_and_registration_form_of_the_start_are_disposed_once_closed()
     {
         List<Form> registrations = null;
