@@ -191,12 +191,12 @@ public sealed class SketchPadForm : Form
         // No is the default button, so pressing Enter does not clear.
         if (MessageBox.Show(StringTable.dqf(-417194607) + Environment.NewLine + Environment.NewLine + StringTable.dqf(-417194618), StringTable.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.ServiceNotification) == DialogResult.Yes)
         {
+            canvasGraphics.Clip = new Region();
             ClearCanvas();
-            // highlighterPen and eraserPen are both 20 wide, so this test matches either one.
-            // finePen, stampPen and textPen are 5 wide and do not match.
-            if (currentPen.Width == highlighterPen.Width)
+            // Only a highlighter tool restores its clip; the gray highlighter uses its own mask.
+            if (currentPen == highlighterPen)
             {
-                canvasGraphics.Clip = highlighterRegion;
+                canvasGraphics.Clip = (highlighterPen.Color.ToArgb() == Color.Gray.ToArgb()) ? grayHighlighterRegion : highlighterRegion;
             }
         }
         BringToFront();
@@ -209,15 +209,21 @@ public sealed class SketchPadForm : Form
             // A clone replaces canvasBitmap, so the old Graphics would still draw on the discarded
             // bitmap. A new Graphics is made, and it starts with no clip, so the highlighter clip
             // is set again.
+            Bitmap oldCanvas = canvasBitmap;
+            Graphics oldGraphics = canvasGraphics;
             canvasBitmap = (Bitmap)undoBitmap1.Clone();
             canvasGraphics = Graphics.FromImage(canvasBitmap);
-            if (currentPen.Width == highlighterPen.Width)
+            if (currentPen == highlighterPen)
             {
-                canvasGraphics.Clip = highlighterRegion;
+                canvasGraphics.Clip = (highlighterPen.Color.ToArgb() == Color.Gray.ToArgb()) ? grayHighlighterRegion : highlighterRegion;
             }
+            canvasBox.Image = canvasBitmap;
+            oldGraphics.Dispose();
+            oldCanvas.Dispose();
         }
         // Moves each remaining snapshot up one slot and empties slot 5. Pressing undo with slot 1
         // empty changes nothing on the canvas.
+        undoBitmap1?.Dispose();
         if (undoBitmap2 != null)
         {
             undoBitmap1 = (Bitmap)undoBitmap2.Clone();
@@ -226,6 +232,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap1 = null;
         }
+        undoBitmap2?.Dispose();
         if (undoBitmap3 != null)
         {
             undoBitmap2 = (Bitmap)undoBitmap3.Clone();
@@ -234,6 +241,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap2 = null;
         }
+        undoBitmap3?.Dispose();
         if (undoBitmap4 != null)
         {
             undoBitmap3 = (Bitmap)undoBitmap4.Clone();
@@ -242,6 +250,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap3 = null;
         }
+        undoBitmap4?.Dispose();
         if (undoBitmap5 != null)
         {
             undoBitmap4 = (Bitmap)undoBitmap5.Clone();
@@ -250,6 +259,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap4 = null;
         }
+        undoBitmap5?.Dispose();
         undoBitmap5 = null;
         canvasBox.Invalidate();
     }
@@ -484,9 +494,8 @@ public sealed class SketchPadForm : Form
 
     private void ClearCanvas()
     {
-        // Redraws the default page resource rather than the image passed to the constructor. Any
-        // clip in effect still applies, so under a highlighter clip only the area inside the
-        // region is reset.
+        // Redraws the default page resource rather than the image passed to the constructor. The
+        // clear button removes the clip first, so the whole page is reset.
         canvasGraphics.DrawImage(AppResources.daa(), 0, 0);
         canvasBox.Invalidate();
     }
@@ -520,6 +529,7 @@ public sealed class SketchPadForm : Form
     /// </summary>
     private void PushUndo()
     {
+        undoBitmap5?.Dispose();
         if (undoBitmap4 != null)
         {
             undoBitmap5 = (Bitmap)undoBitmap4.Clone();
@@ -528,6 +538,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap5 = null;
         }
+        undoBitmap4?.Dispose();
         if (undoBitmap3 != null)
         {
             undoBitmap4 = (Bitmap)undoBitmap3.Clone();
@@ -536,6 +547,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap4 = null;
         }
+        undoBitmap3?.Dispose();
         if (undoBitmap2 != null)
         {
             undoBitmap3 = (Bitmap)undoBitmap2.Clone();
@@ -544,6 +556,7 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap3 = null;
         }
+        undoBitmap2?.Dispose();
         if (undoBitmap1 != null)
         {
             undoBitmap2 = (Bitmap)undoBitmap1.Clone();
@@ -552,10 +565,12 @@ public sealed class SketchPadForm : Form
         {
             undoBitmap2 = null;
         }
+        Bitmap previousSnapshot = undoBitmap1;
         undoBitmap1 = (Bitmap)canvasBitmap.Clone();
         // The box shows the snapshot until the next Paint, which sets the image back to
         // canvasBitmap.
         canvasBox.Image = undoBitmap1;
+        previousSnapshot?.Dispose();
     }
 
     /// <summary>
