@@ -267,7 +267,7 @@ public partial class DisplaySettings
         if (!MainForm4.IsDisplaySettingsLoaded())
         {
             MainForm4.LoadSettings();
-            if (Tipo_de_Exame != adt.aqju())
+            if (Tipo_de_Exame != MainForm4.GetTemplatePath())
             {
                 DefinirSteps();
             }
@@ -286,7 +286,7 @@ public partial class DisplaySettings
 
     /// <summary>
     /// The reset button: the main window starts a new document, then the tab resets itself. The
-    /// report handler calls it too (through gfj.bcmu) when the comments setting asks for a reset.
+    /// report handler calls it too when the comments setting asks for a reset.
     /// </summary>
     internal void btnRegIngSalvarLaudoDaUltrassom_Click(object sender, EventArgs e)
     {
@@ -335,8 +335,8 @@ public partial class DisplaySettings
     }
 
     /// <summary>
-    /// This tab's own replacement pass over the report, which the report handler runs (through
-    /// gfi.bcms) between the main window's locale and style replacements. Its work is not in the
+    /// This tab's own replacement pass over the report, which the report handler runs
+    /// between the main window's locale and style replacements. Its work is not in the
     /// sources, so the report passes through unchanged.
     /// </summary>
     internal void ApplyOwnReplacements()
