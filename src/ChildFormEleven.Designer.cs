@@ -96,69 +96,69 @@ using System.Windows.Forms;
         public static string SLCran { get; set; }
         public static string TituloUSTransfontanela { get; set; }
         private void BtnDesabilitado11_Click(object sender, EventArgs e) {
-            if(aeq.aqlo()) {
-                aes.aqls(this, aer.aqlq(this));
+            if(MainForm4.GetIsDemoMode()) {
+                AppState.xwr(this, this.Name);
             }
             string descricaoPremissas = string.Empty;
             int idxParagrafo1, idxParagrafo2, idxParagrafo3, idxParagrafo4, idxParagrafo5;
             bool achadosNormais = true;
             string textoAdicional = string.Empty;
-            aev.aqly();
-            string titulo = ch.aoep(517744) + daq.awdl();
+            MainForm4.LogColorSettings();
+            string titulo = ch.aoep(517744) + ChildFormEleven.TituloUSTransfontanela;
             titulo = ch.aoep(517744) + titulo;
-            if(afl.aqne() == StringTable.dqf(-417093443)) {
-                titulo = ft.aooi(titulo);
+            if(MainForm4.GetConfigFile() == StringTable.dqf(-417093443)) {
+                titulo = titulo.ToUpperInvariant();
             }
-            if(afm.aqng() == StringTable.dqf(-417093443)) {
-                titulo = ch.aoep(516971) + ka.aowo(titulo) + ch.aoep(516880);
+            if(MainForm4.GetThemePath() == StringTable.dqf(-417093443)) {
+                titulo = ch.aoep(516971) + titulo.Trim() + ch.aoep(516880);
             }
-            if(afn.aqni() == StringTable.dqf(-417093443)) {
-                titulo = ch.aoep(519564) + ka.aowo(titulo) + ch.aoep(519593);
+            if(MainForm4.GetPluginPath() == StringTable.dqf(-417093443)) {
+                titulo = ch.aoep(519564) + titulo.Trim() + ch.aoep(519593);
             }
-            if(afo.aqnk() == StringTable.dqf(-417093443)) {
-                titulo = ch.aoep(519698) + ka.aowo(titulo) + ch.aoep(518726);
+            if(MainForm4.GetLogPath() == StringTable.dqf(-417093443)) {
+                titulo = ch.aoep(519698) + titulo.Trim() + ch.aoep(518726);
             }
             titulo = ch.aoep(518717) + titulo + ch.aoep(518695);
-            if(dap.awdj() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + afr.aqnq());
+            if(ChildFormEleven.IncluirTituloUSTransfontanela == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.pbs());
                 string[] ordemDasFrases = new string[] {
-                    afq.aqno(),
-                    aft.aqnu(),
+                    MainForm4.GetStamp(),
+                    MainForm4.GetDataFolder(),
                     ch.aoep(519132),
                     titulo,
                     ch.aoep(519063)
                 };
-                afs.aqns(string.Concat(ordemDasFrases));
+                MainForm4.SetStamp(string.Concat(ordemDasFrases));
             }
-            afs.aqns(afq.aqno() + afu.aqnw());
-            afs.aqns(afq.aqno() + afv.aqny());
-            if(afw.aqoa() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(519066));
+            MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.pbr());
+            MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetConfigPath());
+            if(MainForm4.GetFilter() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(519066));
             }
-            afs.aqns(afq.aqno() + ch.aoep(519065));
+            MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(519065));
             if(!string.IsNullOrEmpty(p.iem)) {
-                afs.aqns(afq.aqno() + gjf.bcum() + p.iem);
+                MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormEleven.SLCran + p.iem);
             }
-            idxParagrafo1 = afz.aqog(ch.aoep(518961), dau.awdt());
-            idxParagrafo2 = afz.aqog(ch.aoep(518949), dau.awdt());
-            idxParagrafo3 = afz.aqog(ch.aoep(496854), dau.awdt());
-            idxParagrafo4 = afz.aqog(ch.aoep(496777), dau.awdt());
-            idxParagrafo5 = afz.aqog(ch.aoep(496738), dau.awdt());
-            aga.aqoi();
+            idxParagrafo1 = AppUtilities.FindStarIndex(ch.aoep(518961), ChildFormEleven.Ordem_dos_Paragrafos_USTransfontanela);
+            idxParagrafo2 = AppUtilities.FindStarIndex(ch.aoep(518949), ChildFormEleven.Ordem_dos_Paragrafos_USTransfontanela);
+            idxParagrafo3 = AppUtilities.FindStarIndex(ch.aoep(496854), ChildFormEleven.Ordem_dos_Paragrafos_USTransfontanela);
+            idxParagrafo4 = AppUtilities.FindStarIndex(ch.aoep(496777), ChildFormEleven.Ordem_dos_Paragrafos_USTransfontanela);
+            idxParagrafo5 = AppUtilities.FindStarIndex(ch.aoep(496738), ChildFormEleven.Ordem_dos_Paragrafos_USTransfontanela);
+            MainForm4.yjb();
             if(cb_USTransfontanela_VVE.Checked) {
-                agc.aqom()[idxParagrafo1] += gjf.bcum() + p.iel;
+                MainForm4.GetRecentFiles()[idxParagrafo1] += ChildFormEleven.SLCran + p.iel;
             }
             if(cb_USTransfontanela_VVD.Checked) {
-                agc.aqom()[idxParagrafo2] += gjf.bcum() + p.iek;
+                MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + p.iek;
             }
             if(cb_USTransfontanela_IV_III_II.Checked) {
-                agc.aqom()[idxParagrafo3] += gjf.bcum() + p.iej;
+                MainForm4.GetRecentFiles()[idxParagrafo3] += ChildFormEleven.SLCran + p.iej;
             }
             if(cb_USTransfontanela_ParenquimaOK.Checked) {
-                agc.aqom()[idxParagrafo4] += gjf.bcum() + p.iei;
+                MainForm4.GetRecentFiles()[idxParagrafo4] += ChildFormEleven.SLCran + p.iei;
             }
             if(Data_hora.Checked) {
-                agc.aqom()[idxParagrafo5] += gjf.bcum() + p.ieh;
+                MainForm4.GetRecentFiles()[idxParagrafo5] += ChildFormEleven.SLCran + p.ieh;
             }
             int somaDireito = 0;
             int somaEsquerdo = 0;
@@ -194,27 +194,27 @@ using System.Windows.Forms;
                     ladosEsquerdo = ladosEsquerdo + "BD";
                 }
                 if(somaDireito + somaEsquerdo == 0) {
-                    wu.apvy("Todas as composições dos textos dos cistos periventriculares falharam!");
+                    MessageBox.Show("Todas as composições dos textos dos cistos periventriculares falharam!");
                     return;
                 }
                 if(somaDireito + somaEsquerdo == 1) {
                     fraseModo = cb_Variavel_1.Text.Replace("Todos em Uma Única Frase", string.Empty);
                     if(somaDireito == 1) {
-                        agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(496138) + fraseModo + ch.aoep(496581) + ri.apla(ladosDireito, somaDireito) + ch.aoep(499421);
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(496138) + fraseModo + ch.aoep(496581) + AppUtilities.FormatListValue(ladosDireito, somaDireito) + ch.aoep(499421);
                     } else {
-                        agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(496138) + fraseModo + ch.aoep(496581) + ri.apla(ladosEsquerdo, somaEsquerdo) + ch.aoep(499552);
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(496138) + fraseModo + ch.aoep(496581) + AppUtilities.FormatListValue(ladosEsquerdo, somaEsquerdo) + ch.aoep(499552);
                     }
                 }
                 if(somaDireito + somaEsquerdo > 1) {
                     fraseModo = cb_Variavel_1.Text.Replace("Todos em Uma Única Frase", "Em cada frase dos cistos por lado");
                     if(somaDireito > 0 && somaEsquerdo > 0) {
-                        agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(499497) + fraseModo + ch.aoep(497871) + ri.apla(ladosDireito, somaDireito) + ch.aoep(497798) + ri.apla(ladosEsquerdo, somaEsquerdo) + ch.aoep(499552);
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(499497) + fraseModo + ch.aoep(497871) + AppUtilities.FormatListValue(ladosDireito, somaDireito) + ch.aoep(497798) + AppUtilities.FormatListValue(ladosEsquerdo, somaEsquerdo) + ch.aoep(499552);
                     } else {
                         if(somaDireito > 0) {
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(499497) + fraseModo + ch.aoep(497871) + ri.apla(ladosDireito, somaDireito) + ch.aoep(499421);
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(499497) + fraseModo + ch.aoep(497871) + AppUtilities.FormatListValue(ladosDireito, somaDireito) + ch.aoep(499421);
                         }
                         if(somaEsquerdo > 0) {
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(499497) + fraseModo + ch.aoep(497871) + ri.apla(ladosEsquerdo, somaEsquerdo) + ch.aoep(499552);
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(499497) + fraseModo + ch.aoep(497871) + AppUtilities.FormatListValue(ladosEsquerdo, somaEsquerdo) + ch.aoep(499552);
                         }
                     }
                 }
@@ -249,30 +249,30 @@ using System.Windows.Forms;
                     ladosLinhaMedia = ladosLinhaMedia + "BD";
                 }
                 if(somaFossa + somaLinhaMedia == 0) {
-                    wu.apvy(ch.aoep(497778));
+                    MessageBox.Show(ch.aoep(497778));
                     return;
                 }
                 if(somaFossa + somaLinhaMedia == 1) {
                     if(somaFossa == 1) {
-                        medida = mp.apbs(nud_USTransfontanela_ParenquimaEspessura.Text) / agd.aqoo();
-                        agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(498117) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + ri.apla(ladosFossa, somaFossa) + ch.aoep(499421);
+                        medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498117) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosFossa, somaFossa) + ch.aoep(499421);
                     } else {
-                        medida = mp.apbs(nud_USTransfontanela_ParenquimaEspessura.Text) / agd.aqoo();
-                        agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(498117) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + ri.apla(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
+                        medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498117) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
                     }
                 }
                 if(somaFossa + somaLinhaMedia > 1) {
                     if(somaFossa > 0 && somaLinhaMedia > 0) {
-                        medida = mp.apbs(nud_USTransfontanela_ParenquimaEspessura.Text) / agd.aqoo();
-                        agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + ri.apla(ladosFossa, somaFossa) + ch.aoep(497798) + ri.apla(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
+                        medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosFossa, somaFossa) + ch.aoep(497798) + AppUtilities.FormatListValue(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
                     } else {
                         if(somaFossa > 0) {
-                            medida = mp.apbs(nud_USTransfontanela_ParenquimaEspessura.Text) / agd.aqoo();
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + ri.apla(ladosFossa, somaFossa) + ch.aoep(499421);
+                            medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosFossa, somaFossa) + ch.aoep(499421);
                         }
                         if(somaLinhaMedia > 0) {
-                            medida = mp.apbs(nud_USTransfontanela_ParenquimaEspessura.Text) / agd.aqoo();
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + ri.apla(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
+                            medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
                         }
                     }
                 }
@@ -297,14 +297,14 @@ using System.Windows.Forms;
                     itensPremissas = itensPremissas + ch.aoep(498363);
                 }
                 if(somaPremissas == 0) {
-                    wu.apvy(ch.aoep(498259));
+                    MessageBox.Show(ch.aoep(498259));
                     return;
                 }
                 if(somaPremissas > 0) {
-                    descricaoPremissas = ri.apla(itensPremissas, somaPremissas);
+                    descricaoPremissas = AppUtilities.FormatListValue(itensPremissas, somaPremissas);
                     descricaoPremissas = descricaoPremissas.Replace(ch.aoep(498212), ch.aoep(498590));
                     descricaoPremissas = descricaoPremissas.Replace(ch.aoep(498612), ch.aoep(498590));
-                    agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(498542) + descricaoPremissas;
+                    MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498542) + descricaoPremissas;
                 }
                 int somaHemorragias = 0;
                 string itensHemorragias = string.Empty;
@@ -326,11 +326,11 @@ using System.Windows.Forms;
                         itensHemorragias = itensHemorragias + ch.aoep(498363);
                     }
                     if(somaHemorragias == 0) {
-                        wu.apvy(ch.aoep(492688));
+                        MessageBox.Show(ch.aoep(492688));
                         return;
                     }
                     if(somaHemorragias > 0) {
-                        string descricaoHemorragias = ri.apla(itensHemorragias, somaHemorragias);
+                        string descricaoHemorragias = AppUtilities.FormatListValue(itensHemorragias, somaHemorragias);
                         descricaoHemorragias = descricaoHemorragias.Replace(ch.aoep(498212), ch.aoep(498590));
                         descricaoHemorragias = descricaoHemorragias.Replace(ch.aoep(498612), ch.aoep(498590));
                         if(descricaoHemorragias == descricaoPremissas) {
@@ -341,10 +341,10 @@ using System.Windows.Forms;
                                 descricaoHemorragias = ch.aoep(492551);
                             }
                         }
-                        agc.aqom()[idxParagrafo2] += ch.aoep(492581) + descricaoHemorragias;
+                        MainForm4.GetRecentFiles()[idxParagrafo2] += ch.aoep(492581) + descricaoHemorragias;
                     }
                 }
-                agc.aqom()[idxParagrafo2] += ch.aoep(492988);
+                MainForm4.GetRecentFiles()[idxParagrafo2] += ch.aoep(492988);
                 int somaVasos = 0;
                 string itensVasos = string.Empty;
                 if(cb_variavel_6.Checked) {
@@ -381,21 +381,21 @@ using System.Windows.Forms;
                         itensVasos = itensVasos + ch.aoep(492130);
                     }
                     if(somaVasos == 0) {
-                        wu.apvy(ch.aoep(492094));
+                        MessageBox.Show(ch.aoep(492094));
                         return;
                     }
                     if(somaVasos == 1) {
                         tipoVaso = cb_Variavel_6.Text.Replace(ch.aoep(492401), ch.aoep(492413));
-                        descricaoVasos = ri.apla(itensVasos, somaVasos);
+                        descricaoVasos = AppUtilities.FormatListValue(itensVasos, somaVasos);
                         if(tipoVaso == ch.aoep(492409)) {
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(492331) + tipoVaso + ch.aoep(494775) + descricaoVasos + ch.aoep(494630);
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(492331) + tipoVaso + ch.aoep(494775) + descricaoVasos + ch.aoep(494630);
                         } else {
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(496138) + tipoVaso + ch.aoep(494207) + descricaoVasos + ch.aoep(492988);
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(496138) + tipoVaso + ch.aoep(494207) + descricaoVasos + ch.aoep(492988);
                         }
                     }
                     if(somaVasos > 1) {
                         tipoVaso = cb_Variavel_6.Text.Replace(ch.aoep(492401), ch.aoep(494557));
-                        descricaoVasos = ri.apla(itensVasos, somaVasos);
+                        descricaoVasos = AppUtilities.FormatListValue(itensVasos, somaVasos);
                         descricaoVasos = descricaoVasos.Replace(ch.aoep(494575), ch.aoep(505453));
                         descricaoVasos = descricaoVasos.Replace(ch.aoep(505375), ch.aoep(505453));
                         descricaoVasos = descricaoVasos.Replace(ch.aoep(505384), ch.aoep(505685));
@@ -405,122 +405,122 @@ using System.Windows.Forms;
                         descricaoVasos = descricaoVasos.Replace(ch.aoep(502197), ch.aoep(502105));
                         descricaoVasos = descricaoVasos.Replace(ch.aoep(502092), ch.aoep(502105));
                         if(tipoVaso == ch.aoep(502046)) {
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(502074) + tipoVaso + ch.aoep(502492) + descricaoVasos + ch.aoep(494630);
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(502074) + tipoVaso + ch.aoep(502492) + descricaoVasos + ch.aoep(494630);
                         } else {
-                            agc.aqom()[idxParagrafo2] += gjf.bcum() + ch.aoep(499497) + tipoVaso + ch.aoep(502416) + descricaoVasos + ch.aoep(492988);
+                            MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(499497) + tipoVaso + ch.aoep(502416) + descricaoVasos + ch.aoep(492988);
                         }
                     }
                 }
             }
-            ahx.aqsc();
-            aga.aqoi();
-            if(ahz.aqsg() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(502451));
+            MainForm4.AppendCombinedParts();
+            MainForm4.yjb();
+            if(MainForm4.GetTheme() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(502451));
             }
-            aia.aqsi();
-            if(aib.aqsk() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(519564));
+            MainForm4.ComposeHeaderText();
+            if(MainForm4.GetCachePath() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(519564));
             }
-            if(aic.aqsm() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(502272));
+            if(MainForm4.GetProcessName() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(502272));
             }
-            if(aid.aqso() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(502310));
+            if(MainForm4.GetLanguage() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(502310));
             }
-            if(ahz.aqsg() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(547115));
+            if(MainForm4.GetTheme() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(547115));
             }
-            if(aep.aqlm(cb_variavel_6) && cb_variavel_6.Checked) {
+            if(cb_variavel_6.Enabled && cb_variavel_6.Checked) {
                 achadosNormais = false;
-                agc.aqom()[idxParagrafo2] += gjf.bcum() + dal.awdb();
-            } else if(cb_USTransfontanela_Hemorragias_Escolha.Checked && aep.aqlm(cb_USTransfontanela_Hemorragias_Escolha)) {
+                MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaHemorragiaGrauI;
+            } else if(cb_USTransfontanela_Hemorragias_Escolha.Checked && cb_USTransfontanela_Hemorragias_Escolha.Enabled) {
                 achadosNormais = false;
-                agc.aqom()[idxParagrafo2] += gjf.bcum() + dam.awdd();
+                MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaHemorragiaGrauII;
             } else if(cb_USTransfontanela_Achados_Escolha.Checked) {
                 achadosNormais = false;
-                agc.aqom()[idxParagrafo2] += gjf.bcum() + dan.awdf();
+                MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaHemorragiaGrauIII;
             } else if(cb_CALCAreasVolume.Checked) {
                 achadosNormais = false;
-                agc.aqom()[idxParagrafo2] += gjf.bcum() + dao.awdh();
+                MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaHemorragiaGrauIV;
             }
             if(cb_usTransfontanela_VVElve_VVD_Classif.Checked) {
                 if(somaFossa + somaLinhaMedia > 1) {
                     achadosNormais = false;
-                    agc.aqom()[idxParagrafo2] += gjf.bcum() + dak.awcz();
+                    MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaCistosPeriventriculares;
                 }
                 if(somaFossa + somaLinhaMedia == 1) {
                     achadosNormais = false;
-                    agc.aqom()[idxParagrafo2] += gjf.bcum() + daj.awcx();
+                    MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaCistoPeriventricular;
                 }
             }
-            ahx.aqsc();
+            MainForm4.AppendCombinedParts();
             if(achadosNormais) {
-                afs.aqns(afq.aqno() + gjf.bcum() + dar.awdn());
+                MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormEleven.SLCran + ChildFormEleven.ConclusaoPreferidaTransfontanelaNormal);
             } else {
-                afs.aqns(afq.aqno() + gjf.bcum() + das.awdp());
+                MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormEleven.SLCran + ChildFormEleven.ConfigFraseDemaisAchadosNormaisTransfontanela);
             }
-            if(aib.aqsk() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(547566));
+            if(MainForm4.GetCachePath() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(547566));
             }
-            if(aic.aqsm() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(547407));
+            if(MainForm4.GetProcessName() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(547407));
             }
-            if(aid.aqso() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(547342));
+            if(MainForm4.GetLanguage() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(547342));
             }
             if(cb_Variavel_3.Checked) {
-                afs.aqns(afq.aqno() + gjf.bcum() + p.jcu);
+                MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormEleven.SLCran + p.jcu);
             }
             if(cb_USTransfontanela_CBSVascs.Checked) {
                 if(cb_Data_Modificada.Checked) {
-                    string relatorio = afq.aqno();
-                    string separador = gjf.bcum();
+                    string relatorio = MainForm4.GetStamp();
+                    string separador = ChildFormEleven.SLCran;
                     string modelo = p.jcv;
                     string prefixoData = ch.aoep(547692);
                     dataExame = DateTimePicker_Exame_Realizado_Data.Value;
-                    afs.aqns(relatorio + separador + agf.aqos(modelo, prefixoData + dx.aokq(ref dataExame), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    MainForm4.SetStamp(relatorio + separador + AppUtilities.ReplaceTokens(modelo, prefixoData + dataExame.ToShortDateString(), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 } else {
-                    afs.aqns(afq.aqno() + gjf.bcum() + agf.aqos(p.jcv, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormEleven.SLCran + AppUtilities.ReplaceTokens(p.jcv, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
             if(cb_idademenseg.Checked) {
                 if(cb_Data_Modificada.Checked) {
-                    string relatorio = afq.aqno();
-                    string separador = gjf.bcum();
+                    string relatorio = MainForm4.GetStamp();
+                    string separador = ChildFormEleven.SLCran;
                     string modelo = p.jcw;
                     string prefixoData = ch.aoep(547692);
                     dataExame = DateTimePicker_Exame_Realizado_Data.Value;
-                    afs.aqns(relatorio + separador + agf.aqos(modelo, prefixoData + dx.aokq(ref dataExame), Para7_texto.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    MainForm4.SetStamp(relatorio + separador + AppUtilities.ReplaceTokens(modelo, prefixoData + dataExame.ToShortDateString(), Para7_texto.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 } else {
-                    afs.aqns(afq.aqno() + gjf.bcum() + agf.aqos(p.jcw, string.Empty, Para7_texto.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormEleven.SLCran + AppUtilities.ReplaceTokens(p.jcw, string.Empty, Para7_texto.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
-            if(ahz.aqsg() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(541217));
+            if(MainForm4.GetTheme() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(541217));
             }
-            if(afw.aqoa() == StringTable.dqf(-417093443)) {
-                afs.aqns(afq.aqno() + ch.aoep(543956));
+            if(MainForm4.GetFilter() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(543956));
             }
-            afs.aqns(afq.aqno() + ch.aoep(518695));
-            afs.aqns(afq.aqno() + ajx.aqwc());
-            if(ajy.aqwe() == StringTable.dqf(-417093443)) {
-                ajz.aqwg(textoAdicional);
+            MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(518695));
+            MainForm4.SetStamp(MainForm4.GetStamp() + ajx.aqwc());
+            if(MainForm4.GetReplaceText() == StringTable.dqf(-417093443)) {
+                MainForm4.LogMessage(textoAdicional);
             }
-            afs.aqns(afq.aqno() + ch.aoep(543967));
-            akb.aqwk();
-            akc.aqwm();
-            akd.aqwo();
-            ake.aqwq();
-            if(aic.aqsm() == StringTable.dqf(-417093443)) {
-                afs.aqns(akf.aqws(afq.aqno()));
+            MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(543967));
+            MainForm4.ApplyLocaleReplacements();
+            MainForm4.ApplyStyleReplacements();
+            MainForm4.yhx();
+            MainForm4.ApplyTextCorrections();
+            if(MainForm4.GetProcessName() == StringTable.dqf(-417093443)) {
+                MainForm4.SetStamp(AppUtilities.ApplyCaseMarkers(MainForm4.GetStamp()));
             }
-            akg.aqwu(xs.apxu(xr.apxs(), StringTable.dqf(-417106182)) as MainForm4, ch.aoep(543910));
-            oe.apew(sobre);
-            if(akh.aqww() == StringTable.dqf(-417106214)) {
-                gjg.bcuo(this, null, null);
+            (Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).yhk(ch.aoep(543910));
+            sobre.Focus();
+            if(MainForm4.GetComments() == StringTable.dqf(-417106214)) {
+                this.BtnDesabilitado8_Click(null, null);
             }
-            if(akh.aqww() == StringTable.dqf(-417106233) && akj.aqxa()) {
-                gjg.bcuo(this, null, null);
+            if(MainForm4.GetComments() == StringTable.dqf(-417106233) && AppUtilities.ConfirmYesNo()) {
+                this.BtnDesabilitado8_Click(null, null);
             }
         }
         private void InitializeComponent() {
