@@ -196,7 +196,7 @@ public partial class ChildFormEleven
 
     /// <summary>
     /// The reset button: the main window starts a new document, then the tab resets itself. The
-    /// report handler calls it too (through gjg.bcuo) when the comments setting asks for a reset.
+    /// report handler calls it too when the comments setting asks for a reset.
     /// </summary>
     internal void BtnDesabilitado8_Click(object sender, EventArgs e)
     {
