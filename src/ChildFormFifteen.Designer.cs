@@ -341,9 +341,9 @@ using System.Windows.Forms;
 
 		private void btGerarLaudo_Click(object sender, EventArgs e)
 		{
-			if (aeq.aqlo())
+			if (MainForm4.GetIsDemoMode())
 			{
-				aes.aqls(this, aer.aqlq(this));
+				AppState.xwr(this, this.Name);
 			}
 			string complementoDireito = string.Empty;
 			string complementoEsquerdo = string.Empty;
@@ -370,171 +370,171 @@ using System.Windows.Forms;
 			int qtdEsquerdoB = cl.aofa(0);
 			int qtdDireitoC = cl.aofa(0);
 			int qtdEsquerdoC = cl.aofa(0);
-			aev.aqly();
-			string titulo = ea.aokw(ch.aoep(294577), byh.atyv());
-			if (agb.aqok(rbBilateral))
+			MainForm4.LogColorSettings();
+			string titulo = ch.aoep(294577) + ChildFormFifteen.TituloDopplerArterial;
+			if (rbBilateral.Checked)
 			{
-				titulo = ea.aokw(titulo, ch.aoep(294591));
+				titulo = titulo + ch.aoep(294591);
 			}
-			if (agb.aqok(rbDireito))
+			if (rbDireito.Checked)
 			{
-				titulo = ea.aokw(titulo, ch.aoep(294418));
+				titulo = titulo + ch.aoep(294418);
 			}
-			if (agb.aqok(rbEsquerdo))
+			if (rbEsquerdo.Checked)
 			{
-				titulo = ea.aokw(titulo, ch.aoep(294444));
+				titulo = titulo + ch.aoep(294444);
 			}
-			titulo = ea.aokw(ch.aoep(294577), titulo);
-			if (fa.aomw(afl.aqne(), StringTable.dqf(-417093443)))
+			titulo = ch.aoep(294577) + titulo;
+			if (MainForm4.GetConfigFile() == StringTable.dqf(-417093443))
 			{
-				titulo = ft.aooi(titulo);
+				titulo = titulo.ToUpperInvariant();
 			}
-			if (fa.aomw(afm.aqng(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetThemePath() == StringTable.dqf(-417093443))
 			{
-				titulo = df.aoia(ch.aoep(294815), ka.aowo(titulo), ch.aoep(294726));
+				titulo = ch.aoep(294815) + titulo.Trim() + ch.aoep(294726);
 			}
-			if (fa.aomw(afn.aqni(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetPluginPath() == StringTable.dqf(-417093443))
 			{
-				titulo = df.aoia(ch.aoep(294775), ka.aowo(titulo), ch.aoep(294672));
+				titulo = ch.aoep(294775) + titulo.Trim() + ch.aoep(294672);
 			}
-			if (fa.aomw(afo.aqnk(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetLogPath() == StringTable.dqf(-417093443))
 			{
-				titulo = df.aoia(ch.aoep(294715), ka.aowo(titulo), ch.aoep(294695));
+				titulo = ch.aoep(294715) + titulo.Trim() + ch.aoep(294695);
 			}
-			titulo = df.aoia(ch.aoep(293080), titulo, ch.aoep(293019));
-			if (fa.aomw(byg.atyt(), StringTable.dqf(-417093443)))
+			titulo = ch.aoep(293080) + titulo + ch.aoep(293019);
+			if (ChildFormFifteen.IncluirTituloDopplerArterial == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), afr.aqnq()));
-				afs.aqns(dz.aoku(new string[]
+				MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.pbs());
+				MainForm4.SetStamp(string.Concat(new string[]
 				{
-					afq.aqno(),
-					aft.aqnu(),
+					MainForm4.GetStamp(),
+					MainForm4.GetDataFolder(),
 					ch.aoep(293030),
 					titulo,
 					ch.aoep(293038)
 				}));
 			}
-			afs.aqns(ea.aokw(afq.aqno(), afu.aqnw()));
-			afs.aqns(ea.aokw(afq.aqno(), afv.aqny()));
-			if (fa.aomw(afw.aqoa(), StringTable.dqf(-417093443)))
+			MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.pbr());
+			MainForm4.SetStamp(MainForm4.GetStamp() + MainForm4.GetConfigPath());
+			if (MainForm4.GetFilter() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(292936)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(292936));
 			}
-			afs.aqns(ea.aokw(afq.aqno(), ch.aoep(293224)));
-			if (!eq.aomc(p.isp))
+			MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(293224));
+			if (!string.IsNullOrEmpty(p.isp))
 			{
-				afs.aqns(df.aoia(afq.aqno(), dpy.axib(), p.isp));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + p.isp);
 			}
-			indiceFluxo = afz.aqog(ch.aoep(288246), bym.atzf());
-			indiceAneurismas = afz.aqog(ch.aoep(287083), bym.atzf());
-			indicePseudoaneurismas = afz.aqog(ch.aoep(287006), bym.atzf());
-			aga.aqoi();
+			indiceFluxo = AppUtilities.FindStarIndex(ch.aoep(288246), ChildFormFifteen.Ordem_dos_Paragrafos_DopplerArterialMMII);
+			indiceAneurismas = AppUtilities.FindStarIndex(ch.aoep(287083), ChildFormFifteen.Ordem_dos_Paragrafos_DopplerArterialMMII);
+			indicePseudoaneurismas = AppUtilities.FindStarIndex(ch.aoep(287006), ChildFormFifteen.Ordem_dos_Paragrafos_DopplerArterialMMII);
+			MainForm4.yjb();
 			int limite;
 			float valor;
 			string complemento;
 			DateTime data;
-			if (!ld.aoyu(chkPseudoaneurismaDireito) && !ld.aoyu(chkPseudoaneurismaEsquerdo))
+			if (!chkPseudoaneurismaDireito.Checked && !chkPseudoaneurismaEsquerdo.Checked)
 			{
-				if (agb.aqok(rbBilateral))
+				if (rbBilateral.Checked)
 				{
-					if (fa.aomw(byi.atyx(), ch.aoep(286991)))
+					if (ChildFormFifteen.CitarArtFibular == ch.aoep(286991))
 					{
-						afs.aqns(df.aoia(afq.aqno(), dpy.axib(), ch.aoep(286985)));
+						MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + ch.aoep(286985));
 					}
 					else
 					{
-						afs.aqns(df.aoia(afq.aqno(), dpy.axib(), ch.aoep(287322)));
+						MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + ch.aoep(287322));
 					}
 				}
-				else if (fa.aomw(byi.atyx(), ch.aoep(286991)))
+				else if (ChildFormFifteen.CitarArtFibular == ch.aoep(286991))
 				{
-					afs.aqns(df.aoia(afq.aqno(), dpy.axib(), ch.aoep(287723)));
+					MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + ch.aoep(287723));
 				}
 				else
 				{
-					afs.aqns(df.aoia(afq.aqno(), dpy.axib(), ch.aoep(288810)));
+					MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + ch.aoep(288810));
 				}
-				if (ld.aoyu(chkFluxo))
+				if (chkFluxo.Checked)
 				{
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.ipf);
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.ipf;
 					laudoNormal = cl.aofa(0) != 0;
 				}
-				if (ld.aoyu(chkDireitoA1) || ld.aoyu(chkEsquerdoA1) || ld.aoyu(chkDireitoA2) || ld.aoyu(chkEsquerdoA2) || ld.aoyu(chkDireitoA3) || ld.aoyu(chkEsquerdoA3) || ld.aoyu(chkDireitoA4) || ld.aoyu(chkEsquerdoA4) || ld.aoyu(chkDireitoA5) || ld.aoyu(chkEsquerdoA5) || ld.aoyu(chkDireitoA6) || ld.aoyu(chkEsquerdoA6) || ld.aoyu(chkDireitoA7) || ld.aoyu(chkEsquerdoA7))
+				if (chkDireitoA1.Checked || chkEsquerdoA1.Checked || chkDireitoA2.Checked || chkEsquerdoA2.Checked || chkDireitoA3.Checked || chkEsquerdoA3.Checked || chkDireitoA4.Checked || chkEsquerdoA4.Checked || chkDireitoA5.Checked || chkEsquerdoA5.Checked || chkDireitoA6.Checked || chkEsquerdoA6.Checked || chkDireitoA7.Checked || chkEsquerdoA7.Checked)
 				{
 					segmentosDireitoA = string.Empty;
-					if (ld.aoyu(chkDireitoA1))
+					if (chkDireitoA1.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(289113));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(289113);
 					}
-					if (ld.aoyu(chkDireitoA2))
+					if (chkDireitoA2.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(289483));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(289483);
 					}
-					if (ld.aoyu(chkDireitoA3))
+					if (chkDireitoA3.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(289513));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(289513);
 					}
-					if (ld.aoyu(chkDireitoA4))
+					if (chkDireitoA4.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(289464));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(289464);
 					}
-					if (ld.aoyu(chkDireitoA5))
+					if (chkDireitoA5.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(289298));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(289298);
 					}
-					if (ld.aoyu(chkDireitoA6))
+					if (chkDireitoA6.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(289316));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(289316);
 					}
-					if (ld.aoyu(chkDireitoA7))
+					if (chkDireitoA7.Checked)
 					{
 						qtdDireitoA += cl.aofa(2);
-						segmentosDireitoA = ea.aokw(segmentosDireitoA, ch.aoep(268260));
+						segmentosDireitoA = segmentosDireitoA + ch.aoep(268260);
 					}
-					segmentosDireitoA = ri.apla(segmentosDireitoA, qtdDireitoA);
+					segmentosDireitoA = AppUtilities.FormatListValue(segmentosDireitoA, qtdDireitoA);
 					segmentosEsquerdoA = string.Empty;
-					if (ld.aoyu(chkEsquerdoA1))
+					if (chkEsquerdoA1.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(289113));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(289113);
 					}
-					if (ld.aoyu(chkEsquerdoA2))
+					if (chkEsquerdoA2.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(289483));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(289483);
 					}
-					if (ld.aoyu(chkEsquerdoA3))
+					if (chkEsquerdoA3.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(289513));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(289513);
 					}
-					if (ld.aoyu(chkEsquerdoA4))
+					if (chkEsquerdoA4.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(289464));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(289464);
 					}
-					if (ld.aoyu(chkEsquerdoA5))
+					if (chkEsquerdoA5.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(289298));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(289298);
 					}
-					if (ld.aoyu(chkEsquerdoA6))
+					if (chkEsquerdoA6.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(289316));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(289316);
 					}
-					if (ld.aoyu(chkEsquerdoA7))
+					if (chkEsquerdoA7.Checked)
 					{
 						qtdEsquerdoA += cl.aofa(2);
-						segmentosEsquerdoA = ea.aokw(segmentosEsquerdoA, ch.aoep(268260));
+						segmentosEsquerdoA = segmentosEsquerdoA + ch.aoep(268260);
 					}
-					segmentosEsquerdoA = ri.apla(segmentosEsquerdoA, qtdEsquerdoA);
+					segmentosEsquerdoA = AppUtilities.FormatListValue(segmentosEsquerdoA, qtdEsquerdoA);
 					if (qtdEsquerdoA > cl.aofa(0))
 					{
 						temEsquerdoA = cl.aofa(2) != 0;
@@ -545,123 +545,123 @@ using System.Windows.Forms;
 					}
 					if (qtdEsquerdoA > cl.aofa(0) && qtdDireitoA > cl.aofa(0) || (qtdEsquerdoA > cl.aofa(2) || qtdDireitoA > cl.aofa(2)))
 					{
-						agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.iph);
+						MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.iph;
 					}
 					else
 					{
-						agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.ipi);
+						MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.ipi;
 					}
-					if (agb.aqok(rbBilateral) || agb.aqok(rbDireito))
+					if (rbBilateral.Checked || rbDireito.Checked)
 					{
 						if (qtdDireitoA > cl.aofa(0))
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], segmentosDireitoA);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + segmentosDireitoA;
+							if (rbBilateral.Checked)
 							{
-								agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(266488));
+								MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(266488);
 							}
 						}
-						if (agb.aqok(rbBilateral) & temDireitoA & temEsquerdoA)
+						if (rbBilateral.Checked & temDireitoA & temEsquerdoA)
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(266476));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(266476);
 						}
-						if (agb.aqok(rbBilateral) & !temDireitoA & temEsquerdoA)
+						if (rbBilateral.Checked & !temDireitoA & temEsquerdoA)
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], string.Empty);
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + string.Empty;
 						}
 					}
-					if (agb.aqok(rbBilateral) || agb.aqok(rbEsquerdo))
+					if (rbBilateral.Checked || rbEsquerdo.Checked)
 					{
 						if (qtdEsquerdoA > cl.aofa(0))
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], segmentosEsquerdoA);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + segmentosEsquerdoA;
+							if (rbBilateral.Checked)
 							{
-								agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(267044));
+								MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(267044);
 							}
 						}
 					}
 				}
 				if (temDireitoA | temEsquerdoA)
 				{
-					agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(269508));
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(269508);
 				}
-				if (ld.aoyu(chkDireitoB1) || ld.aoyu(chkEsquerdoB1) || ld.aoyu(chkDireitoB2) || ld.aoyu(chkEsquerdoB2) || ld.aoyu(chkDireitoB3) || ld.aoyu(chkEsquerdoB3) || ld.aoyu(chkDireitoB4) || ld.aoyu(chkEsquerdoB4) || ld.aoyu(chkDireitoB5) || ld.aoyu(chkEsquerdoB5) || ld.aoyu(chkDireitoB6) || ld.aoyu(chkEsquerdoB6) || ld.aoyu(chkDireitoB7) || ld.aoyu(chkEsquerdoB7))
+				if (chkDireitoB1.Checked || chkEsquerdoB1.Checked || chkDireitoB2.Checked || chkEsquerdoB2.Checked || chkDireitoB3.Checked || chkEsquerdoB3.Checked || chkDireitoB4.Checked || chkEsquerdoB4.Checked || chkDireitoB5.Checked || chkEsquerdoB5.Checked || chkDireitoB6.Checked || chkEsquerdoB6.Checked || chkDireitoB7.Checked || chkEsquerdoB7.Checked)
 				{
 					segmentosDireitoB = string.Empty;
-					if (ld.aoyu(chkDireitoB1))
+					if (chkDireitoB1.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(289113));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(289113);
 					}
-					if (ld.aoyu(chkDireitoB2))
+					if (chkDireitoB2.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(289483));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(289483);
 					}
-					if (ld.aoyu(chkDireitoB3))
+					if (chkDireitoB3.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(289513));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(289513);
 					}
-					if (ld.aoyu(chkDireitoB4))
+					if (chkDireitoB4.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(289464));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(289464);
 					}
-					if (ld.aoyu(chkDireitoB5))
+					if (chkDireitoB5.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(289298));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(289298);
 					}
-					if (ld.aoyu(chkDireitoB6))
+					if (chkDireitoB6.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(289316));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(289316);
 					}
-					if (ld.aoyu(chkDireitoB7))
+					if (chkDireitoB7.Checked)
 					{
 						qtdDireitoB += cl.aofa(2);
-						segmentosDireitoB = ea.aokw(segmentosDireitoB, ch.aoep(268260));
+						segmentosDireitoB = segmentosDireitoB + ch.aoep(268260);
 					}
-					segmentosDireitoB = ri.apla(segmentosDireitoB, qtdDireitoB);
+					segmentosDireitoB = AppUtilities.FormatListValue(segmentosDireitoB, qtdDireitoB);
 					segmentosEsquerdoB = string.Empty;
-					if (ld.aoyu(chkEsquerdoB1))
+					if (chkEsquerdoB1.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(289113));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(289113);
 					}
-					if (ld.aoyu(chkEsquerdoB2))
+					if (chkEsquerdoB2.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(289483));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(289483);
 					}
-					if (ld.aoyu(chkEsquerdoB3))
+					if (chkEsquerdoB3.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(289513));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(289513);
 					}
-					if (ld.aoyu(chkEsquerdoB4))
+					if (chkEsquerdoB4.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(289464));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(289464);
 					}
-					if (ld.aoyu(chkEsquerdoB5))
+					if (chkEsquerdoB5.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(289298));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(289298);
 					}
-					if (ld.aoyu(chkEsquerdoB6))
+					if (chkEsquerdoB6.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(289316));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(289316);
 					}
-					if (ld.aoyu(chkEsquerdoB7))
+					if (chkEsquerdoB7.Checked)
 					{
 						qtdEsquerdoB += cl.aofa(2);
-						segmentosEsquerdoB = ea.aokw(segmentosEsquerdoB, ch.aoep(268260));
+						segmentosEsquerdoB = segmentosEsquerdoB + ch.aoep(268260);
 					}
-					segmentosEsquerdoB = ri.apla(segmentosEsquerdoB, qtdEsquerdoB);
+					segmentosEsquerdoB = AppUtilities.FormatListValue(segmentosEsquerdoB, qtdEsquerdoB);
 					if (qtdEsquerdoB > cl.aofa(0))
 					{
 						temEsquerdoB = cl.aofa(2) != 0;
@@ -670,118 +670,118 @@ using System.Windows.Forms;
 					{
 						temDireitoB = cl.aofa(2) != 0;
 					}
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.ipj);
-					if (agb.aqok(rbBilateral) || agb.aqok(rbDireito))
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.ipj;
+					if (rbBilateral.Checked || rbDireito.Checked)
 					{
 						if (qtdDireitoB > cl.aofa(0))
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], segmentosDireitoB);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + segmentosDireitoB;
+							if (rbBilateral.Checked)
 							{
-								agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(266488));
+								MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(266488);
 							}
 						}
-						if (agb.aqok(rbBilateral) & temDireitoB & temEsquerdoB)
+						if (rbBilateral.Checked & temDireitoB & temEsquerdoB)
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(266476));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(266476);
 						}
-						if (agb.aqok(rbBilateral) & !temDireitoB & temEsquerdoB)
+						if (rbBilateral.Checked & !temDireitoB & temEsquerdoB)
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], string.Empty);
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + string.Empty;
 						}
 					}
-					if (agb.aqok(rbBilateral) || agb.aqok(rbEsquerdo))
+					if (rbBilateral.Checked || rbEsquerdo.Checked)
 					{
 						if (qtdEsquerdoB > cl.aofa(0))
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], segmentosEsquerdoB);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + segmentosEsquerdoB;
+							if (rbBilateral.Checked)
 							{
-								agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(267044));
+								MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(267044);
 							}
 						}
 					}
 				}
 				if (temDireitoB | temEsquerdoB)
 				{
-					agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(269508));
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(269508);
 				}
-				if (ld.aoyu(chkDireitoC1) || ld.aoyu(chkEsquerdoC1) || ld.aoyu(chkDireitoC2) || ld.aoyu(chkEsquerdoC2) || ld.aoyu(chkDireitoC3) || ld.aoyu(chkEsquerdoC3) || ld.aoyu(chkDireitoC4) || ld.aoyu(chkEsquerdoC4) || ld.aoyu(chkDireitoC5) || ld.aoyu(chkEsquerdoC5) || ld.aoyu(chkDireitoC6) || ld.aoyu(chkEsquerdoC6) || ld.aoyu(chkDireitoC7) || ld.aoyu(chkEsquerdoC7))
+				if (chkDireitoC1.Checked || chkEsquerdoC1.Checked || chkDireitoC2.Checked || chkEsquerdoC2.Checked || chkDireitoC3.Checked || chkEsquerdoC3.Checked || chkDireitoC4.Checked || chkEsquerdoC4.Checked || chkDireitoC5.Checked || chkEsquerdoC5.Checked || chkDireitoC6.Checked || chkEsquerdoC6.Checked || chkDireitoC7.Checked || chkEsquerdoC7.Checked)
 				{
 					segmentosDireitoC = string.Empty;
-					if (ld.aoyu(chkDireitoC1))
+					if (chkDireitoC1.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(289113));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(289113);
 					}
-					if (ld.aoyu(chkDireitoC2))
+					if (chkDireitoC2.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(289483));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(289483);
 					}
-					if (ld.aoyu(chkDireitoC3))
+					if (chkDireitoC3.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(289513));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(289513);
 					}
-					if (ld.aoyu(chkDireitoC4))
+					if (chkDireitoC4.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(289464));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(289464);
 					}
-					if (ld.aoyu(chkDireitoC5))
+					if (chkDireitoC5.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(289298));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(289298);
 					}
-					if (ld.aoyu(chkDireitoC6))
+					if (chkDireitoC6.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(289316));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(289316);
 					}
-					if (ld.aoyu(chkDireitoC7))
+					if (chkDireitoC7.Checked)
 					{
 						qtdDireitoC += cl.aofa(2);
-						segmentosDireitoC = ea.aokw(segmentosDireitoC, ch.aoep(268260));
+						segmentosDireitoC = segmentosDireitoC + ch.aoep(268260);
 					}
-					segmentosDireitoC = ri.apla(segmentosDireitoC, qtdDireitoC);
+					segmentosDireitoC = AppUtilities.FormatListValue(segmentosDireitoC, qtdDireitoC);
 					segmentosEsquerdoC = string.Empty;
-					if (ld.aoyu(chkEsquerdoC1))
+					if (chkEsquerdoC1.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(289113));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(289113);
 					}
-					if (ld.aoyu(chkEsquerdoC2))
+					if (chkEsquerdoC2.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(289483));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(289483);
 					}
-					if (ld.aoyu(chkEsquerdoC3))
+					if (chkEsquerdoC3.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(289513));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(289513);
 					}
-					if (ld.aoyu(chkEsquerdoC4))
+					if (chkEsquerdoC4.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(289464));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(289464);
 					}
-					if (ld.aoyu(chkEsquerdoC5))
+					if (chkEsquerdoC5.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(289298));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(289298);
 					}
-					if (ld.aoyu(chkEsquerdoC6))
+					if (chkEsquerdoC6.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(289316));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(289316);
 					}
-					if (ld.aoyu(chkEsquerdoC7))
+					if (chkEsquerdoC7.Checked)
 					{
 						qtdEsquerdoC += cl.aofa(2);
-						segmentosEsquerdoC = ea.aokw(segmentosEsquerdoC, ch.aoep(268260));
+						segmentosEsquerdoC = segmentosEsquerdoC + ch.aoep(268260);
 					}
-					segmentosEsquerdoC = ri.apla(segmentosEsquerdoC, qtdEsquerdoC);
+					segmentosEsquerdoC = AppUtilities.FormatListValue(segmentosEsquerdoC, qtdEsquerdoC);
 					if (qtdEsquerdoC > cl.aofa(0))
 					{
 						temEsquerdoC = cl.aofa(2) != 0;
@@ -790,47 +790,47 @@ using System.Windows.Forms;
 					{
 						temDireitoC = cl.aofa(2) != 0;
 					}
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(269713));
-					if (agb.aqok(rbBilateral) || agb.aqok(rbDireito))
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(269713);
+					if (rbBilateral.Checked || rbDireito.Checked)
 					{
 						if (qtdDireitoC > cl.aofa(0))
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], segmentosDireitoC);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + segmentosDireitoC;
+							if (rbBilateral.Checked)
 							{
-								agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(266488));
+								MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(266488);
 							}
 						}
-						if (agb.aqok(rbBilateral) & temDireitoC & temEsquerdoC)
+						if (rbBilateral.Checked & temDireitoC & temEsquerdoC)
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(266476));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(266476);
 						}
-						if (agb.aqok(rbBilateral) & !temDireitoC & temEsquerdoC)
+						if (rbBilateral.Checked & !temDireitoC & temEsquerdoC)
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], string.Empty);
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + string.Empty;
 						}
 					}
-					if (agb.aqok(rbBilateral) || agb.aqok(rbEsquerdo))
+					if (rbBilateral.Checked || rbEsquerdo.Checked)
 					{
 						if (qtdEsquerdoC > cl.aofa(0))
 						{
-							agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], segmentosEsquerdoC);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + segmentosEsquerdoC;
+							if (rbBilateral.Checked)
 							{
-								agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(267044));
+								MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(267044);
 							}
 						}
 					}
 				}
 				if (temDireitoC | temEsquerdoC)
 				{
-					agc.aqom()[indiceFluxo] = ea.aokw(agc.aqom()[indiceFluxo], ch.aoep(269508));
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ch.aoep(269508);
 				}
 				if (temDireitoA | temEsquerdoA | temDireitoB | temEsquerdoB | temDireitoC | temEsquerdoC)
 				{
-					if (agb.aqok(rbDireito) || agb.aqok(rbEsquerdo))
+					if (rbDireito.Checked || rbEsquerdo.Checked)
 					{
-						if (fa.aomw(byi.atyx(), StringTable.dqf(-417093443)))
+						if (ChildFormFifteen.CitarArtFibular == StringTable.dqf(-417093443))
 						{
 							limite = cl.aofa(8);
 						}
@@ -839,7 +839,7 @@ using System.Windows.Forms;
 							limite = cl.aofa(7);
 						}
 					}
-					else if (fa.aomw(byi.atyx(), StringTable.dqf(-417093443)))
+					else if (ChildFormFifteen.CitarArtFibular == StringTable.dqf(-417093443))
 					{
 						limite = cl.aofa(15);
 					}
@@ -847,72 +847,72 @@ using System.Windows.Forms;
 					{
 						limite = cl.aofa(19);
 					}
-					if (agb.aqok(rbDireito) && qtdDireitoA + qtdDireitoB + qtdDireitoC < limite || (agb.aqok(rbEsquerdo) && qtdEsquerdoA + qtdEsquerdoB + qtdEsquerdoC < limite || agb.aqok(rbBilateral) && qtdEsquerdoA + qtdEsquerdoB + qtdEsquerdoC + qtdDireitoA + qtdDireitoB + qtdDireitoC < limite))
+					if (rbDireito.Checked && qtdDireitoA + qtdDireitoB + qtdDireitoC < limite || (rbEsquerdo.Checked && qtdEsquerdoA + qtdEsquerdoB + qtdEsquerdoC < limite || rbBilateral.Checked && qtdEsquerdoA + qtdEsquerdoB + qtdEsquerdoC + qtdDireitoA + qtdDireitoB + qtdDireitoC < limite))
 					{
-						agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.ipl);
+						MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.ipl;
 					}
 				}
 				else
 				{
-					if (!ld.aoyu(chkFluxo))
+					if (!chkFluxo.Checked)
 					{
-						agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.ipg);
+						MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.ipg;
 					}
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), p.ipk);
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + p.ipk;
 				}
-				if (fa.aomw(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) && fa.aomw(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) && agb.aqok(rbBilateral) || (fa.aomw(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) && agb.aqok(rbDireito) || fa.aomw(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) && agb.aqok(rbEsquerdo)))
+				if (cbAneurismaDireito.Text == ch.aoep(269292) && cbAneurismaEsquerdo.Text == ch.aoep(269292) && rbBilateral.Checked || (cbAneurismaDireito.Text == ch.aoep(269292) && rbDireito.Checked || cbAneurismaEsquerdo.Text == ch.aoep(269292) && rbEsquerdo.Checked))
 				{
-					agc.aqom()[indiceAneurismas] = df.aoia(agc.aqom()[indiceAneurismas], dpy.axib(), p.ipm);
+					MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ChildFormFifteen.SLArt + p.ipm;
 				}
-				else if (ew.aomo(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) && ew.aomo(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) && agb.aqok(rbBilateral))
+				else if (cbAneurismaDireito.Text != ch.aoep(269292) && cbAneurismaEsquerdo.Text != ch.aoep(269292) && rbBilateral.Checked)
 				{
-					valor = mp.apbs(tv.apqa(nudAneurismaDireito1)) / agd.aqoo();
-					string medidaDireita1 = age.aqoq(ref valor, ch.aoep(265381));
-					valor = mp.apbs(tv.apqa(nudAneurismaDireito2)) / agd.aqoo();
-					string medidaDireita2 = age.aqoq(ref valor, ch.aoep(265381));
-					valor = mp.apbs(tv.apqa(nudAneurismaEsquerdo1)) / agd.aqoo();
-					string medidaEsquerda1 = age.aqoq(ref valor, ch.aoep(265381));
-					valor = mp.apbs(tv.apqa(nudAneurismaEsquerdo2)) / agd.aqoo();
-					string medidaEsquerda2 = age.aqoq(ref valor, ch.aoep(265381));
-					agc.aqom()[indiceAneurismas] = dz.aoku(new string[]
+					valor = float.Parse(nudAneurismaDireito1.Text) / MainForm4.GetScale();
+					string medidaDireita1 = valor.ToString(ch.aoep(265381));
+					valor = float.Parse(nudAneurismaDireito2.Text) / MainForm4.GetScale();
+					string medidaDireita2 = valor.ToString(ch.aoep(265381));
+					valor = float.Parse(nudAneurismaEsquerdo1.Text) / MainForm4.GetScale();
+					string medidaEsquerda1 = valor.ToString(ch.aoep(265381));
+					valor = float.Parse(nudAneurismaEsquerdo2.Text) / MainForm4.GetScale();
+					string medidaEsquerda2 = valor.ToString(ch.aoep(265381));
+					MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 					{
-						agc.aqom()[indiceAneurismas],
-						dpy.axib(),
+						MainForm4.GetRecentFiles()[indiceAneurismas],
+						ChildFormFifteen.SLArt,
 						ch.aoep(269214),
-						tv.apqa(cbAneurismaDireito),
+						cbAneurismaDireito.Text,
 						ch.aoep(269134),
 						medidaDireita1,
 						ch.aoep(265303),
 						medidaDireita2,
 						ch.aoep(265322),
-						tv.apqa(cbAneurismaEsquerdo),
+						cbAneurismaEsquerdo.Text,
 						ch.aoep(265255),
 						medidaEsquerda1,
 						ch.aoep(265303),
 						medidaEsquerda2,
 						ch.aoep(265704)
 					});
-					if (ld.aoyu(chkAneurismaDireito) && ld.aoyu(chkAneurismaEsquerdo))
+					if (chkAneurismaDireito.Checked && chkAneurismaEsquerdo.Checked)
 					{
-						agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(265618));
+						MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(265618);
 					}
 					else
 					{
-						if (ld.aoyu(chkAneurismaEsquerdo))
+						if (chkAneurismaEsquerdo.Checked)
 						{
-							agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(265660));
+							MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(265660);
 						}
-						if (ld.aoyu(chkAneurismaDireito))
+						if (chkAneurismaDireito.Checked)
 						{
-							agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(264811));
+							MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(264811);
 						}
 					}
 				}
 				else
 				{
-					if (ew.aomo(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) && !agb.aqok(rbEsquerdo))
+					if (cbAneurismaDireito.Text != ch.aoep(269292) && !rbEsquerdo.Checked)
 					{
-						if (agb.aqok(rbBilateral))
+						if (rbBilateral.Checked)
 						{
 							complementoDireito = ch.aoep(265210);
 						}
@@ -920,34 +920,34 @@ using System.Windows.Forms;
 						{
 							complementoDireito = string.Empty;
 						}
-						valor = mp.apbs(tv.apqa(nudAneurismaDireito1)) / agd.aqoo();
-						string medida1 = age.aqoq(ref valor, ch.aoep(265381));
-						valor = mp.apbs(tv.apqa(nudAneurismaDireito2)) / agd.aqoo();
-						string medida2 = age.aqoq(ref valor, ch.aoep(265381));
-						agc.aqom()[indiceAneurismas] = dz.aoku(new string[]
+						valor = float.Parse(nudAneurismaDireito1.Text) / MainForm4.GetScale();
+						string medida1 = valor.ToString(ch.aoep(265381));
+						valor = float.Parse(nudAneurismaDireito2.Text) / MainForm4.GetScale();
+						string medida2 = valor.ToString(ch.aoep(265381));
+						MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 						{
-							agc.aqom()[indiceAneurismas],
-							dpy.axib(),
+							MainForm4.GetRecentFiles()[indiceAneurismas],
+							ChildFormFifteen.SLArt,
 							ch.aoep(275157),
-							tv.apqa(cbAneurismaDireito),
+							cbAneurismaDireito.Text,
 							complementoDireito,
 							ch.aoep(275170),
 							medida1,
 							ch.aoep(265303),
 							medida2
 						});
-						if (ld.aoyu(chkAneurismaDireito))
+						if (chkAneurismaDireito.Checked)
 						{
-							agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(275207));
+							MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(275207);
 						}
 						else
 						{
-							agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(277739));
+							MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(277739);
 						}
 					}
-					if (ew.aomo(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) && !agb.aqok(rbDireito))
+					if (cbAneurismaEsquerdo.Text != ch.aoep(269292) && !rbDireito.Checked)
 					{
-						if (agb.aqok(rbBilateral))
+						if (rbBilateral.Checked)
 						{
 							complementoEsquerdo = ch.aoep(277633);
 						}
@@ -955,40 +955,40 @@ using System.Windows.Forms;
 						{
 							complementoDireito = string.Empty;
 						}
-						valor = mp.apbs(tv.apqa(nudAneurismaEsquerdo1)) / agd.aqoo();
-						string medida1 = age.aqoq(ref valor, ch.aoep(265381));
-						valor = mp.apbs(tv.apqa(nudAneurismaEsquerdo2)) / agd.aqoo();
-						string medida2 = age.aqoq(ref valor, ch.aoep(265381));
-						agc.aqom()[indiceAneurismas] = dz.aoku(new string[]
+						valor = float.Parse(nudAneurismaEsquerdo1.Text) / MainForm4.GetScale();
+						string medida1 = valor.ToString(ch.aoep(265381));
+						valor = float.Parse(nudAneurismaEsquerdo2.Text) / MainForm4.GetScale();
+						string medida2 = valor.ToString(ch.aoep(265381));
+						MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 						{
-							agc.aqom()[indiceAneurismas],
-							dpy.axib(),
+							MainForm4.GetRecentFiles()[indiceAneurismas],
+							ChildFormFifteen.SLArt,
 							ch.aoep(275157),
-							tv.apqa(cbAneurismaEsquerdo),
+							cbAneurismaEsquerdo.Text,
 							complementoEsquerdo,
 							ch.aoep(275170),
 							medida1,
 							ch.aoep(265303),
 							medida2
 						});
-						if (ld.aoyu(chkAneurismaEsquerdo))
+						if (chkAneurismaEsquerdo.Checked)
 						{
-							agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(275207));
+							MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(275207);
 						}
 						else
 						{
-							agc.aqom()[indiceAneurismas] = ea.aokw(agc.aqom()[indiceAneurismas], ch.aoep(277739));
+							MainForm4.GetRecentFiles()[indiceAneurismas] = MainForm4.GetRecentFiles()[indiceAneurismas] + ch.aoep(277739);
 						}
 					}
 				}
 			}
-			if (agb.aqok(rbDireito) && fa.aomw(tv.apqa(cbPseudoaneurismaDireito), ch.aoep(269292)) && ld.aoyu(chkPseudoaneurismaDireito) || (agb.aqok(rbEsquerdo) && fa.aomw(tv.apqa(cbPseudoaneurismaEsquerdo), ch.aoep(269292)) && ld.aoyu(chkPseudoaneurismaEsquerdo) || agb.aqok(rbBilateral) && fa.aomw(tv.apqa(cbPseudoaneurismaDireito), ch.aoep(269292)) && fa.aomw(tv.apqa(cbPseudoaneurismaEsquerdo), ch.aoep(269292)) && ld.aoyu(chkPseudoaneurismaDireito)))
+			if (rbDireito.Checked && cbPseudoaneurismaDireito.Text == ch.aoep(269292) && chkPseudoaneurismaDireito.Checked || (rbEsquerdo.Checked && cbPseudoaneurismaEsquerdo.Text == ch.aoep(269292) && chkPseudoaneurismaEsquerdo.Checked || rbBilateral.Checked && cbPseudoaneurismaDireito.Text == ch.aoep(269292) && cbPseudoaneurismaEsquerdo.Text == ch.aoep(269292) && chkPseudoaneurismaDireito.Checked))
 			{
-				agc.aqom()[indicePseudoaneurismas] = df.aoia(agc.aqom()[indicePseudoaneurismas], dpy.axib(), p.itm);
+				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = MainForm4.GetRecentFiles()[indicePseudoaneurismas] + ChildFormFifteen.SLArt + p.itm;
 			}
-			if (ew.aomo(tv.apqa(cbPseudoaneurismaDireito), ch.aoep(269292)) && (agb.aqok(rbDireito) || agb.aqok(rbBilateral)))
+			if (cbPseudoaneurismaDireito.Text != ch.aoep(269292) && (rbDireito.Checked || rbBilateral.Checked))
 			{
-				if (agb.aqok(rbBilateral))
+				if (rbBilateral.Checked)
 				{
 					complementoDireito = ch.aoep(265210);
 				}
@@ -996,17 +996,17 @@ using System.Windows.Forms;
 				{
 					complementoDireito = string.Empty;
 				}
-				valor = mp.apbs(tv.apqa(nudPseudoaneurismaDireito1)) / agd.aqoo();
-				string medida1 = age.aqoq(ref valor, ch.aoep(265381));
-				valor = mp.apbs(tv.apqa(nudPseudoaneurismaDireito2)) / agd.aqoo();
-				string medida2 = age.aqoq(ref valor, ch.aoep(265381));
-				valor = mp.apbs(tv.apqa(nudPseudoaneurismaDireito3)) / agd.aqoo();
-				string medida3 = age.aqoq(ref valor, ch.aoep(265381));
-				agc.aqom()[indicePseudoaneurismas] = df.aoia(agc.aqom()[indicePseudoaneurismas], dpy.axib(), agf.aqos(p.itn, ea.aokw(tv.apqa(cbPseudoaneurismaDireito), complementoDireito), medida1, medida2, medida3, string.Empty, string.Empty, string.Empty));
+				valor = float.Parse(nudPseudoaneurismaDireito1.Text) / MainForm4.GetScale();
+				string medida1 = valor.ToString(ch.aoep(265381));
+				valor = float.Parse(nudPseudoaneurismaDireito2.Text) / MainForm4.GetScale();
+				string medida2 = valor.ToString(ch.aoep(265381));
+				valor = float.Parse(nudPseudoaneurismaDireito3.Text) / MainForm4.GetScale();
+				string medida3 = valor.ToString(ch.aoep(265381));
+				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = MainForm4.GetRecentFiles()[indicePseudoaneurismas] + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.itn, cbPseudoaneurismaDireito.Text + complementoDireito, medida1, medida2, medida3, string.Empty, string.Empty, string.Empty);
 			}
-			if (ew.aomo(tv.apqa(cbPseudoaneurismaEsquerdo), ch.aoep(269292)) && (agb.aqok(rbEsquerdo) || agb.aqok(rbBilateral)))
+			if (cbPseudoaneurismaEsquerdo.Text != ch.aoep(269292) && (rbEsquerdo.Checked || rbBilateral.Checked))
 			{
-				if (agb.aqok(rbBilateral))
+				if (rbBilateral.Checked)
 				{
 					complementoEsquerdo = ch.aoep(277633);
 				}
@@ -1014,64 +1014,64 @@ using System.Windows.Forms;
 				{
 					complementoEsquerdo = string.Empty;
 				}
-				valor = mp.apbs(tv.apqa(nudPseudoaneurismaEsquerdo1)) / agd.aqoo();
-				string medida1 = age.aqoq(ref valor, ch.aoep(265381));
-				valor = mp.apbs(tv.apqa(nudPseudoaneurismaEsquerdo2)) / agd.aqoo();
-				string medida2 = age.aqoq(ref valor, ch.aoep(265381));
-				valor = mp.apbs(tv.apqa(nudPseudoaneurismaEsquerdo3)) / agd.aqoo();
-				string medida3 = age.aqoq(ref valor, ch.aoep(265381));
-				agc.aqom()[indicePseudoaneurismas] = df.aoia(agc.aqom()[indicePseudoaneurismas], dpy.axib(), agf.aqos(p.itn, ea.aokw(tv.apqa(cbPseudoaneurismaEsquerdo), complementoEsquerdo), medida1, medida2, medida3, string.Empty, string.Empty, string.Empty));
+				valor = float.Parse(nudPseudoaneurismaEsquerdo1.Text) / MainForm4.GetScale();
+				string medida1 = valor.ToString(ch.aoep(265381));
+				valor = float.Parse(nudPseudoaneurismaEsquerdo2.Text) / MainForm4.GetScale();
+				string medida2 = valor.ToString(ch.aoep(265381));
+				valor = float.Parse(nudPseudoaneurismaEsquerdo3.Text) / MainForm4.GetScale();
+				string medida3 = valor.ToString(ch.aoep(265381));
+				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = MainForm4.GetRecentFiles()[indicePseudoaneurismas] + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.itn, cbPseudoaneurismaEsquerdo.Text + complementoEsquerdo, medida1, medida2, medida3, string.Empty, string.Empty, string.Empty);
 			}
-			ahx.aqsc();
-			aga.aqoi();
-			if (fa.aomw(ahz.aqsg(), StringTable.dqf(-417093443)))
+			MainForm4.AppendCombinedParts();
+			MainForm4.yjb();
+			if (MainForm4.GetTheme() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(277864)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(277864));
 			}
-			aia.aqsi();
-			if (fa.aomw(aib.aqsk(), StringTable.dqf(-417093443)))
+			MainForm4.ComposeHeaderText();
+			if (MainForm4.GetCachePath() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(294775)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(294775));
 			}
-			if (fa.aomw(aic.aqsm(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetProcessName() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(278109)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(278109));
 			}
-			if (fa.aomw(aid.aqso(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetLanguage() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(278130)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(278130));
 			}
-			if (fa.aomw(ahz.aqsg(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetTheme() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(278489)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(278489));
 			}
-			if (!ld.aoyu(chkPseudoaneurismaDireito) && !ld.aoyu(chkPseudoaneurismaEsquerdo))
+			if (!chkPseudoaneurismaDireito.Checked && !chkPseudoaneurismaEsquerdo.Checked)
 			{
-				if (ld.aoyu(chkFluxo))
+				if (chkFluxo.Checked)
 				{
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(318898));
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(318898);
 				}
-				if (temDireitoA & temEsquerdoA && agb.aqok(rbBilateral))
+				if (temDireitoA & temEsquerdoA && rbBilateral.Checked)
 				{
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), dt.aoki(dz.aoku(new string[]
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + string.Concat(new string[]
 					{
 						ch.aoep(318837),
-						dt.aoki(segmentosDireitoA, ch.aoep(319195), string.Empty),
+						segmentosDireitoA.Replace(ch.aoep(319195), string.Empty),
 						ch.aoep(319227),
-						dt.aoki(segmentosEsquerdoA, ch.aoep(319195), string.Empty),
+						segmentosEsquerdoA.Replace(ch.aoep(319195), string.Empty),
 						ch.aoep(319074)
-					}), ch.aoep(318997), ch.aoep(319006)));
-					conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+					}).Replace(ch.aoep(318997), ch.aoep(319006));
+					conclusoes = conclusoes + ch.aoep(319455);
 					laudoNormal = cl.aofa(0) != 0;
 				}
 				if (temDireitoA && !temEsquerdoA)
 				{
-					if (agb.aqok(rbDireito) || agb.aqok(rbBilateral))
+					if (rbDireito.Checked || rbBilateral.Checked)
 					{
 						if (qtdDireitoA == cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(319380), dt.aoki(segmentosDireitoA, ch.aoep(319195), string.Empty));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(319380) + segmentosDireitoA.Replace(ch.aoep(319195), string.Empty);
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(265210);
 							}
@@ -1079,12 +1079,12 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
 						if (qtdDireitoA > cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(319281), segmentosDireitoA);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(319281) + segmentosDireitoA;
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(266488);
 							}
@@ -1092,20 +1092,20 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
-						conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+						conclusoes = conclusoes + ch.aoep(319455);
 						laudoNormal = cl.aofa(0) != 0;
 					}
 				}
 				if (!temDireitoA & temEsquerdoA)
 				{
-					if (agb.aqok(rbEsquerdo) || agb.aqok(rbBilateral))
+					if (rbEsquerdo.Checked || rbBilateral.Checked)
 					{
 						if (qtdEsquerdoA == cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(319380), dt.aoki(segmentosEsquerdoA, ch.aoep(319195), string.Empty));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(319380) + segmentosEsquerdoA.Replace(ch.aoep(319195), string.Empty);
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(277633);
 							}
@@ -1113,12 +1113,12 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
 						if (qtdEsquerdoA > cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(319281), segmentosEsquerdoA);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(319281) + segmentosEsquerdoA;
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(267044);
 							}
@@ -1126,33 +1126,33 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
-						conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+						conclusoes = conclusoes + ch.aoep(319455);
 						laudoNormal = cl.aofa(0) != 0;
 					}
 				}
-				if (temDireitoB & temEsquerdoB && agb.aqok(rbBilateral))
+				if (temDireitoB & temEsquerdoB && rbBilateral.Checked)
 				{
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), dt.aoki(dz.aoku(new string[]
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + string.Concat(new string[]
 					{
 						ch.aoep(317912),
-						dt.aoki(segmentosDireitoB, ch.aoep(319195), string.Empty),
+						segmentosDireitoB.Replace(ch.aoep(319195), string.Empty),
 						ch.aoep(319227),
-						dt.aoki(segmentosEsquerdoB, ch.aoep(319195), string.Empty),
+						segmentosEsquerdoB.Replace(ch.aoep(319195), string.Empty),
 						ch.aoep(319074)
-					}), ch.aoep(318997), ch.aoep(319006)));
-					conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+					}).Replace(ch.aoep(318997), ch.aoep(319006));
+					conclusoes = conclusoes + ch.aoep(319455);
 					laudoNormal = cl.aofa(0) != 0;
 				}
 				if (temDireitoB && !temEsquerdoB)
 				{
-					if (agb.aqok(rbDireito) || agb.aqok(rbBilateral))
+					if (rbDireito.Checked || rbBilateral.Checked)
 					{
 						if (qtdDireitoB == cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(317797), dt.aoki(segmentosDireitoB, ch.aoep(319195), string.Empty));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(317797) + segmentosDireitoB.Replace(ch.aoep(319195), string.Empty);
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(265210);
 							}
@@ -1160,12 +1160,12 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
 						if (qtdDireitoB > cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(313185), segmentosDireitoB);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(313185) + segmentosDireitoB;
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(266488);
 							}
@@ -1173,20 +1173,20 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
-						conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+						conclusoes = conclusoes + ch.aoep(319455);
 						laudoNormal = cl.aofa(0) != 0;
 					}
 				}
 				if (!temDireitoB & temEsquerdoB)
 				{
-					if (agb.aqok(rbEsquerdo) || agb.aqok(rbBilateral))
+					if (rbEsquerdo.Checked || rbBilateral.Checked)
 					{
 						if (qtdEsquerdoB == cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(317797), dt.aoki(segmentosEsquerdoB, ch.aoep(319195), string.Empty));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(317797) + segmentosEsquerdoB.Replace(ch.aoep(319195), string.Empty);
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(277633);
 							}
@@ -1194,12 +1194,12 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
 						if (qtdEsquerdoB > cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(313185), segmentosEsquerdoB);
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(313185) + segmentosEsquerdoB;
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(267044);
 							}
@@ -1207,33 +1207,33 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
-						conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+						conclusoes = conclusoes + ch.aoep(319455);
 						laudoNormal = cl.aofa(0) != 0;
 					}
 				}
-				if (temDireitoC & temEsquerdoC && agb.aqok(rbBilateral))
+				if (temDireitoC & temEsquerdoC && rbBilateral.Checked)
 				{
-					agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], dpy.axib(), dt.aoki(dz.aoku(new string[]
+					MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + string.Concat(new string[]
 					{
 						ch.aoep(313379),
-						dt.aoki(segmentosDireitoC, ch.aoep(319195), string.Empty),
+						segmentosDireitoC.Replace(ch.aoep(319195), string.Empty),
 						ch.aoep(319227),
-						dt.aoki(segmentosEsquerdoC, ch.aoep(319195), string.Empty),
+						segmentosEsquerdoC.Replace(ch.aoep(319195), string.Empty),
 						ch.aoep(319074)
-					}), ch.aoep(318997), ch.aoep(319006)));
-					conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+					}).Replace(ch.aoep(318997), ch.aoep(319006));
+					conclusoes = conclusoes + ch.aoep(319455);
 					laudoNormal = cl.aofa(0) != 0;
 				}
 				if (temDireitoC && !temEsquerdoC)
 				{
-					if (agb.aqok(rbDireito) || agb.aqok(rbBilateral))
+					if (rbDireito.Checked || rbBilateral.Checked)
 					{
 						if (qtdDireitoC == cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(324723), dt.aoki(segmentosDireitoC, ch.aoep(319195), string.Empty));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(324723) + segmentosDireitoC.Replace(ch.aoep(319195), string.Empty);
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(265210);
 							}
@@ -1241,12 +1241,12 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
 						if (qtdDireitoC > cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(325065), dt.aoki(segmentosDireitoC, ch.aoep(319195), ch.aoep(325010)));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(325065) + segmentosDireitoC.Replace(ch.aoep(319195), ch.aoep(325010));
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(266488);
 							}
@@ -1254,20 +1254,20 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
-						conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+						conclusoes = conclusoes + ch.aoep(319455);
 						laudoNormal = cl.aofa(0) != 0;
 					}
 				}
 				if (!temDireitoC & temEsquerdoC)
 				{
-					if (agb.aqok(rbEsquerdo) || agb.aqok(rbBilateral))
+					if (rbEsquerdo.Checked || rbBilateral.Checked)
 					{
 						if (qtdEsquerdoC == cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(324723), dt.aoki(segmentosEsquerdoC, ch.aoep(319195), string.Empty));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(324723) + segmentosEsquerdoC.Replace(ch.aoep(319195), string.Empty);
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(277633);
 							}
@@ -1275,12 +1275,12 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
 						if (qtdEsquerdoC > cl.aofa(2))
 						{
-							agc.aqom()[indiceFluxo] = ep.aoma(agc.aqom()[indiceFluxo], dpy.axib(), ch.aoep(325065), dt.aoki(segmentosEsquerdoC, ch.aoep(319195), ch.aoep(325010)));
-							if (agb.aqok(rbBilateral))
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + ChildFormFifteen.SLArt + ch.aoep(325065) + segmentosEsquerdoC.Replace(ch.aoep(319195), ch.aoep(325010));
+							if (rbBilateral.Checked)
 							{
 								complemento = ch.aoep(267044);
 							}
@@ -1288,61 +1288,61 @@ using System.Windows.Forms;
 							{
 								complemento = string.Empty;
 							}
-							agc.aqom()[indiceFluxo] = df.aoia(agc.aqom()[indiceFluxo], complemento, ch.aoep(319260));
+							MainForm4.GetRecentFiles()[indiceFluxo] = MainForm4.GetRecentFiles()[indiceFluxo] + complemento + ch.aoep(319260);
 						}
-						conclusoes = ea.aokw(conclusoes, ch.aoep(319455));
+						conclusoes = conclusoes + ch.aoep(319455);
 						laudoNormal = cl.aofa(0) != 0;
 					}
 				}
-				if (!fa.aomw(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) || !fa.aomw(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) || !agb.aqok(rbBilateral))
+				if (!(cbAneurismaDireito.Text == ch.aoep(269292)) || !(cbAneurismaEsquerdo.Text == ch.aoep(269292)) || !rbBilateral.Checked)
 				{
-					if (!fa.aomw(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) || !agb.aqok(rbDireito))
+					if (!(cbAneurismaDireito.Text == ch.aoep(269292)) || !rbDireito.Checked)
 					{
-						if (!fa.aomw(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) || !agb.aqok(rbEsquerdo))
+						if (!(cbAneurismaEsquerdo.Text == ch.aoep(269292)) || !rbEsquerdo.Checked)
 						{
-							if (ew.aomo(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) && ew.aomo(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) && agb.aqok(rbBilateral))
+							if (cbAneurismaDireito.Text != ch.aoep(269292) && cbAneurismaEsquerdo.Text != ch.aoep(269292) && rbBilateral.Checked)
 							{
-								agc.aqom()[indiceAneurismas] = dz.aoku(new string[]
+								MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 								{
-									agc.aqom()[indiceAneurismas],
-									dpy.axib(),
+									MainForm4.GetRecentFiles()[indiceAneurismas],
+									ChildFormFifteen.SLArt,
 									ch.aoep(324053),
-									tv.apqa(cbAneurismaDireito),
+									cbAneurismaDireito.Text,
 									ch.aoep(324345),
-									tv.apqa(cbAneurismaEsquerdo),
+									cbAneurismaEsquerdo.Text,
 									ch.aoep(325885)
 								});
-								conclusoes = ea.aokw(conclusoes, ch.aoep(325815));
+								conclusoes = conclusoes + ch.aoep(325815);
 								laudoNormal = cl.aofa(0) != 0;
 							}
 							else
 							{
-								if (ew.aomo(tv.apqa(cbAneurismaDireito), ch.aoep(269292)) && !agb.aqok(rbEsquerdo))
+								if (cbAneurismaDireito.Text != ch.aoep(269292) && !rbEsquerdo.Checked)
 								{
-									agc.aqom()[indiceAneurismas] = dz.aoku(new string[]
+									MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 									{
-										agc.aqom()[indiceAneurismas],
-										dpy.axib(),
+										MainForm4.GetRecentFiles()[indiceAneurismas],
+										ChildFormFifteen.SLArt,
 										ch.aoep(320674),
-										tv.apqa(cbAneurismaDireito),
+										cbAneurismaDireito.Text,
 										complementoDireito,
 										ch.aoep(319260)
 									});
-									conclusoes = ea.aokw(conclusoes, ch.aoep(325815));
+									conclusoes = conclusoes + ch.aoep(325815);
 									laudoNormal = cl.aofa(0) != 0;
 								}
-								if (ew.aomo(tv.apqa(cbAneurismaEsquerdo), ch.aoep(269292)) && !agb.aqok(rbDireito))
+								if (cbAneurismaEsquerdo.Text != ch.aoep(269292) && !rbDireito.Checked)
 								{
-									agc.aqom()[indiceAneurismas] = dz.aoku(new string[]
+									MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 									{
-										agc.aqom()[indiceAneurismas],
-										dpy.axib(),
+										MainForm4.GetRecentFiles()[indiceAneurismas],
+										ChildFormFifteen.SLArt,
 										ch.aoep(320674),
-										tv.apqa(cbAneurismaEsquerdo),
+										cbAneurismaEsquerdo.Text,
 										complementoEsquerdo,
 										ch.aoep(319260)
 									});
-									conclusoes = ea.aokw(conclusoes, ch.aoep(325815));
+									conclusoes = conclusoes + ch.aoep(325815);
 									laudoNormal = cl.aofa(0) != 0;
 								}
 							}
@@ -1350,9 +1350,9 @@ using System.Windows.Forms;
 					}
 				}
 			}
-			if (ew.aomo(tv.apqa(cbPseudoaneurismaDireito), ch.aoep(269292)) && (agb.aqok(rbDireito) || agb.aqok(rbBilateral)))
+			if (cbPseudoaneurismaDireito.Text != ch.aoep(269292) && (rbDireito.Checked || rbBilateral.Checked))
 			{
-				if (agb.aqok(rbBilateral))
+				if (rbBilateral.Checked)
 				{
 					complementoDireito = ch.aoep(265210);
 				}
@@ -1360,21 +1360,21 @@ using System.Windows.Forms;
 				{
 					complementoDireito = string.Empty;
 				}
-				agc.aqom()[indicePseudoaneurismas] = dz.aoku(new string[]
+				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = string.Concat(new string[]
 				{
-					agc.aqom()[indicePseudoaneurismas],
-					dpy.axib(),
+					MainForm4.GetRecentFiles()[indicePseudoaneurismas],
+					ChildFormFifteen.SLArt,
 					ch.aoep(320570),
-					tv.apqa(cbPseudoaneurismaDireito),
+					cbPseudoaneurismaDireito.Text,
 					complementoDireito,
 					ch.aoep(319260)
 				});
-				conclusoes = ea.aokw(conclusoes, ch.aoep(320984));
+				conclusoes = conclusoes + ch.aoep(320984);
 				laudoNormal = cl.aofa(0) != 0;
 			}
-			if (ew.aomo(tv.apqa(cbPseudoaneurismaEsquerdo), ch.aoep(269292)) && (agb.aqok(rbEsquerdo) || agb.aqok(rbBilateral)))
+			if (cbPseudoaneurismaEsquerdo.Text != ch.aoep(269292) && (rbEsquerdo.Checked || rbBilateral.Checked))
 			{
-				if (agb.aqok(rbBilateral))
+				if (rbBilateral.Checked)
 				{
 					complementoEsquerdo = ch.aoep(277633);
 				}
@@ -1382,965 +1382,965 @@ using System.Windows.Forms;
 				{
 					complementoEsquerdo = string.Empty;
 				}
-				agc.aqom()[indicePseudoaneurismas] = dz.aoku(new string[]
+				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = string.Concat(new string[]
 				{
-					agc.aqom()[indicePseudoaneurismas],
-					dpy.axib(),
+					MainForm4.GetRecentFiles()[indicePseudoaneurismas],
+					ChildFormFifteen.SLArt,
 					ch.aoep(320570),
-					tv.apqa(cbPseudoaneurismaEsquerdo),
+					cbPseudoaneurismaEsquerdo.Text,
 					complementoEsquerdo,
 					ch.aoep(319260)
 				});
-				conclusoes = ea.aokw(conclusoes, ch.aoep(320984));
+				conclusoes = conclusoes + ch.aoep(320984);
 				laudoNormal = cl.aofa(0) != 0;
 			}
-			ahx.aqsc();
+			MainForm4.AppendCombinedParts();
 			if (laudoNormal)
 			{
-				afs.aqns(df.aoia(afq.aqno(), dpy.axib(), byk.atzb()));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + ChildFormFifteen.ConclusaoPreferidaNormalDopplerArterial);
 			}
-			else if (!ld.aoyu(chkPseudoaneurismaDireito) && !eq.aomc(byl.atzd()))
+			else if (!chkPseudoaneurismaDireito.Checked && !string.IsNullOrEmpty(ChildFormFifteen.FraseDemaisAchadosNormaisDopplerArterial))
 			{
-				afs.aqns(df.aoia(afq.aqno(), dpy.axib(), byl.atzd()));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + ChildFormFifteen.FraseDemaisAchadosNormaisDopplerArterial);
 			}
-			if (fa.aomw(aib.aqsk(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetCachePath() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(320950)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(320950));
 			}
-			if (fa.aomw(aic.aqsm(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetProcessName() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(302177)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(302177));
 			}
-			if (fa.aomw(aid.aqso(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetLanguage() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(301401)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(301401));
 			}
-			if (agb.aqok(rbRecomendacao1))
+			if (rbRecomendacao1.Checked)
 			{
-				afs.aqns(df.aoia(afq.aqno(), dpy.axib(), p.jcu));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + p.jcu);
 			}
-			if (agb.aqok(rbRecomendacao2))
+			if (rbRecomendacao2.Checked)
 			{
-				if (ld.aoyu(chkIncluirData))
+				if (chkIncluirData.Checked)
 				{
-					data = ahc.aqqm(dtpData);
-					afs.aqns(df.aoia(afq.aqno(), dpy.axib(), agf.aqos(p.jcv, ea.aokw(ch.aoep(301315), dx.aokq(ref data)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					data = dtpData.Value;
+					MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.jcv, ch.aoep(301315) + data.ToShortDateString(), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 				else
 				{
-					afs.aqns(df.aoia(afq.aqno(), dpy.axib(), agf.aqos(p.jcv, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.jcv, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 			}
-			if (agb.aqok(rbRecomendacao3))
+			if (rbRecomendacao3.Checked)
 			{
-				if (ld.aoyu(chkIncluirData))
+				if (chkIncluirData.Checked)
 				{
-					data = ahc.aqqm(dtpData);
-					afs.aqns(df.aoia(afq.aqno(), dpy.axib(), agf.aqos(p.jcw, ea.aokw(ch.aoep(301315), dx.aokq(ref data)), tv.apqa(tbInformacoes), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					data = dtpData.Value;
+					MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.jcw, ch.aoep(301315) + data.ToShortDateString(), tbInformacoes.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 				else
 				{
-					afs.aqns(df.aoia(afq.aqno(), dpy.axib(), agf.aqos(p.jcw, string.Empty, tv.apqa(tbInformacoes), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					MainForm4.SetStamp(MainForm4.GetStamp() + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.jcw, string.Empty, tbInformacoes.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 			}
-			if (fa.aomw(ahz.aqsg(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetTheme() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(301804)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(301804));
 			}
-			if (fa.aomw(afw.aqoa(), StringTable.dqf(-417093443)))
+			if (MainForm4.GetFilter() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(ea.aokw(afq.aqno(), ch.aoep(301648)));
+				MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(301648));
 			}
-			afs.aqns(ea.aokw(afq.aqno(), ch.aoep(293019)));
-			afs.aqns(ea.aokw(afq.aqno(), ajx.aqwc()));
-			if (fa.aomw(ajy.aqwe(), StringTable.dqf(-417093443)))
+			MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(293019));
+			MainForm4.SetStamp(MainForm4.GetStamp() + ajx.aqwc());
+			if (MainForm4.GetReplaceText() == StringTable.dqf(-417093443))
 			{
-				ajz.aqwg(conclusoes);
+				MainForm4.LogMessage(conclusoes);
 			}
-			afs.aqns(ea.aokw(afq.aqno(), ch.aoep(301592)));
-			akb.aqwk();
-			akc.aqwm();
-			akd.aqwo();
-			ake.aqwq();
-			if (fa.aomw(aic.aqsm(), StringTable.dqf(-417093443)))
+			MainForm4.SetStamp(MainForm4.GetStamp() + ch.aoep(301592));
+			MainForm4.ApplyLocaleReplacements();
+			MainForm4.ApplyStyleReplacements();
+			MainForm4.yhx();
+			MainForm4.ApplyTextCorrections();
+			if (MainForm4.GetProcessName() == StringTable.dqf(-417093443))
 			{
-				afs.aqns(akf.aqws(afq.aqno()));
+				MainForm4.SetStamp(AppUtilities.ApplyCaseMarkers(MainForm4.GetStamp()));
 			}
-			akg.aqwu(xs.apxu(xr.apxs(), StringTable.dqf(-417106182)) as MainForm4, ch.aoep(302021));
-			oe.apew(pnContainer);
-			if (fa.aomw(akh.aqww(), StringTable.dqf(-417106214)))
+			(Application.OpenForms[StringTable.dqf(-417106182)] as MainForm4).yhk(ch.aoep(302021));
+			pnContainer.Focus();
+			if (MainForm4.GetComments() == StringTable.dqf(-417106214))
 			{
-				dpz.axid(this, null, null);
+				this.aaps(null, null);
 			}
-			if (fa.aomw(akh.aqww(), StringTable.dqf(-417106233)) && akj.aqxa())
+			if (MainForm4.GetComments() == StringTable.dqf(-417106233) && AppUtilities.ConfirmYesNo())
 			{
-				dpz.axid(this, null, null);
+				this.aaps(null, null);
 			}
 		}
 
 		private void DesmarcarSegmentoNosOutrosAchados(object sender)
 		{
-			var nome = akv.aqxy(sender as CheckBox);
+			var nome = (sender as CheckBox).Name;
 			bool desmarcado = cl.aofa(0) != 0;
-			if (fa.aomw(nome, ch.aoep(351101)) && ld.aoyu(chkDireitoA1))
+			if (nome == ch.aoep(351101) && chkDireitoA1.Checked)
 			{
-				lg.aoza(chkDireitoB1, desmarcado);
-				lg.aoza(chkDireitoC1, desmarcado);
+				chkDireitoB1.Checked = desmarcado;
+				chkDireitoC1.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(345229)) && ld.aoyu(chkDireitoB1))
+			if (nome == ch.aoep(345229) && chkDireitoB1.Checked)
 			{
-				lg.aoza(chkDireitoA1, desmarcado);
-				lg.aoza(chkDireitoC1, desmarcado);
+				chkDireitoA1.Checked = desmarcado;
+				chkDireitoC1.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(345155)) && ld.aoyu(chkDireitoC1))
+			if (nome == ch.aoep(345155) && chkDireitoC1.Checked)
 			{
-				lg.aoza(chkDireitoB1, desmarcado);
-				lg.aoza(chkDireitoA1, desmarcado);
+				chkDireitoB1.Checked = desmarcado;
+				chkDireitoA1.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(345091)) && ld.aoyu(chkDireitoA3))
+			if (nome == ch.aoep(345091) && chkDireitoA3.Checked)
 			{
-				lg.aoza(chkDireitoB3, desmarcado);
-				lg.aoza(chkDireitoC3, desmarcado);
+				chkDireitoB3.Checked = desmarcado;
+				chkDireitoC3.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(344744)) && ld.aoyu(chkDireitoB3))
+			if (nome == ch.aoep(344744) && chkDireitoB3.Checked)
 			{
-				lg.aoza(chkDireitoA3, desmarcado);
-				lg.aoza(chkDireitoC3, desmarcado);
+				chkDireitoA3.Checked = desmarcado;
+				chkDireitoC3.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(344612)) && ld.aoyu(chkDireitoC3))
+			if (nome == ch.aoep(344612) && chkDireitoC3.Checked)
 			{
-				lg.aoza(chkDireitoB3, desmarcado);
-				lg.aoza(chkDireitoA3, desmarcado);
+				chkDireitoB3.Checked = desmarcado;
+				chkDireitoA3.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(345059)) && ld.aoyu(chkDireitoA2))
+			if (nome == ch.aoep(345059) && chkDireitoA2.Checked)
 			{
-				lg.aoza(chkDireitoB2, desmarcado);
-				lg.aoza(chkDireitoC2, desmarcado);
+				chkDireitoB2.Checked = desmarcado;
+				chkDireitoC2.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(344907)) && ld.aoyu(chkDireitoB2))
+			if (nome == ch.aoep(344907) && chkDireitoB2.Checked)
 			{
-				lg.aoza(chkDireitoA2, desmarcado);
-				lg.aoza(chkDireitoC2, desmarcado);
+				chkDireitoA2.Checked = desmarcado;
+				chkDireitoC2.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(344937)) && ld.aoyu(chkDireitoC2))
+			if (nome == ch.aoep(344937) && chkDireitoC2.Checked)
 			{
-				lg.aoza(chkDireitoB2, desmarcado);
-				lg.aoza(chkDireitoA2, desmarcado);
+				chkDireitoB2.Checked = desmarcado;
+				chkDireitoA2.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(344843)) && ld.aoyu(chkDireitoA4))
+			if (nome == ch.aoep(344843) && chkDireitoA4.Checked)
 			{
-				lg.aoza(chkDireitoB4, desmarcado);
-				lg.aoza(chkDireitoC4, desmarcado);
+				chkDireitoB4.Checked = desmarcado;
+				chkDireitoC4.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347382)) && ld.aoyu(chkDireitoB4))
+			if (nome == ch.aoep(347382) && chkDireitoB4.Checked)
 			{
-				lg.aoza(chkDireitoA4, desmarcado);
-				lg.aoza(chkDireitoC4, desmarcado);
+				chkDireitoA4.Checked = desmarcado;
+				chkDireitoC4.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347281)) && ld.aoyu(chkDireitoC4))
+			if (nome == ch.aoep(347281) && chkDireitoC4.Checked)
 			{
-				lg.aoza(chkDireitoB4, desmarcado);
-				lg.aoza(chkDireitoA4, desmarcado);
+				chkDireitoB4.Checked = desmarcado;
+				chkDireitoA4.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347263)) && ld.aoyu(chkDireitoA5))
+			if (nome == ch.aoep(347263) && chkDireitoA5.Checked)
 			{
-				lg.aoza(chkDireitoB5, desmarcado);
-				lg.aoza(chkDireitoC5, desmarcado);
+				chkDireitoB5.Checked = desmarcado;
+				chkDireitoC5.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347162)) && ld.aoyu(chkDireitoB5))
+			if (nome == ch.aoep(347162) && chkDireitoB5.Checked)
 			{
-				lg.aoza(chkDireitoA5, desmarcado);
-				lg.aoza(chkDireitoC5, desmarcado);
+				chkDireitoA5.Checked = desmarcado;
+				chkDireitoC5.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347172)) && ld.aoyu(chkDireitoC5))
+			if (nome == ch.aoep(347172) && chkDireitoC5.Checked)
 			{
-				lg.aoza(chkDireitoB5, desmarcado);
-				lg.aoza(chkDireitoA5, desmarcado);
+				chkDireitoB5.Checked = desmarcado;
+				chkDireitoA5.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347621)) && ld.aoyu(chkDireitoA6))
+			if (nome == ch.aoep(347621) && chkDireitoA6.Checked)
 			{
-				lg.aoza(chkDireitoB6, desmarcado);
-				lg.aoza(chkDireitoC6, desmarcado);
+				chkDireitoB6.Checked = desmarcado;
+				chkDireitoC6.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(347559)) && ld.aoyu(chkDireitoB6))
+			if (nome == ch.aoep(347559) && chkDireitoB6.Checked)
 			{
-				lg.aoza(chkDireitoA6, desmarcado);
-				lg.aoza(chkDireitoC6, desmarcado);
+				chkDireitoA6.Checked = desmarcado;
+				chkDireitoC6.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357557)) && ld.aoyu(chkDireitoC6))
+			if (nome == ch.aoep(357557) && chkDireitoC6.Checked)
 			{
-				lg.aoza(chkDireitoB6, desmarcado);
-				lg.aoza(chkDireitoA6, desmarcado);
+				chkDireitoB6.Checked = desmarcado;
+				chkDireitoA6.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357820)) && ld.aoyu(chkDireitoA7))
+			if (nome == ch.aoep(357820) && chkDireitoA7.Checked)
 			{
-				lg.aoza(chkDireitoB7, desmarcado);
-				lg.aoza(chkDireitoC7, desmarcado);
+				chkDireitoB7.Checked = desmarcado;
+				chkDireitoC7.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357745)) && ld.aoyu(chkDireitoB7))
+			if (nome == ch.aoep(357745) && chkDireitoB7.Checked)
 			{
-				lg.aoza(chkDireitoA7, desmarcado);
-				lg.aoza(chkDireitoC7, desmarcado);
+				chkDireitoA7.Checked = desmarcado;
+				chkDireitoC7.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357659)) && ld.aoyu(chkDireitoC7))
+			if (nome == ch.aoep(357659) && chkDireitoC7.Checked)
 			{
-				lg.aoza(chkDireitoB7, desmarcado);
-				lg.aoza(chkDireitoA7, desmarcado);
+				chkDireitoB7.Checked = desmarcado;
+				chkDireitoA7.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357689)) && ld.aoyu(chkEsquerdoA1))
+			if (nome == ch.aoep(357689) && chkEsquerdoA1.Checked)
 			{
-				lg.aoza(chkEsquerdoB1, desmarcado);
-				lg.aoza(chkEsquerdoC1, desmarcado);
+				chkEsquerdoB1.Checked = desmarcado;
+				chkEsquerdoC1.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(358129)) && ld.aoyu(chkEsquerdoB1))
+			if (nome == ch.aoep(358129) && chkEsquerdoB1.Checked)
 			{
-				lg.aoza(chkEsquerdoA1, desmarcado);
-				lg.aoza(chkEsquerdoC1, desmarcado);
+				chkEsquerdoA1.Checked = desmarcado;
+				chkEsquerdoC1.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(358043)) && ld.aoyu(chkEsquerdoC1))
+			if (nome == ch.aoep(358043) && chkEsquerdoC1.Checked)
 			{
-				lg.aoza(chkEsquerdoB1, desmarcado);
-				lg.aoza(chkEsquerdoA1, desmarcado);
+				chkEsquerdoB1.Checked = desmarcado;
+				chkEsquerdoA1.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(358056)) && ld.aoyu(chkEsquerdoA3))
+			if (nome == ch.aoep(358056) && chkEsquerdoA3.Checked)
 			{
-				lg.aoza(chkEsquerdoB3, desmarcado);
-				lg.aoza(chkEsquerdoC3, desmarcado);
+				chkEsquerdoB3.Checked = desmarcado;
+				chkEsquerdoC3.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357960)) && ld.aoyu(chkEsquerdoB3))
+			if (nome == ch.aoep(357960) && chkEsquerdoB3.Checked)
 			{
-				lg.aoza(chkEsquerdoA3, desmarcado);
-				lg.aoza(chkEsquerdoC3, desmarcado);
+				chkEsquerdoA3.Checked = desmarcado;
+				chkEsquerdoC3.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(357888)) && ld.aoyu(chkEsquerdoC3))
+			if (nome == ch.aoep(357888) && chkEsquerdoC3.Checked)
 			{
-				lg.aoza(chkEsquerdoB3, desmarcado);
-				lg.aoza(chkEsquerdoA3, desmarcado);
+				chkEsquerdoB3.Checked = desmarcado;
+				chkEsquerdoA3.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(358368)) && ld.aoyu(chkEsquerdoA2))
+			if (nome == ch.aoep(358368) && chkEsquerdoA2.Checked)
 			{
-				lg.aoza(chkEsquerdoB2, desmarcado);
-				lg.aoza(chkEsquerdoC2, desmarcado);
+				chkEsquerdoB2.Checked = desmarcado;
+				chkEsquerdoC2.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(358330)) && ld.aoyu(chkEsquerdoB2))
+			if (nome == ch.aoep(358330) && chkEsquerdoB2.Checked)
 			{
-				lg.aoza(chkEsquerdoA2, desmarcado);
-				lg.aoza(chkEsquerdoC2, desmarcado);
+				chkEsquerdoA2.Checked = desmarcado;
+				chkEsquerdoC2.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(360086)) && ld.aoyu(chkEsquerdoC2))
+			if (nome == ch.aoep(360086) && chkEsquerdoC2.Checked)
 			{
-				lg.aoza(chkEsquerdoB2, desmarcado);
-				lg.aoza(chkEsquerdoA2, desmarcado);
+				chkEsquerdoB2.Checked = desmarcado;
+				chkEsquerdoA2.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(360099)) && ld.aoyu(chkEsquerdoA4))
+			if (nome == ch.aoep(360099) && chkEsquerdoA4.Checked)
 			{
-				lg.aoza(chkEsquerdoB4, desmarcado);
-				lg.aoza(chkEsquerdoC4, desmarcado);
+				chkEsquerdoB4.Checked = desmarcado;
+				chkEsquerdoC4.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(359958)) && ld.aoyu(chkEsquerdoB4))
+			if (nome == ch.aoep(359958) && chkEsquerdoB4.Checked)
 			{
-				lg.aoza(chkEsquerdoA4, desmarcado);
-				lg.aoza(chkEsquerdoC4, desmarcado);
+				chkEsquerdoA4.Checked = desmarcado;
+				chkEsquerdoC4.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(360355)) && ld.aoyu(chkEsquerdoC4))
+			if (nome == ch.aoep(360355) && chkEsquerdoC4.Checked)
 			{
-				lg.aoza(chkEsquerdoB4, desmarcado);
-				lg.aoza(chkEsquerdoA4, desmarcado);
+				chkEsquerdoB4.Checked = desmarcado;
+				chkEsquerdoA4.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(360270)) && ld.aoyu(chkEsquerdoA5))
+			if (nome == ch.aoep(360270) && chkEsquerdoA5.Checked)
 			{
-				lg.aoza(chkEsquerdoB5, desmarcado);
-				lg.aoza(chkEsquerdoC5, desmarcado);
+				chkEsquerdoB5.Checked = desmarcado;
+				chkEsquerdoC5.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(360226)) && ld.aoyu(chkEsquerdoB5))
+			if (nome == ch.aoep(360226) && chkEsquerdoB5.Checked)
 			{
-				lg.aoza(chkEsquerdoA5, desmarcado);
-				lg.aoza(chkEsquerdoC5, desmarcado);
+				chkEsquerdoA5.Checked = desmarcado;
+				chkEsquerdoC5.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(358696)) && ld.aoyu(chkEsquerdoC5))
+			if (nome == ch.aoep(358696) && chkEsquerdoC5.Checked)
 			{
-				lg.aoza(chkEsquerdoB5, desmarcado);
-				lg.aoza(chkEsquerdoA5, desmarcado);
+				chkEsquerdoB5.Checked = desmarcado;
+				chkEsquerdoA5.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(359079)) && ld.aoyu(chkEsquerdoA6))
+			if (nome == ch.aoep(359079) && chkEsquerdoA6.Checked)
 			{
-				lg.aoza(chkEsquerdoB6, desmarcado);
-				lg.aoza(chkEsquerdoC6, desmarcado);
+				chkEsquerdoB6.Checked = desmarcado;
+				chkEsquerdoC6.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(354158)) && ld.aoyu(chkEsquerdoB6))
+			if (nome == ch.aoep(354158) && chkEsquerdoB6.Checked)
 			{
-				lg.aoza(chkEsquerdoA6, desmarcado);
-				lg.aoza(chkEsquerdoC6, desmarcado);
+				chkEsquerdoA6.Checked = desmarcado;
+				chkEsquerdoC6.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(352461)) && ld.aoyu(chkEsquerdoC6))
+			if (nome == ch.aoep(352461) && chkEsquerdoC6.Checked)
 			{
-				lg.aoza(chkEsquerdoB6, desmarcado);
-				lg.aoza(chkEsquerdoA6, desmarcado);
+				chkEsquerdoB6.Checked = desmarcado;
+				chkEsquerdoA6.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(355536)) && ld.aoyu(chkEsquerdoA7))
+			if (nome == ch.aoep(355536) && chkEsquerdoA7.Checked)
 			{
-				lg.aoza(chkEsquerdoB7, desmarcado);
-				lg.aoza(chkEsquerdoC7, desmarcado);
+				chkEsquerdoB7.Checked = desmarcado;
+				chkEsquerdoC7.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(355583)) && ld.aoyu(chkEsquerdoB7))
+			if (nome == ch.aoep(355583) && chkEsquerdoB7.Checked)
 			{
-				lg.aoza(chkEsquerdoA7, desmarcado);
-				lg.aoza(chkEsquerdoC7, desmarcado);
+				chkEsquerdoA7.Checked = desmarcado;
+				chkEsquerdoC7.Checked = desmarcado;
 			}
-			if (fa.aomw(nome, ch.aoep(355460)) && ld.aoyu(chkEsquerdoC7))
+			if (nome == ch.aoep(355460) && chkEsquerdoC7.Checked)
 			{
-				lg.aoza(chkEsquerdoB7, desmarcado);
-				lg.aoza(chkEsquerdoA7, desmarcado);
+				chkEsquerdoB7.Checked = desmarcado;
+				chkEsquerdoA7.Checked = desmarcado;
 			}
 		}
 
 		public void Prepara_Formulario_para_Teste_de_Qualidade()
 		{
-			adj.aqja(cbAneurismaDireito, cl.aofa(0));
-			adj.aqja(cbAneurismaEsquerdo, cl.aofa(2));
-			adj.aqja(cbPseudoaneurismaDireito, cl.aofa(2));
-			adj.aqja(cbPseudoaneurismaEsquerdo, cl.aofa(0));
-			lg.aoza(chkAneurismaDireito, cl.aofa(0) != 0);
-			lg.aoza(chkAneurismaEsquerdo, cl.aofa(2) != 0);
-			lg.aoza(chkIncluirData, cl.aofa(0) != 0);
-			lg.aoza(chkPseudoaneurismaDireito, cl.aofa(0) != 0);
-			lg.aoza(chkPseudoaneurismaEsquerdo, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoA1, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoA1, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoA7, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoA7, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoA4, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoA4, cl.aofa(2) != 0);
-			lg.aoza(chkDireitoA3, cl.aofa(2) != 0);
-			lg.aoza(chkEsquerdoA3, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoA2, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoA2, cl.aofa(2) != 0);
-			lg.aoza(chkDireitoA6, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoA6, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoA5, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoA5, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoC1, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC1, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoC7, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC7, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoC4, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC4, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoC3, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC3, cl.aofa(2) != 0);
-			lg.aoza(chkDireitoC2, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC2, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoC6, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC6, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoC5, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoC5, cl.aofa(0) != 0);
-			lg.aoza(chkFluxo, cl.aofa(2) != 0);
-			lg.aoza(chkDireitoB1, cl.aofa(2) != 0);
-			lg.aoza(chkEsquerdoB1, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoB7, cl.aofa(2) != 0);
-			lg.aoza(chkEsquerdoB7, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoB4, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoB4, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoB3, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoB3, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoB2, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoB2, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoB6, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoB6, cl.aofa(0) != 0);
-			lg.aoza(chkDireitoB5, cl.aofa(0) != 0);
-			lg.aoza(chkEsquerdoB5, cl.aofa(0) != 0);
-			lg.aoza(chkTituloPseudoaneurismaEsquerdo, cl.aofa(0) != 0);
-			lg.aoza(chkTituloDireitoA, cl.aofa(0) != 0);
-			lg.aoza(chkTituloLado, cl.aofa(0) != 0);
-			lg.aoza(chkTituloFluxo, cl.aofa(0) != 0);
-			lg.aoza(chkTituloRotuloDireito, cl.aofa(0) != 0);
-			lg.aoza(chkTituloRotuloEsquerdo, cl.aofa(0) != 0);
-			lg.aoza(chkTituloAneurismaEsquerdo, cl.aofa(0) != 0);
-			lg.aoza(chkTituloRetorno, cl.aofa(0) != 0);
-			lg.aoza(chkTituloAneurismaDireito, cl.aofa(0) != 0);
-			lg.aoza(chkTituloPseudoaneurismaDireito, cl.aofa(0) != 0);
-			lg.aoza(chkTituloDireitoC, cl.aofa(0) != 0);
-			lg.aoza(chkTituloEsquerdoC, cl.aofa(0) != 0);
-			lg.aoza(chkTituloEsquerdoB, cl.aofa(0) != 0);
-			lg.aoza(chkTituloDireitoB, cl.aofa(0) != 0);
-			lg.aoza(chkTituloEsquerdoA, cl.aofa(0) != 0);
-			adi.aqiy(dtpData, mn.apbo(ch.aoep(354504)));
-			pd.apgq(tbInformacoes, string.Empty);
-			ty.apqg(nudAneurismaDireito1, new decimal(cl.aofa(69), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudAneurismaDireito2, new decimal(cl.aofa(111), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudAneurismaEsquerdo1, new decimal(cl.aofa(94), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudAneurismaEsquerdo2, new decimal(cl.aofa(118), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudPseudoaneurismaDireito2, new decimal(cl.aofa(94), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudPseudoaneurismaDireito3, new decimal(cl.aofa(729), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudPseudoaneurismaDireito1, new decimal(cl.aofa(49), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudPseudoaneurismaEsquerdo2, new decimal(cl.aofa(69), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudPseudoaneurismaEsquerdo3, new decimal(cl.aofa(111), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			ty.apqg(nudPseudoaneurismaEsquerdo1, new decimal(cl.aofa(117), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2)));
-			adk.aqjc(rbRecomendacao3, cl.aofa(0) != 0);
-			adk.aqjc(rbDireito, cl.aofa(0) != 0);
-			adk.aqjc(rbEsquerdo, cl.aofa(0) != 0);
-			adk.aqjc(rbBilateral, cl.aofa(2) != 0);
-			adk.aqjc(rbRecomendacao2, cl.aofa(0) != 0);
-			adk.aqjc(rbRecomendacaoNenhuma, cl.aofa(2) != 0);
-			adk.aqjc(rbRecomendacao1, cl.aofa(0) != 0);
+			cbAneurismaDireito.SelectedIndex = cl.aofa(0);
+			cbAneurismaEsquerdo.SelectedIndex = cl.aofa(2);
+			cbPseudoaneurismaDireito.SelectedIndex = cl.aofa(2);
+			cbPseudoaneurismaEsquerdo.SelectedIndex = cl.aofa(0);
+			chkAneurismaDireito.Checked = cl.aofa(0) != 0;
+			chkAneurismaEsquerdo.Checked = cl.aofa(2) != 0;
+			chkIncluirData.Checked = cl.aofa(0) != 0;
+			chkPseudoaneurismaDireito.Checked = cl.aofa(0) != 0;
+			chkPseudoaneurismaEsquerdo.Checked = cl.aofa(0) != 0;
+			chkDireitoA1.Checked = cl.aofa(0) != 0;
+			chkEsquerdoA1.Checked = cl.aofa(0) != 0;
+			chkDireitoA7.Checked = cl.aofa(0) != 0;
+			chkEsquerdoA7.Checked = cl.aofa(0) != 0;
+			chkDireitoA4.Checked = cl.aofa(0) != 0;
+			chkEsquerdoA4.Checked = cl.aofa(2) != 0;
+			chkDireitoA3.Checked = cl.aofa(2) != 0;
+			chkEsquerdoA3.Checked = cl.aofa(0) != 0;
+			chkDireitoA2.Checked = cl.aofa(0) != 0;
+			chkEsquerdoA2.Checked = cl.aofa(2) != 0;
+			chkDireitoA6.Checked = cl.aofa(0) != 0;
+			chkEsquerdoA6.Checked = cl.aofa(0) != 0;
+			chkDireitoA5.Checked = cl.aofa(0) != 0;
+			chkEsquerdoA5.Checked = cl.aofa(0) != 0;
+			chkDireitoC1.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC1.Checked = cl.aofa(0) != 0;
+			chkDireitoC7.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC7.Checked = cl.aofa(0) != 0;
+			chkDireitoC4.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC4.Checked = cl.aofa(0) != 0;
+			chkDireitoC3.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC3.Checked = cl.aofa(2) != 0;
+			chkDireitoC2.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC2.Checked = cl.aofa(0) != 0;
+			chkDireitoC6.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC6.Checked = cl.aofa(0) != 0;
+			chkDireitoC5.Checked = cl.aofa(0) != 0;
+			chkEsquerdoC5.Checked = cl.aofa(0) != 0;
+			chkFluxo.Checked = cl.aofa(2) != 0;
+			chkDireitoB1.Checked = cl.aofa(2) != 0;
+			chkEsquerdoB1.Checked = cl.aofa(0) != 0;
+			chkDireitoB7.Checked = cl.aofa(2) != 0;
+			chkEsquerdoB7.Checked = cl.aofa(0) != 0;
+			chkDireitoB4.Checked = cl.aofa(0) != 0;
+			chkEsquerdoB4.Checked = cl.aofa(0) != 0;
+			chkDireitoB3.Checked = cl.aofa(0) != 0;
+			chkEsquerdoB3.Checked = cl.aofa(0) != 0;
+			chkDireitoB2.Checked = cl.aofa(0) != 0;
+			chkEsquerdoB2.Checked = cl.aofa(0) != 0;
+			chkDireitoB6.Checked = cl.aofa(0) != 0;
+			chkEsquerdoB6.Checked = cl.aofa(0) != 0;
+			chkDireitoB5.Checked = cl.aofa(0) != 0;
+			chkEsquerdoB5.Checked = cl.aofa(0) != 0;
+			chkTituloPseudoaneurismaEsquerdo.Checked = cl.aofa(0) != 0;
+			chkTituloDireitoA.Checked = cl.aofa(0) != 0;
+			chkTituloLado.Checked = cl.aofa(0) != 0;
+			chkTituloFluxo.Checked = cl.aofa(0) != 0;
+			chkTituloRotuloDireito.Checked = cl.aofa(0) != 0;
+			chkTituloRotuloEsquerdo.Checked = cl.aofa(0) != 0;
+			chkTituloAneurismaEsquerdo.Checked = cl.aofa(0) != 0;
+			chkTituloRetorno.Checked = cl.aofa(0) != 0;
+			chkTituloAneurismaDireito.Checked = cl.aofa(0) != 0;
+			chkTituloPseudoaneurismaDireito.Checked = cl.aofa(0) != 0;
+			chkTituloDireitoC.Checked = cl.aofa(0) != 0;
+			chkTituloEsquerdoC.Checked = cl.aofa(0) != 0;
+			chkTituloEsquerdoB.Checked = cl.aofa(0) != 0;
+			chkTituloDireitoB.Checked = cl.aofa(0) != 0;
+			chkTituloEsquerdoA.Checked = cl.aofa(0) != 0;
+			dtpData.Value = DateTime.Parse(ch.aoep(354504));
+			tbInformacoes.Text = string.Empty;
+			nudAneurismaDireito1.Value = new decimal(cl.aofa(69), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudAneurismaDireito2.Value = new decimal(cl.aofa(111), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudAneurismaEsquerdo1.Value = new decimal(cl.aofa(94), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudAneurismaEsquerdo2.Value = new decimal(cl.aofa(118), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudPseudoaneurismaDireito2.Value = new decimal(cl.aofa(94), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudPseudoaneurismaDireito3.Value = new decimal(cl.aofa(729), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudPseudoaneurismaDireito1.Value = new decimal(cl.aofa(49), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudPseudoaneurismaEsquerdo2.Value = new decimal(cl.aofa(69), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudPseudoaneurismaEsquerdo3.Value = new decimal(cl.aofa(111), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			nudPseudoaneurismaEsquerdo1.Value = new decimal(cl.aofa(117), cl.aofa(0), cl.aofa(0), cl.aofa(0) != 0, (byte)cl.aofa(2));
+			rbRecomendacao3.Checked = cl.aofa(0) != 0;
+			rbDireito.Checked = cl.aofa(0) != 0;
+			rbEsquerdo.Checked = cl.aofa(0) != 0;
+			rbBilateral.Checked = cl.aofa(2) != 0;
+			rbRecomendacao2.Checked = cl.aofa(0) != 0;
+			rbRecomendacaoNenhuma.Checked = cl.aofa(2) != 0;
+			rbRecomendacao1.Checked = cl.aofa(0) != 0;
 		}
 
 		private void InitializeComponent()
 		{
-			btComando1 = amg.arau();
-			btComando2 = amg.arau();
-			btComando3 = amg.arau();
-			btComando4 = amg.arau();
-			btComando5 = amg.arau();
-			btGerarLaudo = amg.arau();
-			pnPrincipal = amh.araw();
-			flFluxo = ami.aray();
-			pnFluxo = amh.araw();
-			chkTituloFluxo = amk.arbc();
-			chkFluxo = amk.arbc();
-			flDireito = ami.aray();
-			pnDireitoA = amh.araw();
-			chkTituloDireitoA = amk.arbc();
-			chkDireitoA1 = amk.arbc();
-			chkDireitoA3 = amk.arbc();
-			chkDireitoA2 = amk.arbc();
-			chkDireitoA4 = amk.arbc();
-			chkDireitoA5 = amk.arbc();
-			chkDireitoA6 = amk.arbc();
-			chkDireitoA7 = amk.arbc();
-			pnDireitoB = amh.araw();
-			chkTituloDireitoB = amk.arbc();
-			chkDireitoB1 = amk.arbc();
-			chkDireitoB3 = amk.arbc();
-			chkDireitoB2 = amk.arbc();
-			chkDireitoB4 = amk.arbc();
-			chkDireitoB5 = amk.arbc();
-			chkDireitoB6 = amk.arbc();
-			chkDireitoB7 = amk.arbc();
-			pnDireitoC = amh.araw();
-			chkTituloDireitoC = amk.arbc();
-			chkDireitoC1 = amk.arbc();
-			chkDireitoC3 = amk.arbc();
-			chkDireitoC2 = amk.arbc();
-			chkDireitoC4 = amk.arbc();
-			chkDireitoC5 = amk.arbc();
-			chkDireitoC6 = amk.arbc();
-			chkDireitoC7 = amk.arbc();
-			pnAneurismaDireito = amh.araw();
-			chkTituloAneurismaDireito = amk.arbc();
-			nudAneurismaDireito1 = amn.arbi();
-			nudAneurismaDireito2 = amn.arbi();
-			lbAneurismaDireito1 = pb.apgm();
-			lbAneurismaDireito2 = pb.apgm();
-			lbAneurismaDireito3 = pb.apgm();
-			chkAneurismaDireito = amk.arbc();
-			cbAneurismaDireito = aml.arbe();
-			pnPseudoaneurismaDireito = amh.araw();
-			chkTituloPseudoaneurismaDireito = amk.arbc();
-			nudPseudoaneurismaDireito1 = amn.arbi();
-			nudPseudoaneurismaDireito2 = amn.arbi();
-			nudPseudoaneurismaDireito3 = amn.arbi();
-			lbPseudoaneurismaDireito1 = pb.apgm();
-			lbPseudoaneurismaDireito2 = pb.apgm();
-			lbPseudoaneurismaDireito3 = pb.apgm();
-			lbPseudoaneurismaDireito4 = pb.apgm();
-			lbPseudoaneurismaDireito5 = pb.apgm();
-			chkPseudoaneurismaDireito = amk.arbc();
-			cbPseudoaneurismaDireito = aml.arbe();
-			flEsquerdo = ami.aray();
-			pnEsquerdoA = amh.araw();
-			chkTituloEsquerdoA = amk.arbc();
-			chkEsquerdoA1 = amk.arbc();
-			chkEsquerdoA3 = amk.arbc();
-			chkEsquerdoA2 = amk.arbc();
-			chkEsquerdoA4 = amk.arbc();
-			chkEsquerdoA5 = amk.arbc();
-			chkEsquerdoA6 = amk.arbc();
-			chkEsquerdoA7 = amk.arbc();
-			pnEsquerdoB = amh.araw();
-			chkTituloEsquerdoB = amk.arbc();
-			chkEsquerdoB1 = amk.arbc();
-			chkEsquerdoB3 = amk.arbc();
-			chkEsquerdoB2 = amk.arbc();
-			chkEsquerdoB4 = amk.arbc();
-			chkEsquerdoB5 = amk.arbc();
-			chkEsquerdoB6 = amk.arbc();
-			chkEsquerdoB7 = amk.arbc();
-			pnEsquerdoC = amh.araw();
-			chkTituloEsquerdoC = amk.arbc();
-			chkEsquerdoC1 = amk.arbc();
-			chkEsquerdoC3 = amk.arbc();
-			chkEsquerdoC2 = amk.arbc();
-			chkEsquerdoC4 = amk.arbc();
-			chkEsquerdoC5 = amk.arbc();
-			chkEsquerdoC6 = amk.arbc();
-			chkEsquerdoC7 = amk.arbc();
-			pnAneurismaEsquerdo = amh.araw();
-			chkTituloAneurismaEsquerdo = amk.arbc();
-			nudAneurismaEsquerdo1 = amn.arbi();
-			nudAneurismaEsquerdo2 = amn.arbi();
-			lbAneurismaEsquerdo1 = pb.apgm();
-			lbAneurismaEsquerdo2 = pb.apgm();
-			lbAneurismaEsquerdo3 = pb.apgm();
-			chkAneurismaEsquerdo = amk.arbc();
-			cbAneurismaEsquerdo = aml.arbe();
-			pnPseudoaneurismaEsquerdo = amh.araw();
-			chkTituloPseudoaneurismaEsquerdo = amk.arbc();
-			nudPseudoaneurismaEsquerdo1 = amn.arbi();
-			nudPseudoaneurismaEsquerdo2 = amn.arbi();
-			nudPseudoaneurismaEsquerdo3 = amn.arbi();
-			lbPseudoaneurismaEsquerdo1 = pb.apgm();
-			lbPseudoaneurismaEsquerdo2 = pb.apgm();
-			lbPseudoaneurismaEsquerdo3 = pb.apgm();
-			lbPseudoaneurismaEsquerdo4 = pb.apgm();
-			lbPseudoaneurismaEsquerdo5 = pb.apgm();
-			chkPseudoaneurismaEsquerdo = amk.arbc();
-			cbPseudoaneurismaEsquerdo = aml.arbe();
-			flRotuloEsquerdo = ami.aray();
-			pnRotuloEsquerdo = amh.araw();
-			chkTituloRotuloEsquerdo = amk.arbc();
-			flRotuloDireito = ami.aray();
-			pnRotuloDireito = amh.araw();
-			chkTituloRotuloDireito = amk.arbc();
-			flLado = ami.aray();
-			pnLado = amh.araw();
-			chkTituloLado = amk.arbc();
-			rbDireito = amm.arbg();
-			rbEsquerdo = amm.arbg();
-			rbBilateral = amm.arbg();
-			pnRetorno = amh.araw();
-			chkTituloRetorno = amk.arbc();
-			dtpData = amp.arbm();
-			chkIncluirData = amk.arbc();
-			rbRecomendacao2 = amm.arbg();
-			rbRecomendacao3 = amm.arbg();
-			rbRecomendacaoNenhuma = amm.arbg();
-			rbRecomendacao1 = amm.arbg();
-			tbInformacoes = amq.arbo();
-			flRetorno = ami.aray();
-			pnContainer = amh.araw();
-			ams.arbs(pnPrincipal);
-			ams.arbs(flFluxo);
-			ams.arbs(pnFluxo);
-			ams.arbs(flDireito);
-			ams.arbs(pnDireitoA);
-			ams.arbs(pnDireitoB);
-			ams.arbs(pnDireitoC);
-			ams.arbs(pnAneurismaDireito);
-			amt.arbu(nudAneurismaDireito1);
-			amt.arbu(nudAneurismaDireito2);
-			ams.arbs(pnPseudoaneurismaDireito);
-			amt.arbu(nudPseudoaneurismaDireito1);
-			amt.arbu(nudPseudoaneurismaDireito2);
-			amt.arbu(nudPseudoaneurismaDireito3);
-			ams.arbs(flEsquerdo);
-			ams.arbs(pnEsquerdoA);
-			ams.arbs(pnEsquerdoB);
-			ams.arbs(pnEsquerdoC);
-			ams.arbs(pnAneurismaEsquerdo);
-			amt.arbu(nudAneurismaEsquerdo1);
-			amt.arbu(nudAneurismaEsquerdo2);
-			ams.arbs(pnPseudoaneurismaEsquerdo);
-			amt.arbu(nudPseudoaneurismaEsquerdo1);
-			amt.arbu(nudPseudoaneurismaEsquerdo2);
-			amt.arbu(nudPseudoaneurismaEsquerdo3);
-			ams.arbs(flRotuloEsquerdo);
-			ams.arbs(pnRotuloEsquerdo);
-			ams.arbs(flRotuloDireito);
-			ams.arbs(pnRotuloDireito);
-			ams.arbs(flLado);
-			ams.arbs(pnLado);
-			ams.arbs(pnRetorno);
-			ams.arbs(flRetorno);
-			ams.arbs(pnContainer);
-			aaf.aqcu(this);
-			abn.aqfk(btComando1, AnchorStyles.Bottom);
-			amv.arby(btComando1, amu.arbw());
-			aai.aqda(btComando1, new Point(cl.aofa(150), cl.aofa(151)));
-			aaj.aqdc(btComando1, ch.aoep(354381));
-			aak.aqde(btComando1, new Size(cl.aofa(34), cl.aofa(26)));
-			aal.aqdg(btComando1, cl.aofa(0));
-			pd.apgq(btComando1, ch.aoep(354331));
-			amw.arca(btComando1, TextImageRelation.ImageBeforeText);
-			amx.arcc(btComando1, cl.aofa(2) != 0);
-			aap.aqdo(btComando1, aapq);
-			abn.aqfk(btComando2, AnchorStyles.Bottom | AnchorStyles.Left);
-			pv.apia(btComando2, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			amv.arby(btComando2, amy.arce());
-			aai.aqda(btComando2, new Point(cl.aofa(3), cl.aofa(152)));
-			aaj.aqdc(btComando2, ch.aoep(354783));
-			aak.aqde(btComando2, new Size(cl.aofa(153), cl.aofa(154)));
-			aal.aqdg(btComando2, cl.aofa(2));
-			pd.apgq(btComando2, ch.aoep(333307));
-			amw.arca(btComando2, TextImageRelation.ImageBeforeText);
-			amx.arcc(btComando2, cl.aofa(2) != 0);
-			aap.aqdo(btComando2, aaps);
-			abn.aqfk(btComando3, AnchorStyles.Bottom | AnchorStyles.Left);
-			amv.arby(btComando3, amz.arcg());
-			aai.aqda(btComando3, new Point(cl.aofa(155), cl.aofa(152)));
-			aaj.aqdc(btComando3, ch.aoep(332504));
-			aak.aqde(btComando3, new Size(cl.aofa(18), cl.aofa(24)));
-			aal.aqdg(btComando3, cl.aofa(3));
-			amx.arcc(btComando3, cl.aofa(2) != 0);
-			aap.aqdo(btComando3, aapv);
-			abn.aqfk(btComando4, AnchorStyles.Bottom | AnchorStyles.Left);
-			amv.arby(btComando4, ana.arci());
-			aai.aqda(btComando4, new Point(cl.aofa(155), cl.aofa(156)));
-			aaj.aqdc(btComando4, ch.aoep(332530));
-			aak.aqde(btComando4, new Size(cl.aofa(18), cl.aofa(24)));
-			aal.aqdg(btComando4, cl.aofa(4));
-			amx.arcc(btComando4, cl.aofa(2) != 0);
-			aap.aqdo(btComando4, aapw);
-			abn.aqfk(btComando5, AnchorStyles.Bottom);
-			aai.aqda(btComando5, new Point(cl.aofa(157), cl.aofa(152)));
-			aaj.aqdc(btComando5, ch.aoep(332522));
-			aak.aqde(btComando5, new Size(cl.aofa(134), cl.aofa(63)));
-			aal.aqdg(btComando5, cl.aofa(5));
-			pd.apgq(btComando5, ch.aoep(332461));
-			amx.arcc(btComando5, cl.aofa(2) != 0);
-			aap.aqdo(btComando5, aapy);
-			abn.aqfk(btGerarLaudo, AnchorStyles.Bottom | AnchorStyles.Right);
-			pv.apia(btGerarLaudo, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			amv.arby(btGerarLaudo, anc.arcm());
-			aai.aqda(btGerarLaudo, new Point(cl.aofa(158), cl.aofa(152)));
-			aaj.aqdc(btGerarLaudo, ch.aoep(332414));
-			aak.aqde(btGerarLaudo, new Size(cl.aofa(153), cl.aofa(154)));
-			aal.aqdg(btGerarLaudo, cl.aofa(1));
-			pd.apgq(btGerarLaudo, ch.aoep(332384));
-			amw.arca(btGerarLaudo, TextImageRelation.ImageBeforeText);
-			amx.arcc(btGerarLaudo, cl.aofa(2) != 0);
-			aap.aqdo(btGerarLaudo, btGerarLaudo_Click);
-			anf.arcq(pnPrincipal, cl.aofa(2) != 0);
-			aaw.aqec(nl.apdk(pnPrincipal), flFluxo);
-			aaw.aqec(nl.apdk(pnPrincipal), flDireito);
-			aaw.aqec(nl.apdk(pnPrincipal), flEsquerdo);
-			aaw.aqec(nl.apdk(pnPrincipal), flRotuloEsquerdo);
-			aaw.aqec(nl.apdk(pnPrincipal), flRotuloDireito);
-			aaw.aqec(nl.apdk(pnPrincipal), flLado);
-			ang.arcs(pnPrincipal, DockStyle.Fill);
-			aai.aqda(pnPrincipal, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(pnPrincipal, ch.aoep(332308));
-			aak.aqde(pnPrincipal, new Size(cl.aofa(161), cl.aofa(162)));
-			aal.aqdg(pnPrincipal, cl.aofa(0));
-			aap.aqdo(pnPrincipal, aasr);
-			abn.aqfk(flFluxo, AnchorStyles.Top);
-			aaw.aqec(nl.apdk(flFluxo), pnFluxo);
-			aai.aqda(flFluxo, new Point(cl.aofa(177), cl.aofa(0)));
-			aaj.aqdc(flFluxo, ch.aoep(332784));
-			aak.aqde(flFluxo, new Size(cl.aofa(177), cl.aofa(90)));
-			aal.aqdg(flFluxo, cl.aofa(1));
-			anh.arcu(pnFluxo, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnFluxo), chkTituloFluxo);
-			aaw.aqec(nl.apdk(pnFluxo), chkFluxo);
-			aai.aqda(pnFluxo, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnFluxo, ch.aoep(332781));
-			aak.aqde(pnFluxo, new Size(cl.aofa(179), cl.aofa(203)));
-			aal.aqdg(pnFluxo, cl.aofa(0));
-			ann.ardg(chkTituloFluxo, Appearance.Button);
-			ano.ardi(chkTituloFluxo, aag.aqcw(cl.aofa(171), cl.aofa(172), cl.aofa(173)));
-			ang.arcs(chkTituloFluxo, DockStyle.Top);
-			pv.apia(chkTituloFluxo, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloFluxo, anp.ardk());
-			aai.aqda(chkTituloFluxo, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloFluxo, ch.aoep(332681));
-			aak.aqde(chkTituloFluxo, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloFluxo, cl.aofa(50));
-			pd.apgq(chkTituloFluxo, ch.aoep(332731));
-			amx.arcc(chkTituloFluxo, cl.aofa(0) != 0);
-			aai.aqda(chkFluxo, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkFluxo, ch.aoep(334996));
-			aak.aqde(chkFluxo, new Size(cl.aofa(713), cl.aofa(13)));
-			aal.aqdg(chkFluxo, cl.aofa(0));
-			pd.apgq(chkFluxo, ch.aoep(335028));
-			abn.aqfk(flDireito, AnchorStyles.Top);
-			aaw.aqec(nl.apdk(flDireito), pnDireitoA);
-			aaw.aqec(nl.apdk(flDireito), pnDireitoB);
-			aaw.aqec(nl.apdk(flDireito), pnDireitoC);
-			aaw.aqec(nl.apdk(flDireito), pnAneurismaDireito);
-			aaw.aqec(nl.apdk(flDireito), pnPseudoaneurismaDireito);
-			aai.aqda(flDireito, new Point(cl.aofa(163), cl.aofa(171)));
-			aaj.aqdc(flDireito, ch.aoep(334864));
-			aak.aqde(flDireito, new Size(cl.aofa(177), cl.aofa(654)));
-			aal.aqdg(flDireito, cl.aofa(0));
-			anh.arcu(pnDireitoA, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnDireitoA), chkTituloDireitoA);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA1);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA3);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA2);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA4);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA5);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA6);
-			aaw.aqec(nl.apdk(pnDireitoA), chkDireitoA7);
-			aai.aqda(pnDireitoA, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnDireitoA, ch.aoep(334171));
-			aak.aqde(pnDireitoA, new Size(cl.aofa(179), cl.aofa(272)));
-			aal.aqdg(pnDireitoA, cl.aofa(0));
-			ann.ardg(chkTituloDireitoA, Appearance.Button);
-			ano.ardi(chkTituloDireitoA, bnl.atdd());
-			ang.arcs(chkTituloDireitoA, DockStyle.Top);
-			pv.apia(chkTituloDireitoA, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloDireitoA, anp.ardk());
-			aai.aqda(chkTituloDireitoA, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloDireitoA, ch.aoep(334087));
-			aak.aqde(chkTituloDireitoA, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloDireitoA, cl.aofa(50));
-			pd.apgq(chkTituloDireitoA, ch.aoep(334540));
-			amx.arcc(chkTituloDireitoA, cl.aofa(0) != 0);
-			anv.ardw(chkTituloDireitoA, aash);
-			aai.aqda(chkDireitoA1, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkDireitoA1, ch.aoep(334518));
-			aak.aqde(chkDireitoA1, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA1, cl.aofa(0));
-			pd.apgq(chkDireitoA1, ch.aoep(334416));
-			anv.ardw(chkDireitoA1, aaqq);
-			aai.aqda(chkDireitoA3, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(chkDireitoA3, ch.aoep(334402));
-			aak.aqde(chkDireitoA3, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA3, cl.aofa(2));
-			pd.apgq(chkDireitoA3, ch.aoep(334366));
-			anv.ardw(chkDireitoA3, aaqr);
-			aai.aqda(chkDireitoA2, new Point(cl.aofa(249), cl.aofa(63)));
-			aaj.aqdc(chkDireitoA2, ch.aoep(334784));
-			aak.aqde(chkDireitoA2, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA2, cl.aofa(3));
-			pd.apgq(chkDireitoA2, ch.aoep(328860));
-			anv.ardw(chkDireitoA2, aaqs);
-			aai.aqda(chkDireitoA4, new Point(cl.aofa(249), cl.aofa(62)));
-			aaj.aqdc(chkDireitoA4, ch.aoep(328840));
-			aak.aqde(chkDireitoA4, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA4, cl.aofa(4));
-			pd.apgq(chkDireitoA4, ch.aoep(328780));
-			anv.ardw(chkDireitoA4, aaqt);
-			aai.aqda(chkDireitoA5, new Point(cl.aofa(9), cl.aofa(283)));
-			aaj.aqdc(chkDireitoA5, ch.aoep(328802));
-			aak.aqde(chkDireitoA5, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA5, cl.aofa(5));
-			pd.apgq(chkDireitoA5, ch.aoep(328737));
-			anv.ardw(chkDireitoA5, aaqu);
-			aai.aqda(chkDireitoA6, new Point(cl.aofa(249), cl.aofa(283)));
-			aaj.aqdc(chkDireitoA6, ch.aoep(329182));
-			aak.aqde(chkDireitoA6, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA6, cl.aofa(1));
-			pd.apgq(chkDireitoA6, ch.aoep(329089));
-			anv.ardw(chkDireitoA6, aaqv);
-			aai.aqda(chkDireitoA7, new Point(cl.aofa(9), cl.aofa(286)));
-			aaj.aqdc(chkDireitoA7, ch.aoep(335918));
-			aak.aqde(chkDireitoA7, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoA7, cl.aofa(7));
-			pd.apgq(chkDireitoA7, ch.aoep(336354));
-			anv.ardw(chkDireitoA7, aaqw);
-			anh.arcu(pnDireitoB, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnDireitoB), chkTituloDireitoB);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB1);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB3);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB2);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB4);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB5);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB6);
-			aaw.aqec(nl.apdk(pnDireitoB), chkDireitoB7);
-			aai.aqda(pnDireitoB, new Point(cl.aofa(4), cl.aofa(309)));
-			aaj.aqdc(pnDireitoB, ch.aoep(336308));
-			aak.aqde(pnDireitoB, new Size(cl.aofa(179), cl.aofa(272)));
-			aal.aqdg(pnDireitoB, cl.aofa(2));
-			ann.ardg(chkTituloDireitoB, Appearance.Button);
-			ano.ardi(chkTituloDireitoB, bnl.atdd());
-			ang.arcs(chkTituloDireitoB, DockStyle.Top);
-			pv.apia(chkTituloDireitoB, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloDireitoB, anp.ardk());
-			aai.aqda(chkTituloDireitoB, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloDireitoB, ch.aoep(336197));
-			aak.aqde(chkTituloDireitoB, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloDireitoB, cl.aofa(50));
-			pd.apgq(chkTituloDireitoB, ch.aoep(336230));
-			amx.arcc(chkTituloDireitoB, cl.aofa(0) != 0);
-			anv.ardw(chkTituloDireitoB, aasj);
-			aai.aqda(chkDireitoB1, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkDireitoB1, ch.aoep(336162));
-			aak.aqde(chkDireitoB1, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB1, cl.aofa(0));
-			pd.apgq(chkDireitoB1, ch.aoep(334416));
-			anv.ardw(chkDireitoB1, aaqj);
-			aai.aqda(chkDireitoB3, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(chkDireitoB3, ch.aoep(336637));
-			aak.aqde(chkDireitoB3, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB3, cl.aofa(2));
-			pd.apgq(chkDireitoB3, ch.aoep(334366));
-			anv.ardw(chkDireitoB3, aaqk);
-			aai.aqda(chkDireitoB2, new Point(cl.aofa(249), cl.aofa(63)));
-			aaj.aqdc(chkDireitoB2, ch.aoep(336545));
-			aak.aqde(chkDireitoB2, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB2, cl.aofa(3));
-			pd.apgq(chkDireitoB2, ch.aoep(328860));
-			anv.ardw(chkDireitoB2, aaql);
-			aai.aqda(chkDireitoB4, new Point(cl.aofa(249), cl.aofa(62)));
-			aaj.aqdc(chkDireitoB4, ch.aoep(336495));
-			aak.aqde(chkDireitoB4, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB4, cl.aofa(4));
-			pd.apgq(chkDireitoB4, ch.aoep(328780));
-			anv.ardw(chkDireitoB4, aaqm);
-			aai.aqda(chkDireitoB5, new Point(cl.aofa(9), cl.aofa(283)));
-			aaj.aqdc(chkDireitoB5, ch.aoep(336438));
-			aak.aqde(chkDireitoB5, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB5, cl.aofa(5));
-			pd.apgq(chkDireitoB5, ch.aoep(328737));
-			anv.ardw(chkDireitoB5, aaqn);
-			aai.aqda(chkDireitoB6, new Point(cl.aofa(249), cl.aofa(283)));
-			aaj.aqdc(chkDireitoB6, ch.aoep(336798));
-			aak.aqde(chkDireitoB6, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB6, cl.aofa(1));
-			pd.apgq(chkDireitoB6, ch.aoep(329089));
-			anv.ardw(chkDireitoB6, aaqo);
-			aai.aqda(chkDireitoB7, new Point(cl.aofa(9), cl.aofa(286)));
-			aaj.aqdc(chkDireitoB7, ch.aoep(336705));
-			aak.aqde(chkDireitoB7, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoB7, cl.aofa(7));
-			pd.apgq(chkDireitoB7, ch.aoep(336354));
-			anv.ardw(chkDireitoB7, aaqp);
-			anh.arcu(pnDireitoC, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnDireitoC), chkTituloDireitoC);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC1);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC3);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC2);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC4);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC5);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC6);
-			aaw.aqec(nl.apdk(pnDireitoC), chkDireitoC7);
-			aai.aqda(pnDireitoC, new Point(cl.aofa(4), cl.aofa(730)));
-			aaj.aqdc(pnDireitoC, ch.aoep(336747));
-			aak.aqde(pnDireitoC, new Size(cl.aofa(179), cl.aofa(272)));
-			aal.aqdg(pnDireitoC, cl.aofa(3));
-			ann.ardg(chkTituloDireitoC, Appearance.Button);
-			ano.ardi(chkTituloDireitoC, bnl.atdd());
-			ang.arcs(chkTituloDireitoC, DockStyle.Top);
-			pv.apia(chkTituloDireitoC, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloDireitoC, anp.ardk());
-			aai.aqda(chkTituloDireitoC, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloDireitoC, ch.aoep(338984));
-			aak.aqde(chkTituloDireitoC, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloDireitoC, cl.aofa(50));
-			pd.apgq(chkTituloDireitoC, ch.aoep(339422));
-			amx.arcc(chkTituloDireitoC, cl.aofa(0) != 0);
-			anv.ardw(chkTituloDireitoC, aasl);
-			aai.aqda(chkDireitoC1, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkDireitoC1, ch.aoep(339358));
-			aak.aqde(chkDireitoC1, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC1, cl.aofa(0));
-			pd.apgq(chkDireitoC1, ch.aoep(334416));
-			anv.ardw(chkDireitoC1, aaqc);
-			aai.aqda(chkDireitoC3, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(chkDireitoC3, ch.aoep(339275));
-			aak.aqde(chkDireitoC3, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC3, cl.aofa(2));
-			pd.apgq(chkDireitoC3, ch.aoep(334366));
-			anv.ardw(chkDireitoC3, aaqd);
-			aai.aqda(chkDireitoC2, new Point(cl.aofa(249), cl.aofa(63)));
-			aaj.aqdc(chkDireitoC2, ch.aoep(339200));
-			aak.aqde(chkDireitoC2, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC2, cl.aofa(3));
-			pd.apgq(chkDireitoC2, ch.aoep(328860));
-			anv.ardw(chkDireitoC2, aaqe);
-			aai.aqda(chkDireitoC4, new Point(cl.aofa(249), cl.aofa(62)));
-			aaj.aqdc(chkDireitoC4, ch.aoep(339247));
-			aak.aqde(chkDireitoC4, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC4, cl.aofa(4));
-			pd.apgq(chkDireitoC4, ch.aoep(328780));
-			anv.ardw(chkDireitoC4, aaqf);
-			aai.aqda(chkDireitoC5, new Point(cl.aofa(9), cl.aofa(283)));
-			aaj.aqdc(chkDireitoC5, ch.aoep(339658));
-			aak.aqde(chkDireitoC5, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC5, cl.aofa(5));
-			pd.apgq(chkDireitoC5, ch.aoep(328737));
-			anv.ardw(chkDireitoC5, aaqg);
-			aai.aqda(chkDireitoC6, new Point(cl.aofa(249), cl.aofa(283)));
-			aaj.aqdc(chkDireitoC6, ch.aoep(339632));
-			aak.aqde(chkDireitoC6, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC6, cl.aofa(1));
-			pd.apgq(chkDireitoC6, ch.aoep(329089));
-			anv.ardw(chkDireitoC6, aaqh);
-			aai.aqda(chkDireitoC7, new Point(cl.aofa(9), cl.aofa(286)));
-			aaj.aqdc(chkDireitoC7, ch.aoep(339548));
-			aak.aqde(chkDireitoC7, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkDireitoC7, cl.aofa(7));
-			pd.apgq(chkDireitoC7, ch.aoep(336354));
-			anv.ardw(chkDireitoC7, aaqi);
-			anh.arcu(pnAneurismaDireito, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), chkTituloAneurismaDireito);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), nudAneurismaDireito1);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), nudAneurismaDireito2);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), lbAneurismaDireito1);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), lbAneurismaDireito2);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), lbAneurismaDireito3);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), chkAneurismaDireito);
-			aaw.aqec(nl.apdk(pnAneurismaDireito), cbAneurismaDireito);
-			aai.aqda(pnAneurismaDireito, new Point(cl.aofa(4), cl.aofa(625)));
-			aaj.aqdc(pnAneurismaDireito, ch.aoep(339578));
-			aak.aqde(pnAneurismaDireito, new Size(cl.aofa(179), cl.aofa(90)));
-			aal.aqdg(pnAneurismaDireito, cl.aofa(4));
-			ann.ardg(chkTituloAneurismaDireito, Appearance.Button);
-			ano.ardi(chkTituloAneurismaDireito, bnl.atdd());
-			ang.arcs(chkTituloAneurismaDireito, DockStyle.Top);
-			pv.apia(chkTituloAneurismaDireito, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloAneurismaDireito, anp.ardk());
-			aai.aqda(chkTituloAneurismaDireito, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloAneurismaDireito, ch.aoep(339460));
-			aak.aqde(chkTituloAneurismaDireito, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloAneurismaDireito, cl.aofa(50));
-			pd.apgq(chkTituloAneurismaDireito, ch.aoep(339490));
-			amx.arcc(chkTituloAneurismaDireito, cl.aofa(0) != 0);
-			anv.ardw(chkTituloAneurismaDireito, aasn);
-			aek.aqlc(nudAneurismaDireito1, cl.aofa(2));
-			aed.aqko(nudAneurismaDireito1, cl.aofa(0) != 0);
-			aai.aqda(nudAneurismaDireito1, new Point(cl.aofa(488), cl.aofa(63)));
-			aaj.aqdc(nudAneurismaDireito1, ch.aoep(339907));
-			aak.aqde(nudAneurismaDireito1, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudAneurismaDireito1, cl.aofa(5));
-			ty.apqg(nudAneurismaDireito1, new decimal(new int[]
+			btComando1 = new Button();
+			btComando2 = new Button();
+			btComando3 = new Button();
+			btComando4 = new Button();
+			btComando5 = new Button();
+			btGerarLaudo = new Button();
+			pnPrincipal = new Panel();
+			flFluxo = new FlowLayoutPanel();
+			pnFluxo = new Panel();
+			chkTituloFluxo = new CheckBox();
+			chkFluxo = new CheckBox();
+			flDireito = new FlowLayoutPanel();
+			pnDireitoA = new Panel();
+			chkTituloDireitoA = new CheckBox();
+			chkDireitoA1 = new CheckBox();
+			chkDireitoA3 = new CheckBox();
+			chkDireitoA2 = new CheckBox();
+			chkDireitoA4 = new CheckBox();
+			chkDireitoA5 = new CheckBox();
+			chkDireitoA6 = new CheckBox();
+			chkDireitoA7 = new CheckBox();
+			pnDireitoB = new Panel();
+			chkTituloDireitoB = new CheckBox();
+			chkDireitoB1 = new CheckBox();
+			chkDireitoB3 = new CheckBox();
+			chkDireitoB2 = new CheckBox();
+			chkDireitoB4 = new CheckBox();
+			chkDireitoB5 = new CheckBox();
+			chkDireitoB6 = new CheckBox();
+			chkDireitoB7 = new CheckBox();
+			pnDireitoC = new Panel();
+			chkTituloDireitoC = new CheckBox();
+			chkDireitoC1 = new CheckBox();
+			chkDireitoC3 = new CheckBox();
+			chkDireitoC2 = new CheckBox();
+			chkDireitoC4 = new CheckBox();
+			chkDireitoC5 = new CheckBox();
+			chkDireitoC6 = new CheckBox();
+			chkDireitoC7 = new CheckBox();
+			pnAneurismaDireito = new Panel();
+			chkTituloAneurismaDireito = new CheckBox();
+			nudAneurismaDireito1 = new NumericUpDown();
+			nudAneurismaDireito2 = new NumericUpDown();
+			lbAneurismaDireito1 = new Label();
+			lbAneurismaDireito2 = new Label();
+			lbAneurismaDireito3 = new Label();
+			chkAneurismaDireito = new CheckBox();
+			cbAneurismaDireito = new ComboBox();
+			pnPseudoaneurismaDireito = new Panel();
+			chkTituloPseudoaneurismaDireito = new CheckBox();
+			nudPseudoaneurismaDireito1 = new NumericUpDown();
+			nudPseudoaneurismaDireito2 = new NumericUpDown();
+			nudPseudoaneurismaDireito3 = new NumericUpDown();
+			lbPseudoaneurismaDireito1 = new Label();
+			lbPseudoaneurismaDireito2 = new Label();
+			lbPseudoaneurismaDireito3 = new Label();
+			lbPseudoaneurismaDireito4 = new Label();
+			lbPseudoaneurismaDireito5 = new Label();
+			chkPseudoaneurismaDireito = new CheckBox();
+			cbPseudoaneurismaDireito = new ComboBox();
+			flEsquerdo = new FlowLayoutPanel();
+			pnEsquerdoA = new Panel();
+			chkTituloEsquerdoA = new CheckBox();
+			chkEsquerdoA1 = new CheckBox();
+			chkEsquerdoA3 = new CheckBox();
+			chkEsquerdoA2 = new CheckBox();
+			chkEsquerdoA4 = new CheckBox();
+			chkEsquerdoA5 = new CheckBox();
+			chkEsquerdoA6 = new CheckBox();
+			chkEsquerdoA7 = new CheckBox();
+			pnEsquerdoB = new Panel();
+			chkTituloEsquerdoB = new CheckBox();
+			chkEsquerdoB1 = new CheckBox();
+			chkEsquerdoB3 = new CheckBox();
+			chkEsquerdoB2 = new CheckBox();
+			chkEsquerdoB4 = new CheckBox();
+			chkEsquerdoB5 = new CheckBox();
+			chkEsquerdoB6 = new CheckBox();
+			chkEsquerdoB7 = new CheckBox();
+			pnEsquerdoC = new Panel();
+			chkTituloEsquerdoC = new CheckBox();
+			chkEsquerdoC1 = new CheckBox();
+			chkEsquerdoC3 = new CheckBox();
+			chkEsquerdoC2 = new CheckBox();
+			chkEsquerdoC4 = new CheckBox();
+			chkEsquerdoC5 = new CheckBox();
+			chkEsquerdoC6 = new CheckBox();
+			chkEsquerdoC7 = new CheckBox();
+			pnAneurismaEsquerdo = new Panel();
+			chkTituloAneurismaEsquerdo = new CheckBox();
+			nudAneurismaEsquerdo1 = new NumericUpDown();
+			nudAneurismaEsquerdo2 = new NumericUpDown();
+			lbAneurismaEsquerdo1 = new Label();
+			lbAneurismaEsquerdo2 = new Label();
+			lbAneurismaEsquerdo3 = new Label();
+			chkAneurismaEsquerdo = new CheckBox();
+			cbAneurismaEsquerdo = new ComboBox();
+			pnPseudoaneurismaEsquerdo = new Panel();
+			chkTituloPseudoaneurismaEsquerdo = new CheckBox();
+			nudPseudoaneurismaEsquerdo1 = new NumericUpDown();
+			nudPseudoaneurismaEsquerdo2 = new NumericUpDown();
+			nudPseudoaneurismaEsquerdo3 = new NumericUpDown();
+			lbPseudoaneurismaEsquerdo1 = new Label();
+			lbPseudoaneurismaEsquerdo2 = new Label();
+			lbPseudoaneurismaEsquerdo3 = new Label();
+			lbPseudoaneurismaEsquerdo4 = new Label();
+			lbPseudoaneurismaEsquerdo5 = new Label();
+			chkPseudoaneurismaEsquerdo = new CheckBox();
+			cbPseudoaneurismaEsquerdo = new ComboBox();
+			flRotuloEsquerdo = new FlowLayoutPanel();
+			pnRotuloEsquerdo = new Panel();
+			chkTituloRotuloEsquerdo = new CheckBox();
+			flRotuloDireito = new FlowLayoutPanel();
+			pnRotuloDireito = new Panel();
+			chkTituloRotuloDireito = new CheckBox();
+			flLado = new FlowLayoutPanel();
+			pnLado = new Panel();
+			chkTituloLado = new CheckBox();
+			rbDireito = new RadioButton();
+			rbEsquerdo = new RadioButton();
+			rbBilateral = new RadioButton();
+			pnRetorno = new Panel();
+			chkTituloRetorno = new CheckBox();
+			dtpData = new DateTimePicker();
+			chkIncluirData = new CheckBox();
+			rbRecomendacao2 = new RadioButton();
+			rbRecomendacao3 = new RadioButton();
+			rbRecomendacaoNenhuma = new RadioButton();
+			rbRecomendacao1 = new RadioButton();
+			tbInformacoes = new TextBox();
+			flRetorno = new FlowLayoutPanel();
+			pnContainer = new Panel();
+			pnPrincipal.SuspendLayout();
+			flFluxo.SuspendLayout();
+			pnFluxo.SuspendLayout();
+			flDireito.SuspendLayout();
+			pnDireitoA.SuspendLayout();
+			pnDireitoB.SuspendLayout();
+			pnDireitoC.SuspendLayout();
+			pnAneurismaDireito.SuspendLayout();
+			nudAneurismaDireito1.BeginInit();
+			nudAneurismaDireito2.BeginInit();
+			pnPseudoaneurismaDireito.SuspendLayout();
+			nudPseudoaneurismaDireito1.BeginInit();
+			nudPseudoaneurismaDireito2.BeginInit();
+			nudPseudoaneurismaDireito3.BeginInit();
+			flEsquerdo.SuspendLayout();
+			pnEsquerdoA.SuspendLayout();
+			pnEsquerdoB.SuspendLayout();
+			pnEsquerdoC.SuspendLayout();
+			pnAneurismaEsquerdo.SuspendLayout();
+			nudAneurismaEsquerdo1.BeginInit();
+			nudAneurismaEsquerdo2.BeginInit();
+			pnPseudoaneurismaEsquerdo.SuspendLayout();
+			nudPseudoaneurismaEsquerdo1.BeginInit();
+			nudPseudoaneurismaEsquerdo2.BeginInit();
+			nudPseudoaneurismaEsquerdo3.BeginInit();
+			flRotuloEsquerdo.SuspendLayout();
+			pnRotuloEsquerdo.SuspendLayout();
+			flRotuloDireito.SuspendLayout();
+			pnRotuloDireito.SuspendLayout();
+			flLado.SuspendLayout();
+			pnLado.SuspendLayout();
+			pnRetorno.SuspendLayout();
+			flRetorno.SuspendLayout();
+			pnContainer.SuspendLayout();
+			this.SuspendLayout();
+			btComando1.Anchor = AnchorStyles.Bottom;
+			btComando1.Image = amu.arbw();
+			btComando1.Location = new Point(cl.aofa(150), cl.aofa(151));
+			btComando1.Name = ch.aoep(354381);
+			btComando1.Size = new Size(cl.aofa(34), cl.aofa(26));
+			btComando1.TabIndex = cl.aofa(0);
+			btComando1.Text = ch.aoep(354331);
+			btComando1.TextImageRelation = TextImageRelation.ImageBeforeText;
+			btComando1.UseVisualStyleBackColor = cl.aofa(2) != 0;
+			btComando1.Click += aapq;
+			btComando2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			btComando2.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			btComando2.Image = amy.arce();
+			btComando2.Location = new Point(cl.aofa(3), cl.aofa(152));
+			btComando2.Name = ch.aoep(354783);
+			btComando2.Size = new Size(cl.aofa(153), cl.aofa(154));
+			btComando2.TabIndex = cl.aofa(2);
+			btComando2.Text = ch.aoep(333307);
+			btComando2.TextImageRelation = TextImageRelation.ImageBeforeText;
+			btComando2.UseVisualStyleBackColor = cl.aofa(2) != 0;
+			btComando2.Click += aaps;
+			btComando3.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			btComando3.Image = amz.arcg();
+			btComando3.Location = new Point(cl.aofa(155), cl.aofa(152));
+			btComando3.Name = ch.aoep(332504);
+			btComando3.Size = new Size(cl.aofa(18), cl.aofa(24));
+			btComando3.TabIndex = cl.aofa(3);
+			btComando3.UseVisualStyleBackColor = cl.aofa(2) != 0;
+			btComando3.Click += aapv;
+			btComando4.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			btComando4.Image = ana.arci();
+			btComando4.Location = new Point(cl.aofa(155), cl.aofa(156));
+			btComando4.Name = ch.aoep(332530);
+			btComando4.Size = new Size(cl.aofa(18), cl.aofa(24));
+			btComando4.TabIndex = cl.aofa(4);
+			btComando4.UseVisualStyleBackColor = cl.aofa(2) != 0;
+			btComando4.Click += aapw;
+			btComando5.Anchor = AnchorStyles.Bottom;
+			btComando5.Location = new Point(cl.aofa(157), cl.aofa(152));
+			btComando5.Name = ch.aoep(332522);
+			btComando5.Size = new Size(cl.aofa(134), cl.aofa(63));
+			btComando5.TabIndex = cl.aofa(5);
+			btComando5.Text = ch.aoep(332461);
+			btComando5.UseVisualStyleBackColor = cl.aofa(2) != 0;
+			btComando5.Click += aapy;
+			btGerarLaudo.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			btGerarLaudo.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			btGerarLaudo.Image = anc.arcm();
+			btGerarLaudo.Location = new Point(cl.aofa(158), cl.aofa(152));
+			btGerarLaudo.Name = ch.aoep(332414);
+			btGerarLaudo.Size = new Size(cl.aofa(153), cl.aofa(154));
+			btGerarLaudo.TabIndex = cl.aofa(1);
+			btGerarLaudo.Text = ch.aoep(332384);
+			btGerarLaudo.TextImageRelation = TextImageRelation.ImageBeforeText;
+			btGerarLaudo.UseVisualStyleBackColor = cl.aofa(2) != 0;
+			btGerarLaudo.Click += btGerarLaudo_Click;
+			pnPrincipal.AutoScroll = cl.aofa(2) != 0;
+			pnPrincipal.Controls.Add(flFluxo);
+			pnPrincipal.Controls.Add(flDireito);
+			pnPrincipal.Controls.Add(flEsquerdo);
+			pnPrincipal.Controls.Add(flRotuloEsquerdo);
+			pnPrincipal.Controls.Add(flRotuloDireito);
+			pnPrincipal.Controls.Add(flLado);
+			pnPrincipal.Dock = DockStyle.Fill;
+			pnPrincipal.Location = new Point(cl.aofa(0), cl.aofa(0));
+			pnPrincipal.Name = ch.aoep(332308);
+			pnPrincipal.Size = new Size(cl.aofa(161), cl.aofa(162));
+			pnPrincipal.TabIndex = cl.aofa(0);
+			pnPrincipal.Click += aasr;
+			flFluxo.Anchor = AnchorStyles.Top;
+			flFluxo.Controls.Add(pnFluxo);
+			flFluxo.Location = new Point(cl.aofa(177), cl.aofa(0));
+			flFluxo.Name = ch.aoep(332784);
+			flFluxo.Size = new Size(cl.aofa(177), cl.aofa(90));
+			flFluxo.TabIndex = cl.aofa(1);
+			pnFluxo.BorderStyle = BorderStyle.FixedSingle;
+			pnFluxo.Controls.Add(chkTituloFluxo);
+			pnFluxo.Controls.Add(chkFluxo);
+			pnFluxo.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnFluxo.Name = ch.aoep(332781);
+			pnFluxo.Size = new Size(cl.aofa(179), cl.aofa(203));
+			pnFluxo.TabIndex = cl.aofa(0);
+			chkTituloFluxo.Appearance = Appearance.Button;
+			chkTituloFluxo.BackColor = Color.FromArgb(cl.aofa(171), cl.aofa(172), cl.aofa(173));
+			chkTituloFluxo.Dock = DockStyle.Top;
+			chkTituloFluxo.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloFluxo.ForeColor = anp.ardk();
+			chkTituloFluxo.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloFluxo.Name = ch.aoep(332681);
+			chkTituloFluxo.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloFluxo.TabIndex = cl.aofa(50);
+			chkTituloFluxo.Text = ch.aoep(332731);
+			chkTituloFluxo.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkFluxo.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkFluxo.Name = ch.aoep(334996);
+			chkFluxo.Size = new Size(cl.aofa(713), cl.aofa(13));
+			chkFluxo.TabIndex = cl.aofa(0);
+			chkFluxo.Text = ch.aoep(335028);
+			flDireito.Anchor = AnchorStyles.Top;
+			flDireito.Controls.Add(pnDireitoA);
+			flDireito.Controls.Add(pnDireitoB);
+			flDireito.Controls.Add(pnDireitoC);
+			flDireito.Controls.Add(pnAneurismaDireito);
+			flDireito.Controls.Add(pnPseudoaneurismaDireito);
+			flDireito.Location = new Point(cl.aofa(163), cl.aofa(171));
+			flDireito.Name = ch.aoep(334864);
+			flDireito.Size = new Size(cl.aofa(177), cl.aofa(654));
+			flDireito.TabIndex = cl.aofa(0);
+			pnDireitoA.BorderStyle = BorderStyle.FixedSingle;
+			pnDireitoA.Controls.Add(chkTituloDireitoA);
+			pnDireitoA.Controls.Add(chkDireitoA1);
+			pnDireitoA.Controls.Add(chkDireitoA3);
+			pnDireitoA.Controls.Add(chkDireitoA2);
+			pnDireitoA.Controls.Add(chkDireitoA4);
+			pnDireitoA.Controls.Add(chkDireitoA5);
+			pnDireitoA.Controls.Add(chkDireitoA6);
+			pnDireitoA.Controls.Add(chkDireitoA7);
+			pnDireitoA.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnDireitoA.Name = ch.aoep(334171);
+			pnDireitoA.Size = new Size(cl.aofa(179), cl.aofa(272));
+			pnDireitoA.TabIndex = cl.aofa(0);
+			chkTituloDireitoA.Appearance = Appearance.Button;
+			chkTituloDireitoA.BackColor = bnl.atdd();
+			chkTituloDireitoA.Dock = DockStyle.Top;
+			chkTituloDireitoA.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloDireitoA.ForeColor = anp.ardk();
+			chkTituloDireitoA.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloDireitoA.Name = ch.aoep(334087);
+			chkTituloDireitoA.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloDireitoA.TabIndex = cl.aofa(50);
+			chkTituloDireitoA.Text = ch.aoep(334540);
+			chkTituloDireitoA.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloDireitoA.CheckedChanged += aash;
+			chkDireitoA1.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkDireitoA1.Name = ch.aoep(334518);
+			chkDireitoA1.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA1.TabIndex = cl.aofa(0);
+			chkDireitoA1.Text = ch.aoep(334416);
+			chkDireitoA1.CheckedChanged += aaqq;
+			chkDireitoA3.Location = new Point(cl.aofa(9), cl.aofa(62));
+			chkDireitoA3.Name = ch.aoep(334402);
+			chkDireitoA3.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA3.TabIndex = cl.aofa(2);
+			chkDireitoA3.Text = ch.aoep(334366);
+			chkDireitoA3.CheckedChanged += aaqr;
+			chkDireitoA2.Location = new Point(cl.aofa(249), cl.aofa(63));
+			chkDireitoA2.Name = ch.aoep(334784);
+			chkDireitoA2.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA2.TabIndex = cl.aofa(3);
+			chkDireitoA2.Text = ch.aoep(328860);
+			chkDireitoA2.CheckedChanged += aaqs;
+			chkDireitoA4.Location = new Point(cl.aofa(249), cl.aofa(62));
+			chkDireitoA4.Name = ch.aoep(328840);
+			chkDireitoA4.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA4.TabIndex = cl.aofa(4);
+			chkDireitoA4.Text = ch.aoep(328780);
+			chkDireitoA4.CheckedChanged += aaqt;
+			chkDireitoA5.Location = new Point(cl.aofa(9), cl.aofa(283));
+			chkDireitoA5.Name = ch.aoep(328802);
+			chkDireitoA5.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA5.TabIndex = cl.aofa(5);
+			chkDireitoA5.Text = ch.aoep(328737);
+			chkDireitoA5.CheckedChanged += aaqu;
+			chkDireitoA6.Location = new Point(cl.aofa(249), cl.aofa(283));
+			chkDireitoA6.Name = ch.aoep(329182);
+			chkDireitoA6.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA6.TabIndex = cl.aofa(1);
+			chkDireitoA6.Text = ch.aoep(329089);
+			chkDireitoA6.CheckedChanged += aaqv;
+			chkDireitoA7.Location = new Point(cl.aofa(9), cl.aofa(286));
+			chkDireitoA7.Name = ch.aoep(335918);
+			chkDireitoA7.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoA7.TabIndex = cl.aofa(7);
+			chkDireitoA7.Text = ch.aoep(336354);
+			chkDireitoA7.CheckedChanged += aaqw;
+			pnDireitoB.BorderStyle = BorderStyle.FixedSingle;
+			pnDireitoB.Controls.Add(chkTituloDireitoB);
+			pnDireitoB.Controls.Add(chkDireitoB1);
+			pnDireitoB.Controls.Add(chkDireitoB3);
+			pnDireitoB.Controls.Add(chkDireitoB2);
+			pnDireitoB.Controls.Add(chkDireitoB4);
+			pnDireitoB.Controls.Add(chkDireitoB5);
+			pnDireitoB.Controls.Add(chkDireitoB6);
+			pnDireitoB.Controls.Add(chkDireitoB7);
+			pnDireitoB.Location = new Point(cl.aofa(4), cl.aofa(309));
+			pnDireitoB.Name = ch.aoep(336308);
+			pnDireitoB.Size = new Size(cl.aofa(179), cl.aofa(272));
+			pnDireitoB.TabIndex = cl.aofa(2);
+			chkTituloDireitoB.Appearance = Appearance.Button;
+			chkTituloDireitoB.BackColor = bnl.atdd();
+			chkTituloDireitoB.Dock = DockStyle.Top;
+			chkTituloDireitoB.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloDireitoB.ForeColor = anp.ardk();
+			chkTituloDireitoB.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloDireitoB.Name = ch.aoep(336197);
+			chkTituloDireitoB.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloDireitoB.TabIndex = cl.aofa(50);
+			chkTituloDireitoB.Text = ch.aoep(336230);
+			chkTituloDireitoB.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloDireitoB.CheckedChanged += aasj;
+			chkDireitoB1.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkDireitoB1.Name = ch.aoep(336162);
+			chkDireitoB1.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB1.TabIndex = cl.aofa(0);
+			chkDireitoB1.Text = ch.aoep(334416);
+			chkDireitoB1.CheckedChanged += aaqj;
+			chkDireitoB3.Location = new Point(cl.aofa(9), cl.aofa(62));
+			chkDireitoB3.Name = ch.aoep(336637);
+			chkDireitoB3.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB3.TabIndex = cl.aofa(2);
+			chkDireitoB3.Text = ch.aoep(334366);
+			chkDireitoB3.CheckedChanged += aaqk;
+			chkDireitoB2.Location = new Point(cl.aofa(249), cl.aofa(63));
+			chkDireitoB2.Name = ch.aoep(336545);
+			chkDireitoB2.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB2.TabIndex = cl.aofa(3);
+			chkDireitoB2.Text = ch.aoep(328860);
+			chkDireitoB2.CheckedChanged += aaql;
+			chkDireitoB4.Location = new Point(cl.aofa(249), cl.aofa(62));
+			chkDireitoB4.Name = ch.aoep(336495);
+			chkDireitoB4.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB4.TabIndex = cl.aofa(4);
+			chkDireitoB4.Text = ch.aoep(328780);
+			chkDireitoB4.CheckedChanged += aaqm;
+			chkDireitoB5.Location = new Point(cl.aofa(9), cl.aofa(283));
+			chkDireitoB5.Name = ch.aoep(336438);
+			chkDireitoB5.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB5.TabIndex = cl.aofa(5);
+			chkDireitoB5.Text = ch.aoep(328737);
+			chkDireitoB5.CheckedChanged += aaqn;
+			chkDireitoB6.Location = new Point(cl.aofa(249), cl.aofa(283));
+			chkDireitoB6.Name = ch.aoep(336798);
+			chkDireitoB6.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB6.TabIndex = cl.aofa(1);
+			chkDireitoB6.Text = ch.aoep(329089);
+			chkDireitoB6.CheckedChanged += aaqo;
+			chkDireitoB7.Location = new Point(cl.aofa(9), cl.aofa(286));
+			chkDireitoB7.Name = ch.aoep(336705);
+			chkDireitoB7.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoB7.TabIndex = cl.aofa(7);
+			chkDireitoB7.Text = ch.aoep(336354);
+			chkDireitoB7.CheckedChanged += aaqp;
+			pnDireitoC.BorderStyle = BorderStyle.FixedSingle;
+			pnDireitoC.Controls.Add(chkTituloDireitoC);
+			pnDireitoC.Controls.Add(chkDireitoC1);
+			pnDireitoC.Controls.Add(chkDireitoC3);
+			pnDireitoC.Controls.Add(chkDireitoC2);
+			pnDireitoC.Controls.Add(chkDireitoC4);
+			pnDireitoC.Controls.Add(chkDireitoC5);
+			pnDireitoC.Controls.Add(chkDireitoC6);
+			pnDireitoC.Controls.Add(chkDireitoC7);
+			pnDireitoC.Location = new Point(cl.aofa(4), cl.aofa(730));
+			pnDireitoC.Name = ch.aoep(336747);
+			pnDireitoC.Size = new Size(cl.aofa(179), cl.aofa(272));
+			pnDireitoC.TabIndex = cl.aofa(3);
+			chkTituloDireitoC.Appearance = Appearance.Button;
+			chkTituloDireitoC.BackColor = bnl.atdd();
+			chkTituloDireitoC.Dock = DockStyle.Top;
+			chkTituloDireitoC.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloDireitoC.ForeColor = anp.ardk();
+			chkTituloDireitoC.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloDireitoC.Name = ch.aoep(338984);
+			chkTituloDireitoC.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloDireitoC.TabIndex = cl.aofa(50);
+			chkTituloDireitoC.Text = ch.aoep(339422);
+			chkTituloDireitoC.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloDireitoC.CheckedChanged += aasl;
+			chkDireitoC1.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkDireitoC1.Name = ch.aoep(339358);
+			chkDireitoC1.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC1.TabIndex = cl.aofa(0);
+			chkDireitoC1.Text = ch.aoep(334416);
+			chkDireitoC1.CheckedChanged += aaqc;
+			chkDireitoC3.Location = new Point(cl.aofa(9), cl.aofa(62));
+			chkDireitoC3.Name = ch.aoep(339275);
+			chkDireitoC3.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC3.TabIndex = cl.aofa(2);
+			chkDireitoC3.Text = ch.aoep(334366);
+			chkDireitoC3.CheckedChanged += aaqd;
+			chkDireitoC2.Location = new Point(cl.aofa(249), cl.aofa(63));
+			chkDireitoC2.Name = ch.aoep(339200);
+			chkDireitoC2.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC2.TabIndex = cl.aofa(3);
+			chkDireitoC2.Text = ch.aoep(328860);
+			chkDireitoC2.CheckedChanged += aaqe;
+			chkDireitoC4.Location = new Point(cl.aofa(249), cl.aofa(62));
+			chkDireitoC4.Name = ch.aoep(339247);
+			chkDireitoC4.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC4.TabIndex = cl.aofa(4);
+			chkDireitoC4.Text = ch.aoep(328780);
+			chkDireitoC4.CheckedChanged += aaqf;
+			chkDireitoC5.Location = new Point(cl.aofa(9), cl.aofa(283));
+			chkDireitoC5.Name = ch.aoep(339658);
+			chkDireitoC5.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC5.TabIndex = cl.aofa(5);
+			chkDireitoC5.Text = ch.aoep(328737);
+			chkDireitoC5.CheckedChanged += aaqg;
+			chkDireitoC6.Location = new Point(cl.aofa(249), cl.aofa(283));
+			chkDireitoC6.Name = ch.aoep(339632);
+			chkDireitoC6.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC6.TabIndex = cl.aofa(1);
+			chkDireitoC6.Text = ch.aoep(329089);
+			chkDireitoC6.CheckedChanged += aaqh;
+			chkDireitoC7.Location = new Point(cl.aofa(9), cl.aofa(286));
+			chkDireitoC7.Name = ch.aoep(339548);
+			chkDireitoC7.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkDireitoC7.TabIndex = cl.aofa(7);
+			chkDireitoC7.Text = ch.aoep(336354);
+			chkDireitoC7.CheckedChanged += aaqi;
+			pnAneurismaDireito.BorderStyle = BorderStyle.FixedSingle;
+			pnAneurismaDireito.Controls.Add(chkTituloAneurismaDireito);
+			pnAneurismaDireito.Controls.Add(nudAneurismaDireito1);
+			pnAneurismaDireito.Controls.Add(nudAneurismaDireito2);
+			pnAneurismaDireito.Controls.Add(lbAneurismaDireito1);
+			pnAneurismaDireito.Controls.Add(lbAneurismaDireito2);
+			pnAneurismaDireito.Controls.Add(lbAneurismaDireito3);
+			pnAneurismaDireito.Controls.Add(chkAneurismaDireito);
+			pnAneurismaDireito.Controls.Add(cbAneurismaDireito);
+			pnAneurismaDireito.Location = new Point(cl.aofa(4), cl.aofa(625));
+			pnAneurismaDireito.Name = ch.aoep(339578);
+			pnAneurismaDireito.Size = new Size(cl.aofa(179), cl.aofa(90));
+			pnAneurismaDireito.TabIndex = cl.aofa(4);
+			chkTituloAneurismaDireito.Appearance = Appearance.Button;
+			chkTituloAneurismaDireito.BackColor = bnl.atdd();
+			chkTituloAneurismaDireito.Dock = DockStyle.Top;
+			chkTituloAneurismaDireito.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloAneurismaDireito.ForeColor = anp.ardk();
+			chkTituloAneurismaDireito.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloAneurismaDireito.Name = ch.aoep(339460);
+			chkTituloAneurismaDireito.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloAneurismaDireito.TabIndex = cl.aofa(50);
+			chkTituloAneurismaDireito.Text = ch.aoep(339490);
+			chkTituloAneurismaDireito.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloAneurismaDireito.CheckedChanged += aasn;
+			nudAneurismaDireito1.DecimalPlaces = cl.aofa(2);
+			nudAneurismaDireito1.Enabled = cl.aofa(0) != 0;
+			nudAneurismaDireito1.Location = new Point(cl.aofa(488), cl.aofa(63));
+			nudAneurismaDireito1.Name = ch.aoep(339907);
+			nudAneurismaDireito1.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudAneurismaDireito1.TabIndex = cl.aofa(5);
+			nudAneurismaDireito1.Value = new decimal(new int[]
 			{
 				cl.aofa(3),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudAneurismaDireito1, aass);
-			aek.aqlc(nudAneurismaDireito2, cl.aofa(2));
-			aed.aqko(nudAneurismaDireito2, cl.aofa(0) != 0);
-			aai.aqda(nudAneurismaDireito2, new Point(cl.aofa(280), cl.aofa(63)));
-			aaj.aqdc(nudAneurismaDireito2, ch.aoep(339840));
-			aak.aqde(nudAneurismaDireito2, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudAneurismaDireito2, cl.aofa(1));
-			ty.apqg(nudAneurismaDireito2, new decimal(new int[]
+			});
+			nudAneurismaDireito1.ValueChanged += aass;
+			nudAneurismaDireito2.DecimalPlaces = cl.aofa(2);
+			nudAneurismaDireito2.Enabled = cl.aofa(0) != 0;
+			nudAneurismaDireito2.Location = new Point(cl.aofa(280), cl.aofa(63));
+			nudAneurismaDireito2.Name = ch.aoep(339840);
+			nudAneurismaDireito2.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudAneurismaDireito2.TabIndex = cl.aofa(1);
+			nudAneurismaDireito2.Value = new decimal(new int[]
 			{
 				cl.aofa(4),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudAneurismaDireito2, aast);
-			aed.aqko(lbAneurismaDireito1, cl.aofa(0) != 0);
-			aai.aqda(lbAneurismaDireito1, new Point(cl.aofa(221), cl.aofa(43)));
-			aaj.aqdc(lbAneurismaDireito1, ch.aoep(339794));
-			aak.aqde(lbAneurismaDireito1, new Size(cl.aofa(24), cl.aofa(20)));
-			aal.aqdg(lbAneurismaDireito1, cl.aofa(0));
-			pd.apgq(lbAneurismaDireito1, ch.aoep(339803));
-			aed.aqko(lbAneurismaDireito2, cl.aofa(0) != 0);
-			aai.aqda(lbAneurismaDireito2, new Point(cl.aofa(454), cl.aofa(43)));
-			aaj.aqdc(lbAneurismaDireito2, ch.aoep(339732));
-			aak.aqde(lbAneurismaDireito2, new Size(cl.aofa(25), cl.aofa(20)));
-			aal.aqdg(lbAneurismaDireito2, cl.aofa(2));
-			pd.apgq(lbAneurismaDireito2, ch.aoep(339741));
-			aed.aqko(lbAneurismaDireito3, cl.aofa(0) != 0);
-			aai.aqda(lbAneurismaDireito3, new Point(cl.aofa(486), cl.aofa(43)));
-			aaj.aqdc(lbAneurismaDireito3, ch.aoep(382086));
-			aak.aqde(lbAneurismaDireito3, new Size(cl.aofa(18), cl.aofa(20)));
-			aal.aqdg(lbAneurismaDireito3, cl.aofa(3));
-			pd.apgq(lbAneurismaDireito3, ch.aoep(382095));
-			aed.aqko(chkAneurismaDireito, cl.aofa(0) != 0);
-			aai.aqda(chkAneurismaDireito, new Point(cl.aofa(564), cl.aofa(207)));
-			aaj.aqdc(chkAneurismaDireito, ch.aoep(382090));
-			aak.aqde(chkAneurismaDireito, new Size(cl.aofa(286), cl.aofa(13)));
-			aal.aqdg(chkAneurismaDireito, cl.aofa(4));
-			pd.apgq(chkAneurismaDireito, ch.aoep(382031));
-			anr.ardo(cbAneurismaDireito, ComboBoxStyle.DropDownList);
-			ant.ards(ade.aqiq(cbAneurismaDireito), new object[]
+			});
+			nudAneurismaDireito2.ValueChanged += aast;
+			lbAneurismaDireito1.Enabled = cl.aofa(0) != 0;
+			lbAneurismaDireito1.Location = new Point(cl.aofa(221), cl.aofa(43));
+			lbAneurismaDireito1.Name = ch.aoep(339794);
+			lbAneurismaDireito1.Size = new Size(cl.aofa(24), cl.aofa(20));
+			lbAneurismaDireito1.TabIndex = cl.aofa(0);
+			lbAneurismaDireito1.Text = ch.aoep(339803);
+			lbAneurismaDireito2.Enabled = cl.aofa(0) != 0;
+			lbAneurismaDireito2.Location = new Point(cl.aofa(454), cl.aofa(43));
+			lbAneurismaDireito2.Name = ch.aoep(339732);
+			lbAneurismaDireito2.Size = new Size(cl.aofa(25), cl.aofa(20));
+			lbAneurismaDireito2.TabIndex = cl.aofa(2);
+			lbAneurismaDireito2.Text = ch.aoep(339741);
+			lbAneurismaDireito3.Enabled = cl.aofa(0) != 0;
+			lbAneurismaDireito3.Location = new Point(cl.aofa(486), cl.aofa(43));
+			lbAneurismaDireito3.Name = ch.aoep(382086);
+			lbAneurismaDireito3.Size = new Size(cl.aofa(18), cl.aofa(20));
+			lbAneurismaDireito3.TabIndex = cl.aofa(3);
+			lbAneurismaDireito3.Text = ch.aoep(382095);
+			chkAneurismaDireito.Enabled = cl.aofa(0) != 0;
+			chkAneurismaDireito.Location = new Point(cl.aofa(564), cl.aofa(207));
+			chkAneurismaDireito.Name = ch.aoep(382090);
+			chkAneurismaDireito.Size = new Size(cl.aofa(286), cl.aofa(13));
+			chkAneurismaDireito.TabIndex = cl.aofa(4);
+			chkAneurismaDireito.Text = ch.aoep(382031);
+			cbAneurismaDireito.DropDownStyle = ComboBoxStyle.DropDownList;
+			cbAneurismaDireito.Items.AddRange(new object[]
 			{
 				ch.aoep(382079),
 				ch.aoep(328780),
@@ -2348,413 +2348,413 @@ using System.Windows.Forms;
 				ch.aoep(328860),
 				ch.aoep(334366)
 			});
-			aai.aqda(cbAneurismaDireito, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(cbAneurismaDireito, ch.aoep(382410));
-			aak.aqde(cbAneurismaDireito, new Size(cl.aofa(421), cl.aofa(26)));
-			aal.aqdg(cbAneurismaDireito, cl.aofa(7));
-			anu.ardu(cbAneurismaDireito, aasb);
-			anh.arcu(pnPseudoaneurismaDireito, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), chkTituloPseudoaneurismaDireito);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), nudPseudoaneurismaDireito1);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), nudPseudoaneurismaDireito2);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), nudPseudoaneurismaDireito3);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), lbPseudoaneurismaDireito1);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), lbPseudoaneurismaDireito2);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), lbPseudoaneurismaDireito3);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), lbPseudoaneurismaDireito4);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), lbPseudoaneurismaDireito5);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), chkPseudoaneurismaDireito);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaDireito), cbPseudoaneurismaDireito);
-			aai.aqda(pnPseudoaneurismaDireito, new Point(cl.aofa(4), cl.aofa(612)));
-			aaj.aqdc(pnPseudoaneurismaDireito, ch.aoep(382437));
-			aak.aqde(pnPseudoaneurismaDireito, new Size(cl.aofa(179), cl.aofa(229)));
-			aal.aqdg(pnPseudoaneurismaDireito, cl.aofa(5));
-			ann.ardg(chkTituloPseudoaneurismaDireito, Appearance.Button);
-			ano.ardi(chkTituloPseudoaneurismaDireito, bnl.atdd());
-			ang.arcs(chkTituloPseudoaneurismaDireito, DockStyle.Top);
-			pv.apia(chkTituloPseudoaneurismaDireito, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloPseudoaneurismaDireito, anp.ardk());
-			aai.aqda(chkTituloPseudoaneurismaDireito, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloPseudoaneurismaDireito, ch.aoep(382715));
-			aak.aqde(chkTituloPseudoaneurismaDireito, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloPseudoaneurismaDireito, cl.aofa(50));
-			pd.apgq(chkTituloPseudoaneurismaDireito, ch.aoep(382689));
-			amx.arcc(chkTituloPseudoaneurismaDireito, cl.aofa(0) != 0);
-			anv.ardw(chkTituloPseudoaneurismaDireito, aasp);
-			aek.aqlc(nudPseudoaneurismaDireito1, cl.aofa(2));
-			aed.aqko(nudPseudoaneurismaDireito1, cl.aofa(0) != 0);
-			aai.aqda(nudPseudoaneurismaDireito1, new Point(cl.aofa(110), cl.aofa(194)));
-			aaj.aqdc(nudPseudoaneurismaDireito1, ch.aoep(382619));
-			aak.aqde(nudPseudoaneurismaDireito1, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudPseudoaneurismaDireito1, cl.aofa(9));
-			anx.area(nudPseudoaneurismaDireito1, aasg);
-			aek.aqlc(nudPseudoaneurismaDireito2, cl.aofa(2));
-			aed.aqko(nudPseudoaneurismaDireito2, cl.aofa(0) != 0);
-			aai.aqda(nudPseudoaneurismaDireito2, new Point(cl.aofa(488), cl.aofa(63)));
-			aaj.aqdc(nudPseudoaneurismaDireito2, ch.aoep(382496));
-			aak.aqde(nudPseudoaneurismaDireito2, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudPseudoaneurismaDireito2, cl.aofa(7));
-			ty.apqg(nudPseudoaneurismaDireito2, new decimal(new int[]
+			cbAneurismaDireito.Location = new Point(cl.aofa(9), cl.aofa(63));
+			cbAneurismaDireito.Name = ch.aoep(382410);
+			cbAneurismaDireito.Size = new Size(cl.aofa(421), cl.aofa(26));
+			cbAneurismaDireito.TabIndex = cl.aofa(7);
+			cbAneurismaDireito.SelectedIndexChanged += aasb;
+			pnPseudoaneurismaDireito.BorderStyle = BorderStyle.FixedSingle;
+			pnPseudoaneurismaDireito.Controls.Add(chkTituloPseudoaneurismaDireito);
+			pnPseudoaneurismaDireito.Controls.Add(nudPseudoaneurismaDireito1);
+			pnPseudoaneurismaDireito.Controls.Add(nudPseudoaneurismaDireito2);
+			pnPseudoaneurismaDireito.Controls.Add(nudPseudoaneurismaDireito3);
+			pnPseudoaneurismaDireito.Controls.Add(lbPseudoaneurismaDireito1);
+			pnPseudoaneurismaDireito.Controls.Add(lbPseudoaneurismaDireito2);
+			pnPseudoaneurismaDireito.Controls.Add(lbPseudoaneurismaDireito3);
+			pnPseudoaneurismaDireito.Controls.Add(lbPseudoaneurismaDireito4);
+			pnPseudoaneurismaDireito.Controls.Add(lbPseudoaneurismaDireito5);
+			pnPseudoaneurismaDireito.Controls.Add(chkPseudoaneurismaDireito);
+			pnPseudoaneurismaDireito.Controls.Add(cbPseudoaneurismaDireito);
+			pnPseudoaneurismaDireito.Location = new Point(cl.aofa(4), cl.aofa(612));
+			pnPseudoaneurismaDireito.Name = ch.aoep(382437);
+			pnPseudoaneurismaDireito.Size = new Size(cl.aofa(179), cl.aofa(229));
+			pnPseudoaneurismaDireito.TabIndex = cl.aofa(5);
+			chkTituloPseudoaneurismaDireito.Appearance = Appearance.Button;
+			chkTituloPseudoaneurismaDireito.BackColor = bnl.atdd();
+			chkTituloPseudoaneurismaDireito.Dock = DockStyle.Top;
+			chkTituloPseudoaneurismaDireito.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloPseudoaneurismaDireito.ForeColor = anp.ardk();
+			chkTituloPseudoaneurismaDireito.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloPseudoaneurismaDireito.Name = ch.aoep(382715);
+			chkTituloPseudoaneurismaDireito.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloPseudoaneurismaDireito.TabIndex = cl.aofa(50);
+			chkTituloPseudoaneurismaDireito.Text = ch.aoep(382689);
+			chkTituloPseudoaneurismaDireito.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloPseudoaneurismaDireito.CheckedChanged += aasp;
+			nudPseudoaneurismaDireito1.DecimalPlaces = cl.aofa(2);
+			nudPseudoaneurismaDireito1.Enabled = cl.aofa(0) != 0;
+			nudPseudoaneurismaDireito1.Location = new Point(cl.aofa(110), cl.aofa(194));
+			nudPseudoaneurismaDireito1.Name = ch.aoep(382619);
+			nudPseudoaneurismaDireito1.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudPseudoaneurismaDireito1.TabIndex = cl.aofa(9);
+			nudPseudoaneurismaDireito1.ValueChanged += aasg;
+			nudPseudoaneurismaDireito2.DecimalPlaces = cl.aofa(2);
+			nudPseudoaneurismaDireito2.Enabled = cl.aofa(0) != 0;
+			nudPseudoaneurismaDireito2.Location = new Point(cl.aofa(488), cl.aofa(63));
+			nudPseudoaneurismaDireito2.Name = ch.aoep(382496);
+			nudPseudoaneurismaDireito2.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudPseudoaneurismaDireito2.TabIndex = cl.aofa(7);
+			nudPseudoaneurismaDireito2.Value = new decimal(new int[]
 			{
 				cl.aofa(3),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudPseudoaneurismaDireito2, aase);
-			aek.aqlc(nudPseudoaneurismaDireito3, cl.aofa(2));
-			aed.aqko(nudPseudoaneurismaDireito3, cl.aofa(0) != 0);
-			aai.aqda(nudPseudoaneurismaDireito3, new Point(cl.aofa(280), cl.aofa(63)));
-			aaj.aqdc(nudPseudoaneurismaDireito3, ch.aoep(382947));
-			aak.aqde(nudPseudoaneurismaDireito3, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudPseudoaneurismaDireito3, cl.aofa(8));
-			ty.apqg(nudPseudoaneurismaDireito3, new decimal(new int[]
+			});
+			nudPseudoaneurismaDireito2.ValueChanged += aase;
+			nudPseudoaneurismaDireito3.DecimalPlaces = cl.aofa(2);
+			nudPseudoaneurismaDireito3.Enabled = cl.aofa(0) != 0;
+			nudPseudoaneurismaDireito3.Location = new Point(cl.aofa(280), cl.aofa(63));
+			nudPseudoaneurismaDireito3.Name = ch.aoep(382947);
+			nudPseudoaneurismaDireito3.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudPseudoaneurismaDireito3.TabIndex = cl.aofa(8);
+			nudPseudoaneurismaDireito3.Value = new decimal(new int[]
 			{
 				cl.aofa(4),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudPseudoaneurismaDireito3, aasf);
-			aed.aqko(lbPseudoaneurismaDireito1, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaDireito1, new Point(cl.aofa(221), cl.aofa(43)));
-			aaj.aqdc(lbPseudoaneurismaDireito1, ch.aoep(382862));
-			aak.aqde(lbPseudoaneurismaDireito1, new Size(cl.aofa(24), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaDireito1, cl.aofa(0));
-			pd.apgq(lbPseudoaneurismaDireito1, ch.aoep(339803));
-			aed.aqko(lbPseudoaneurismaDireito2, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaDireito2, new Point(cl.aofa(454), cl.aofa(43)));
-			aaj.aqdc(lbPseudoaneurismaDireito2, ch.aoep(384905));
-			aak.aqde(lbPseudoaneurismaDireito2, new Size(cl.aofa(25), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaDireito2, cl.aofa(2));
-			pd.apgq(lbPseudoaneurismaDireito2, ch.aoep(339741));
-			aed.aqko(lbPseudoaneurismaDireito3, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaDireito3, new Point(cl.aofa(486), cl.aofa(43)));
-			aaj.aqdc(lbPseudoaneurismaDireito3, ch.aoep(384842));
-			aak.aqde(lbPseudoaneurismaDireito3, new Size(cl.aofa(18), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaDireito3, cl.aofa(3));
-			pd.apgq(lbPseudoaneurismaDireito3, ch.aoep(382095));
-			aed.aqko(lbPseudoaneurismaDireito4, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaDireito4, new Point(cl.aofa(379), cl.aofa(90)));
-			aaj.aqdc(lbPseudoaneurismaDireito4, ch.aoep(384824));
-			aak.aqde(lbPseudoaneurismaDireito4, new Size(cl.aofa(234), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaDireito4, cl.aofa(4));
-			pd.apgq(lbPseudoaneurismaDireito4, ch.aoep(383185));
-			aed.aqko(lbPseudoaneurismaDireito5, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaDireito5, new Point(cl.aofa(86), cl.aofa(90)));
-			aaj.aqdc(lbPseudoaneurismaDireito5, ch.aoep(383058));
-			aak.aqde(lbPseudoaneurismaDireito5, new Size(cl.aofa(25), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaDireito5, cl.aofa(5));
-			pd.apgq(lbPseudoaneurismaDireito5, ch.aoep(339741));
-			aai.aqda(chkPseudoaneurismaDireito, new Point(cl.aofa(153), cl.aofa(194)));
-			aaj.aqdc(chkPseudoaneurismaDireito, ch.aoep(383044));
-			aak.aqde(chkPseudoaneurismaDireito, new Size(cl.aofa(730), cl.aofa(13)));
-			aal.aqdg(chkPseudoaneurismaDireito, cl.aofa(1));
-			pd.apgq(chkPseudoaneurismaDireito, ch.aoep(383099));
-			anv.ardw(chkPseudoaneurismaDireito, aaqa);
-			anr.ardo(cbPseudoaneurismaDireito, ComboBoxStyle.DropDownList);
-			ant.ards(ade.aqiq(cbPseudoaneurismaDireito), new object[]
+			});
+			nudPseudoaneurismaDireito3.ValueChanged += aasf;
+			lbPseudoaneurismaDireito1.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaDireito1.Location = new Point(cl.aofa(221), cl.aofa(43));
+			lbPseudoaneurismaDireito1.Name = ch.aoep(382862);
+			lbPseudoaneurismaDireito1.Size = new Size(cl.aofa(24), cl.aofa(20));
+			lbPseudoaneurismaDireito1.TabIndex = cl.aofa(0);
+			lbPseudoaneurismaDireito1.Text = ch.aoep(339803);
+			lbPseudoaneurismaDireito2.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaDireito2.Location = new Point(cl.aofa(454), cl.aofa(43));
+			lbPseudoaneurismaDireito2.Name = ch.aoep(384905);
+			lbPseudoaneurismaDireito2.Size = new Size(cl.aofa(25), cl.aofa(20));
+			lbPseudoaneurismaDireito2.TabIndex = cl.aofa(2);
+			lbPseudoaneurismaDireito2.Text = ch.aoep(339741);
+			lbPseudoaneurismaDireito3.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaDireito3.Location = new Point(cl.aofa(486), cl.aofa(43));
+			lbPseudoaneurismaDireito3.Name = ch.aoep(384842);
+			lbPseudoaneurismaDireito3.Size = new Size(cl.aofa(18), cl.aofa(20));
+			lbPseudoaneurismaDireito3.TabIndex = cl.aofa(3);
+			lbPseudoaneurismaDireito3.Text = ch.aoep(382095);
+			lbPseudoaneurismaDireito4.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaDireito4.Location = new Point(cl.aofa(379), cl.aofa(90));
+			lbPseudoaneurismaDireito4.Name = ch.aoep(384824);
+			lbPseudoaneurismaDireito4.Size = new Size(cl.aofa(234), cl.aofa(20));
+			lbPseudoaneurismaDireito4.TabIndex = cl.aofa(4);
+			lbPseudoaneurismaDireito4.Text = ch.aoep(383185);
+			lbPseudoaneurismaDireito5.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaDireito5.Location = new Point(cl.aofa(86), cl.aofa(90));
+			lbPseudoaneurismaDireito5.Name = ch.aoep(383058);
+			lbPseudoaneurismaDireito5.Size = new Size(cl.aofa(25), cl.aofa(20));
+			lbPseudoaneurismaDireito5.TabIndex = cl.aofa(5);
+			lbPseudoaneurismaDireito5.Text = ch.aoep(339741);
+			chkPseudoaneurismaDireito.Location = new Point(cl.aofa(153), cl.aofa(194));
+			chkPseudoaneurismaDireito.Name = ch.aoep(383044);
+			chkPseudoaneurismaDireito.Size = new Size(cl.aofa(730), cl.aofa(13));
+			chkPseudoaneurismaDireito.TabIndex = cl.aofa(1);
+			chkPseudoaneurismaDireito.Text = ch.aoep(383099);
+			chkPseudoaneurismaDireito.CheckedChanged += aaqa;
+			cbPseudoaneurismaDireito.DropDownStyle = ComboBoxStyle.DropDownList;
+			cbPseudoaneurismaDireito.Items.AddRange(new object[]
 			{
 				ch.aoep(382079),
 				ch.aoep(334416),
 				ch.aoep(328860),
 				ch.aoep(383523)
 			});
-			aai.aqda(cbPseudoaneurismaDireito, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(cbPseudoaneurismaDireito, ch.aoep(383966));
-			aak.aqde(cbPseudoaneurismaDireito, new Size(cl.aofa(421), cl.aofa(26)));
-			aal.aqdg(cbPseudoaneurismaDireito, cl.aofa(10));
-			anu.ardu(cbPseudoaneurismaDireito, aasa);
-			abn.aqfk(flEsquerdo, AnchorStyles.Top);
-			aaw.aqec(nl.apdk(flEsquerdo), pnEsquerdoA);
-			aaw.aqec(nl.apdk(flEsquerdo), pnEsquerdoB);
-			aaw.aqec(nl.apdk(flEsquerdo), pnEsquerdoC);
-			aaw.aqec(nl.apdk(flEsquerdo), pnAneurismaEsquerdo);
-			aaw.aqec(nl.apdk(flEsquerdo), pnPseudoaneurismaEsquerdo);
-			aai.aqda(flEsquerdo, new Point(cl.aofa(177), cl.aofa(171)));
-			aaj.aqdc(flEsquerdo, ch.aoep(383805));
-			aak.aqde(flEsquerdo, new Size(cl.aofa(177), cl.aofa(654)));
-			aal.aqdg(flEsquerdo, cl.aofa(2));
-			anh.arcu(pnEsquerdoA, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkTituloEsquerdoA);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA1);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA3);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA2);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA4);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA5);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA6);
-			aaw.aqec(nl.apdk(pnEsquerdoA), chkEsquerdoA7);
-			aai.aqda(pnEsquerdoA, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnEsquerdoA, ch.aoep(378082));
-			aak.aqde(pnEsquerdoA, new Size(cl.aofa(179), cl.aofa(272)));
-			aal.aqdg(pnEsquerdoA, cl.aofa(0));
-			ann.ardg(chkTituloEsquerdoA, Appearance.Button);
-			ano.ardi(chkTituloEsquerdoA, bnl.atdd());
-			ang.arcs(chkTituloEsquerdoA, DockStyle.Top);
-			pv.apia(chkTituloEsquerdoA, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloEsquerdoA, anp.ardk());
-			aai.aqda(chkTituloEsquerdoA, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloEsquerdoA, ch.aoep(377994));
-			aak.aqde(chkTituloEsquerdoA, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloEsquerdoA, cl.aofa(50));
-			pd.apgq(chkTituloEsquerdoA, ch.aoep(334540));
-			amx.arcc(chkTituloEsquerdoA, cl.aofa(0) != 0);
-			anv.ardw(chkTituloEsquerdoA, aasi);
-			aai.aqda(chkEsquerdoA1, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkEsquerdoA1, ch.aoep(378045));
-			aak.aqde(chkEsquerdoA1, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA1, cl.aofa(0));
-			pd.apgq(chkEsquerdoA1, ch.aoep(334416));
-			anv.ardw(chkEsquerdoA1, aarm);
-			aai.aqda(chkEsquerdoA3, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(chkEsquerdoA3, ch.aoep(377868));
-			aak.aqde(chkEsquerdoA3, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA3, cl.aofa(2));
-			pd.apgq(chkEsquerdoA3, ch.aoep(334366));
-			anv.ardw(chkEsquerdoA3, aarn);
-			aai.aqda(chkEsquerdoA2, new Point(cl.aofa(249), cl.aofa(63)));
-			aaj.aqdc(chkEsquerdoA2, ch.aoep(378245));
-			aak.aqde(chkEsquerdoA2, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA2, cl.aofa(3));
-			pd.apgq(chkEsquerdoA2, ch.aoep(328860));
-			anv.ardw(chkEsquerdoA2, aaro);
-			aai.aqda(chkEsquerdoA4, new Point(cl.aofa(249), cl.aofa(62)));
-			aaj.aqdc(chkEsquerdoA4, ch.aoep(378677));
-			aak.aqde(chkEsquerdoA4, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA4, cl.aofa(4));
-			pd.apgq(chkEsquerdoA4, ch.aoep(328780));
-			anv.ardw(chkEsquerdoA4, aarp);
-			aai.aqda(chkEsquerdoA5, new Point(cl.aofa(9), cl.aofa(283)));
-			aaj.aqdc(chkEsquerdoA5, ch.aoep(377061));
-			aak.aqde(chkEsquerdoA5, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA5, cl.aofa(5));
-			pd.apgq(chkEsquerdoA5, ch.aoep(328737));
-			anv.ardw(chkEsquerdoA5, aarq);
-			aai.aqda(chkEsquerdoA6, new Point(cl.aofa(249), cl.aofa(283)));
-			aaj.aqdc(chkEsquerdoA6, ch.aoep(376874));
-			aak.aqde(chkEsquerdoA6, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA6, cl.aofa(1));
-			pd.apgq(chkEsquerdoA6, ch.aoep(329089));
-			anv.ardw(chkEsquerdoA6, aarr);
-			aai.aqda(chkEsquerdoA7, new Point(cl.aofa(9), cl.aofa(286)));
-			aaj.aqdc(chkEsquerdoA7, ch.aoep(377231));
-			aak.aqde(chkEsquerdoA7, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoA7, cl.aofa(7));
-			pd.apgq(chkEsquerdoA7, ch.aoep(336354));
-			anv.ardw(chkEsquerdoA7, aars);
-			anh.arcu(pnEsquerdoB, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkTituloEsquerdoB);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB1);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB3);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB2);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB4);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB5);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB6);
-			aaw.aqec(nl.apdk(pnEsquerdoB), chkEsquerdoB7);
-			aai.aqda(pnEsquerdoB, new Point(cl.aofa(4), cl.aofa(309)));
-			aaj.aqdc(pnEsquerdoB, ch.aoep(377258));
-			aak.aqde(pnEsquerdoB, new Size(cl.aofa(179), cl.aofa(272)));
-			aal.aqdg(pnEsquerdoB, cl.aofa(2));
-			ann.ardg(chkTituloEsquerdoB, Appearance.Button);
-			ano.ardi(chkTituloEsquerdoB, bnl.atdd());
-			ang.arcs(chkTituloEsquerdoB, DockStyle.Top);
-			pv.apia(chkTituloEsquerdoB, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloEsquerdoB, anp.ardk());
-			aai.aqda(chkTituloEsquerdoB, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloEsquerdoB, ch.aoep(377122));
-			aak.aqde(chkTituloEsquerdoB, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloEsquerdoB, cl.aofa(50));
-			pd.apgq(chkTituloEsquerdoB, ch.aoep(336230));
-			amx.arcc(chkTituloEsquerdoB, cl.aofa(0) != 0);
-			anv.ardw(chkTituloEsquerdoB, aask);
-			aai.aqda(chkEsquerdoB1, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkEsquerdoB1, ch.aoep(377477));
-			aak.aqde(chkEsquerdoB1, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB1, cl.aofa(0));
-			pd.apgq(chkEsquerdoB1, ch.aoep(334416));
-			anv.ardw(chkEsquerdoB1, aarf);
-			aai.aqda(chkEsquerdoB3, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(chkEsquerdoB3, ch.aoep(377385));
-			aak.aqde(chkEsquerdoB3, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB3, cl.aofa(2));
-			pd.apgq(chkEsquerdoB3, ch.aoep(334366));
-			anv.ardw(chkEsquerdoB3, aarg);
-			aai.aqda(chkEsquerdoB2, new Point(cl.aofa(249), cl.aofa(63)));
-			aaj.aqdc(chkEsquerdoB2, ch.aoep(377770));
-			aak.aqde(chkEsquerdoB2, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB2, cl.aofa(3));
-			pd.apgq(chkEsquerdoB2, ch.aoep(328860));
-			anv.ardw(chkEsquerdoB2, aarh);
-			aai.aqda(chkEsquerdoB4, new Point(cl.aofa(249), cl.aofa(62)));
-			aaj.aqdc(chkEsquerdoB4, ch.aoep(379981));
-			aak.aqde(chkEsquerdoB4, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB4, cl.aofa(4));
-			pd.apgq(chkEsquerdoB4, ch.aoep(328780));
-			anv.ardw(chkEsquerdoB4, aari);
-			aai.aqda(chkEsquerdoB5, new Point(cl.aofa(9), cl.aofa(283)));
-			aaj.aqdc(chkEsquerdoB5, ch.aoep(380403));
-			aak.aqde(chkEsquerdoB5, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB5, cl.aofa(5));
-			pd.apgq(chkEsquerdoB5, ch.aoep(328737));
-			anv.ardw(chkEsquerdoB5, aarj);
-			aai.aqda(chkEsquerdoB6, new Point(cl.aofa(249), cl.aofa(283)));
-			aaj.aqdc(chkEsquerdoB6, ch.aoep(380262));
-			aak.aqde(chkEsquerdoB6, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB6, cl.aofa(1));
-			pd.apgq(chkEsquerdoB6, ch.aoep(329089));
-			anv.ardw(chkEsquerdoB6, aark);
-			aai.aqda(chkEsquerdoB7, new Point(cl.aofa(9), cl.aofa(286)));
-			aaj.aqdc(chkEsquerdoB7, ch.aoep(380612));
-			aak.aqde(chkEsquerdoB7, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoB7, cl.aofa(7));
-			pd.apgq(chkEsquerdoB7, ch.aoep(336354));
-			anv.ardw(chkEsquerdoB7, aarl);
-			anh.arcu(pnEsquerdoC, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkTituloEsquerdoC);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC1);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC3);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC2);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC4);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC5);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC6);
-			aaw.aqec(nl.apdk(pnEsquerdoC), chkEsquerdoC7);
-			aai.aqda(pnEsquerdoC, new Point(cl.aofa(4), cl.aofa(730)));
-			aaj.aqdc(pnEsquerdoC, ch.aoep(380481));
-			aak.aqde(pnEsquerdoC, new Size(cl.aofa(179), cl.aofa(272)));
-			aal.aqdg(pnEsquerdoC, cl.aofa(3));
-			ann.ardg(chkTituloEsquerdoC, Appearance.Button);
-			ano.ardi(chkTituloEsquerdoC, bnl.atdd());
-			ang.arcs(chkTituloEsquerdoC, DockStyle.Top);
-			pv.apia(chkTituloEsquerdoC, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloEsquerdoC, anp.ardk());
-			aai.aqda(chkTituloEsquerdoC, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloEsquerdoC, ch.aoep(380418));
-			aak.aqde(chkTituloEsquerdoC, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloEsquerdoC, cl.aofa(50));
-			pd.apgq(chkTituloEsquerdoC, ch.aoep(339422));
-			amx.arcc(chkTituloEsquerdoC, cl.aofa(0) != 0);
-			anv.ardw(chkTituloEsquerdoC, aasm);
-			aai.aqda(chkEsquerdoC1, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(chkEsquerdoC1, ch.aoep(380689));
-			aak.aqde(chkEsquerdoC1, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC1, cl.aofa(0));
-			pd.apgq(chkEsquerdoC1, ch.aoep(334416));
-			anv.ardw(chkEsquerdoC1, aaqy);
-			aai.aqda(chkEsquerdoC3, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(chkEsquerdoC3, ch.aoep(379109));
-			aak.aqde(chkEsquerdoC3, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC3, cl.aofa(2));
-			pd.apgq(chkEsquerdoC3, ch.aoep(334366));
-			anv.ardw(chkEsquerdoC3, aaqz);
-			aai.aqda(chkEsquerdoC2, new Point(cl.aofa(249), cl.aofa(63)));
-			aaj.aqdc(chkEsquerdoC2, ch.aoep(379290));
-			aak.aqde(chkEsquerdoC2, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC2, cl.aofa(3));
-			pd.apgq(chkEsquerdoC2, ch.aoep(328860));
-			anv.ardw(chkEsquerdoC2, aara);
-			aai.aqda(chkEsquerdoC4, new Point(cl.aofa(249), cl.aofa(62)));
-			aaj.aqdc(chkEsquerdoC4, ch.aoep(379211));
-			aak.aqde(chkEsquerdoC4, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC4, cl.aofa(4));
-			pd.apgq(chkEsquerdoC4, ch.aoep(328780));
-			anv.ardw(chkEsquerdoC4, aarb);
-			aai.aqda(chkEsquerdoC5, new Point(cl.aofa(9), cl.aofa(283)));
-			aaj.aqdc(chkEsquerdoC5, ch.aoep(379532));
-			aak.aqde(chkEsquerdoC5, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC5, cl.aofa(5));
-			pd.apgq(chkEsquerdoC5, ch.aoep(328737));
-			anv.ardw(chkEsquerdoC5, aarc);
-			aai.aqda(chkEsquerdoC6, new Point(cl.aofa(249), cl.aofa(283)));
-			aaj.aqdc(chkEsquerdoC6, ch.aoep(379847));
-			aak.aqde(chkEsquerdoC6, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC6, cl.aofa(1));
-			pd.apgq(chkEsquerdoC6, ch.aoep(329089));
-			anv.ardw(chkEsquerdoC6, aard);
-			aai.aqda(chkEsquerdoC7, new Point(cl.aofa(9), cl.aofa(286)));
-			aaj.aqdc(chkEsquerdoC7, ch.aoep(390580));
-			aak.aqde(chkEsquerdoC7, new Size(cl.aofa(126), cl.aofa(13)));
-			aal.aqdg(chkEsquerdoC7, cl.aofa(7));
-			pd.apgq(chkEsquerdoC7, ch.aoep(336354));
-			anv.ardw(chkEsquerdoC7, aare);
-			anh.arcu(pnAneurismaEsquerdo, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), chkTituloAneurismaEsquerdo);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), nudAneurismaEsquerdo1);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), nudAneurismaEsquerdo2);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), lbAneurismaEsquerdo1);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), lbAneurismaEsquerdo2);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), lbAneurismaEsquerdo3);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), chkAneurismaEsquerdo);
-			aaw.aqec(nl.apdk(pnAneurismaEsquerdo), cbAneurismaEsquerdo);
-			aai.aqda(pnAneurismaEsquerdo, new Point(cl.aofa(4), cl.aofa(625)));
-			aaj.aqdc(pnAneurismaEsquerdo, ch.aoep(390443));
-			aak.aqde(pnAneurismaEsquerdo, new Size(cl.aofa(179), cl.aofa(90)));
-			aal.aqdg(pnAneurismaEsquerdo, cl.aofa(4));
-			ann.ardg(chkTituloAneurismaEsquerdo, Appearance.Button);
-			ano.ardi(chkTituloAneurismaEsquerdo, bnl.atdd());
-			ang.arcs(chkTituloAneurismaEsquerdo, DockStyle.Top);
-			pv.apia(chkTituloAneurismaEsquerdo, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloAneurismaEsquerdo, anp.ardk());
-			aai.aqda(chkTituloAneurismaEsquerdo, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloAneurismaEsquerdo, ch.aoep(390992));
-			aak.aqde(chkTituloAneurismaEsquerdo, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloAneurismaEsquerdo, cl.aofa(50));
-			pd.apgq(chkTituloAneurismaEsquerdo, ch.aoep(339490));
-			amx.arcc(chkTituloAneurismaEsquerdo, cl.aofa(0) != 0);
-			anv.ardw(chkTituloAneurismaEsquerdo, aaso);
-			aek.aqlc(nudAneurismaEsquerdo1, cl.aofa(2));
-			aed.aqko(nudAneurismaEsquerdo1, cl.aofa(0) != 0);
-			aai.aqda(nudAneurismaEsquerdo1, new Point(cl.aofa(488), cl.aofa(63)));
-			aaj.aqdc(nudAneurismaEsquerdo1, ch.aoep(390970));
-			aak.aqde(nudAneurismaEsquerdo1, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudAneurismaEsquerdo1, cl.aofa(5));
-			ty.apqg(nudAneurismaEsquerdo1, new decimal(new int[]
+			cbPseudoaneurismaDireito.Location = new Point(cl.aofa(9), cl.aofa(63));
+			cbPseudoaneurismaDireito.Name = ch.aoep(383966);
+			cbPseudoaneurismaDireito.Size = new Size(cl.aofa(421), cl.aofa(26));
+			cbPseudoaneurismaDireito.TabIndex = cl.aofa(10);
+			cbPseudoaneurismaDireito.SelectedIndexChanged += aasa;
+			flEsquerdo.Anchor = AnchorStyles.Top;
+			flEsquerdo.Controls.Add(pnEsquerdoA);
+			flEsquerdo.Controls.Add(pnEsquerdoB);
+			flEsquerdo.Controls.Add(pnEsquerdoC);
+			flEsquerdo.Controls.Add(pnAneurismaEsquerdo);
+			flEsquerdo.Controls.Add(pnPseudoaneurismaEsquerdo);
+			flEsquerdo.Location = new Point(cl.aofa(177), cl.aofa(171));
+			flEsquerdo.Name = ch.aoep(383805);
+			flEsquerdo.Size = new Size(cl.aofa(177), cl.aofa(654));
+			flEsquerdo.TabIndex = cl.aofa(2);
+			pnEsquerdoA.BorderStyle = BorderStyle.FixedSingle;
+			pnEsquerdoA.Controls.Add(chkTituloEsquerdoA);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA1);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA3);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA2);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA4);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA5);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA6);
+			pnEsquerdoA.Controls.Add(chkEsquerdoA7);
+			pnEsquerdoA.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnEsquerdoA.Name = ch.aoep(378082);
+			pnEsquerdoA.Size = new Size(cl.aofa(179), cl.aofa(272));
+			pnEsquerdoA.TabIndex = cl.aofa(0);
+			chkTituloEsquerdoA.Appearance = Appearance.Button;
+			chkTituloEsquerdoA.BackColor = bnl.atdd();
+			chkTituloEsquerdoA.Dock = DockStyle.Top;
+			chkTituloEsquerdoA.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloEsquerdoA.ForeColor = anp.ardk();
+			chkTituloEsquerdoA.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloEsquerdoA.Name = ch.aoep(377994);
+			chkTituloEsquerdoA.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloEsquerdoA.TabIndex = cl.aofa(50);
+			chkTituloEsquerdoA.Text = ch.aoep(334540);
+			chkTituloEsquerdoA.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloEsquerdoA.CheckedChanged += aasi;
+			chkEsquerdoA1.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkEsquerdoA1.Name = ch.aoep(378045);
+			chkEsquerdoA1.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA1.TabIndex = cl.aofa(0);
+			chkEsquerdoA1.Text = ch.aoep(334416);
+			chkEsquerdoA1.CheckedChanged += aarm;
+			chkEsquerdoA3.Location = new Point(cl.aofa(9), cl.aofa(62));
+			chkEsquerdoA3.Name = ch.aoep(377868);
+			chkEsquerdoA3.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA3.TabIndex = cl.aofa(2);
+			chkEsquerdoA3.Text = ch.aoep(334366);
+			chkEsquerdoA3.CheckedChanged += aarn;
+			chkEsquerdoA2.Location = new Point(cl.aofa(249), cl.aofa(63));
+			chkEsquerdoA2.Name = ch.aoep(378245);
+			chkEsquerdoA2.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA2.TabIndex = cl.aofa(3);
+			chkEsquerdoA2.Text = ch.aoep(328860);
+			chkEsquerdoA2.CheckedChanged += aaro;
+			chkEsquerdoA4.Location = new Point(cl.aofa(249), cl.aofa(62));
+			chkEsquerdoA4.Name = ch.aoep(378677);
+			chkEsquerdoA4.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA4.TabIndex = cl.aofa(4);
+			chkEsquerdoA4.Text = ch.aoep(328780);
+			chkEsquerdoA4.CheckedChanged += aarp;
+			chkEsquerdoA5.Location = new Point(cl.aofa(9), cl.aofa(283));
+			chkEsquerdoA5.Name = ch.aoep(377061);
+			chkEsquerdoA5.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA5.TabIndex = cl.aofa(5);
+			chkEsquerdoA5.Text = ch.aoep(328737);
+			chkEsquerdoA5.CheckedChanged += aarq;
+			chkEsquerdoA6.Location = new Point(cl.aofa(249), cl.aofa(283));
+			chkEsquerdoA6.Name = ch.aoep(376874);
+			chkEsquerdoA6.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA6.TabIndex = cl.aofa(1);
+			chkEsquerdoA6.Text = ch.aoep(329089);
+			chkEsquerdoA6.CheckedChanged += aarr;
+			chkEsquerdoA7.Location = new Point(cl.aofa(9), cl.aofa(286));
+			chkEsquerdoA7.Name = ch.aoep(377231);
+			chkEsquerdoA7.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoA7.TabIndex = cl.aofa(7);
+			chkEsquerdoA7.Text = ch.aoep(336354);
+			chkEsquerdoA7.CheckedChanged += aars;
+			pnEsquerdoB.BorderStyle = BorderStyle.FixedSingle;
+			pnEsquerdoB.Controls.Add(chkTituloEsquerdoB);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB1);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB3);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB2);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB4);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB5);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB6);
+			pnEsquerdoB.Controls.Add(chkEsquerdoB7);
+			pnEsquerdoB.Location = new Point(cl.aofa(4), cl.aofa(309));
+			pnEsquerdoB.Name = ch.aoep(377258);
+			pnEsquerdoB.Size = new Size(cl.aofa(179), cl.aofa(272));
+			pnEsquerdoB.TabIndex = cl.aofa(2);
+			chkTituloEsquerdoB.Appearance = Appearance.Button;
+			chkTituloEsquerdoB.BackColor = bnl.atdd();
+			chkTituloEsquerdoB.Dock = DockStyle.Top;
+			chkTituloEsquerdoB.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloEsquerdoB.ForeColor = anp.ardk();
+			chkTituloEsquerdoB.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloEsquerdoB.Name = ch.aoep(377122);
+			chkTituloEsquerdoB.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloEsquerdoB.TabIndex = cl.aofa(50);
+			chkTituloEsquerdoB.Text = ch.aoep(336230);
+			chkTituloEsquerdoB.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloEsquerdoB.CheckedChanged += aask;
+			chkEsquerdoB1.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkEsquerdoB1.Name = ch.aoep(377477);
+			chkEsquerdoB1.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB1.TabIndex = cl.aofa(0);
+			chkEsquerdoB1.Text = ch.aoep(334416);
+			chkEsquerdoB1.CheckedChanged += aarf;
+			chkEsquerdoB3.Location = new Point(cl.aofa(9), cl.aofa(62));
+			chkEsquerdoB3.Name = ch.aoep(377385);
+			chkEsquerdoB3.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB3.TabIndex = cl.aofa(2);
+			chkEsquerdoB3.Text = ch.aoep(334366);
+			chkEsquerdoB3.CheckedChanged += aarg;
+			chkEsquerdoB2.Location = new Point(cl.aofa(249), cl.aofa(63));
+			chkEsquerdoB2.Name = ch.aoep(377770);
+			chkEsquerdoB2.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB2.TabIndex = cl.aofa(3);
+			chkEsquerdoB2.Text = ch.aoep(328860);
+			chkEsquerdoB2.CheckedChanged += aarh;
+			chkEsquerdoB4.Location = new Point(cl.aofa(249), cl.aofa(62));
+			chkEsquerdoB4.Name = ch.aoep(379981);
+			chkEsquerdoB4.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB4.TabIndex = cl.aofa(4);
+			chkEsquerdoB4.Text = ch.aoep(328780);
+			chkEsquerdoB4.CheckedChanged += aari;
+			chkEsquerdoB5.Location = new Point(cl.aofa(9), cl.aofa(283));
+			chkEsquerdoB5.Name = ch.aoep(380403);
+			chkEsquerdoB5.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB5.TabIndex = cl.aofa(5);
+			chkEsquerdoB5.Text = ch.aoep(328737);
+			chkEsquerdoB5.CheckedChanged += aarj;
+			chkEsquerdoB6.Location = new Point(cl.aofa(249), cl.aofa(283));
+			chkEsquerdoB6.Name = ch.aoep(380262);
+			chkEsquerdoB6.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB6.TabIndex = cl.aofa(1);
+			chkEsquerdoB6.Text = ch.aoep(329089);
+			chkEsquerdoB6.CheckedChanged += aark;
+			chkEsquerdoB7.Location = new Point(cl.aofa(9), cl.aofa(286));
+			chkEsquerdoB7.Name = ch.aoep(380612);
+			chkEsquerdoB7.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoB7.TabIndex = cl.aofa(7);
+			chkEsquerdoB7.Text = ch.aoep(336354);
+			chkEsquerdoB7.CheckedChanged += aarl;
+			pnEsquerdoC.BorderStyle = BorderStyle.FixedSingle;
+			pnEsquerdoC.Controls.Add(chkTituloEsquerdoC);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC1);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC3);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC2);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC4);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC5);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC6);
+			pnEsquerdoC.Controls.Add(chkEsquerdoC7);
+			pnEsquerdoC.Location = new Point(cl.aofa(4), cl.aofa(730));
+			pnEsquerdoC.Name = ch.aoep(380481);
+			pnEsquerdoC.Size = new Size(cl.aofa(179), cl.aofa(272));
+			pnEsquerdoC.TabIndex = cl.aofa(3);
+			chkTituloEsquerdoC.Appearance = Appearance.Button;
+			chkTituloEsquerdoC.BackColor = bnl.atdd();
+			chkTituloEsquerdoC.Dock = DockStyle.Top;
+			chkTituloEsquerdoC.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloEsquerdoC.ForeColor = anp.ardk();
+			chkTituloEsquerdoC.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloEsquerdoC.Name = ch.aoep(380418);
+			chkTituloEsquerdoC.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloEsquerdoC.TabIndex = cl.aofa(50);
+			chkTituloEsquerdoC.Text = ch.aoep(339422);
+			chkTituloEsquerdoC.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloEsquerdoC.CheckedChanged += aasm;
+			chkEsquerdoC1.Location = new Point(cl.aofa(9), cl.aofa(63));
+			chkEsquerdoC1.Name = ch.aoep(380689);
+			chkEsquerdoC1.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC1.TabIndex = cl.aofa(0);
+			chkEsquerdoC1.Text = ch.aoep(334416);
+			chkEsquerdoC1.CheckedChanged += aaqy;
+			chkEsquerdoC3.Location = new Point(cl.aofa(9), cl.aofa(62));
+			chkEsquerdoC3.Name = ch.aoep(379109);
+			chkEsquerdoC3.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC3.TabIndex = cl.aofa(2);
+			chkEsquerdoC3.Text = ch.aoep(334366);
+			chkEsquerdoC3.CheckedChanged += aaqz;
+			chkEsquerdoC2.Location = new Point(cl.aofa(249), cl.aofa(63));
+			chkEsquerdoC2.Name = ch.aoep(379290);
+			chkEsquerdoC2.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC2.TabIndex = cl.aofa(3);
+			chkEsquerdoC2.Text = ch.aoep(328860);
+			chkEsquerdoC2.CheckedChanged += aara;
+			chkEsquerdoC4.Location = new Point(cl.aofa(249), cl.aofa(62));
+			chkEsquerdoC4.Name = ch.aoep(379211);
+			chkEsquerdoC4.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC4.TabIndex = cl.aofa(4);
+			chkEsquerdoC4.Text = ch.aoep(328780);
+			chkEsquerdoC4.CheckedChanged += aarb;
+			chkEsquerdoC5.Location = new Point(cl.aofa(9), cl.aofa(283));
+			chkEsquerdoC5.Name = ch.aoep(379532);
+			chkEsquerdoC5.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC5.TabIndex = cl.aofa(5);
+			chkEsquerdoC5.Text = ch.aoep(328737);
+			chkEsquerdoC5.CheckedChanged += aarc;
+			chkEsquerdoC6.Location = new Point(cl.aofa(249), cl.aofa(283));
+			chkEsquerdoC6.Name = ch.aoep(379847);
+			chkEsquerdoC6.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC6.TabIndex = cl.aofa(1);
+			chkEsquerdoC6.Text = ch.aoep(329089);
+			chkEsquerdoC6.CheckedChanged += aard;
+			chkEsquerdoC7.Location = new Point(cl.aofa(9), cl.aofa(286));
+			chkEsquerdoC7.Name = ch.aoep(390580);
+			chkEsquerdoC7.Size = new Size(cl.aofa(126), cl.aofa(13));
+			chkEsquerdoC7.TabIndex = cl.aofa(7);
+			chkEsquerdoC7.Text = ch.aoep(336354);
+			chkEsquerdoC7.CheckedChanged += aare;
+			pnAneurismaEsquerdo.BorderStyle = BorderStyle.FixedSingle;
+			pnAneurismaEsquerdo.Controls.Add(chkTituloAneurismaEsquerdo);
+			pnAneurismaEsquerdo.Controls.Add(nudAneurismaEsquerdo1);
+			pnAneurismaEsquerdo.Controls.Add(nudAneurismaEsquerdo2);
+			pnAneurismaEsquerdo.Controls.Add(lbAneurismaEsquerdo1);
+			pnAneurismaEsquerdo.Controls.Add(lbAneurismaEsquerdo2);
+			pnAneurismaEsquerdo.Controls.Add(lbAneurismaEsquerdo3);
+			pnAneurismaEsquerdo.Controls.Add(chkAneurismaEsquerdo);
+			pnAneurismaEsquerdo.Controls.Add(cbAneurismaEsquerdo);
+			pnAneurismaEsquerdo.Location = new Point(cl.aofa(4), cl.aofa(625));
+			pnAneurismaEsquerdo.Name = ch.aoep(390443);
+			pnAneurismaEsquerdo.Size = new Size(cl.aofa(179), cl.aofa(90));
+			pnAneurismaEsquerdo.TabIndex = cl.aofa(4);
+			chkTituloAneurismaEsquerdo.Appearance = Appearance.Button;
+			chkTituloAneurismaEsquerdo.BackColor = bnl.atdd();
+			chkTituloAneurismaEsquerdo.Dock = DockStyle.Top;
+			chkTituloAneurismaEsquerdo.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloAneurismaEsquerdo.ForeColor = anp.ardk();
+			chkTituloAneurismaEsquerdo.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloAneurismaEsquerdo.Name = ch.aoep(390992);
+			chkTituloAneurismaEsquerdo.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloAneurismaEsquerdo.TabIndex = cl.aofa(50);
+			chkTituloAneurismaEsquerdo.Text = ch.aoep(339490);
+			chkTituloAneurismaEsquerdo.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloAneurismaEsquerdo.CheckedChanged += aaso;
+			nudAneurismaEsquerdo1.DecimalPlaces = cl.aofa(2);
+			nudAneurismaEsquerdo1.Enabled = cl.aofa(0) != 0;
+			nudAneurismaEsquerdo1.Location = new Point(cl.aofa(488), cl.aofa(63));
+			nudAneurismaEsquerdo1.Name = ch.aoep(390970);
+			nudAneurismaEsquerdo1.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudAneurismaEsquerdo1.TabIndex = cl.aofa(5);
+			nudAneurismaEsquerdo1.Value = new decimal(new int[]
 			{
 				cl.aofa(3),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudAneurismaEsquerdo1, aasx);
-			aek.aqlc(nudAneurismaEsquerdo2, cl.aofa(2));
-			aed.aqko(nudAneurismaEsquerdo2, cl.aofa(0) != 0);
-			aai.aqda(nudAneurismaEsquerdo2, new Point(cl.aofa(280), cl.aofa(63)));
-			aaj.aqdc(nudAneurismaEsquerdo2, ch.aoep(390957));
-			aak.aqde(nudAneurismaEsquerdo2, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudAneurismaEsquerdo2, cl.aofa(1));
-			ty.apqg(nudAneurismaEsquerdo2, new decimal(new int[]
+			});
+			nudAneurismaEsquerdo1.ValueChanged += aasx;
+			nudAneurismaEsquerdo2.DecimalPlaces = cl.aofa(2);
+			nudAneurismaEsquerdo2.Enabled = cl.aofa(0) != 0;
+			nudAneurismaEsquerdo2.Location = new Point(cl.aofa(280), cl.aofa(63));
+			nudAneurismaEsquerdo2.Name = ch.aoep(390957);
+			nudAneurismaEsquerdo2.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudAneurismaEsquerdo2.TabIndex = cl.aofa(1);
+			nudAneurismaEsquerdo2.Value = new decimal(new int[]
 			{
 				cl.aofa(4),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudAneurismaEsquerdo2, aasy);
-			aed.aqko(lbAneurismaEsquerdo1, cl.aofa(0) != 0);
-			aai.aqda(lbAneurismaEsquerdo1, new Point(cl.aofa(486), cl.aofa(43)));
-			aaj.aqdc(lbAneurismaEsquerdo1, ch.aoep(389340));
-			aak.aqde(lbAneurismaEsquerdo1, new Size(cl.aofa(18), cl.aofa(20)));
-			aal.aqdg(lbAneurismaEsquerdo1, cl.aofa(0));
-			pd.apgq(lbAneurismaEsquerdo1, ch.aoep(382095));
-			aed.aqko(lbAneurismaEsquerdo2, cl.aofa(0) != 0);
-			aai.aqda(lbAneurismaEsquerdo2, new Point(cl.aofa(221), cl.aofa(43)));
-			aaj.aqdc(lbAneurismaEsquerdo2, ch.aoep(389352));
-			aak.aqde(lbAneurismaEsquerdo2, new Size(cl.aofa(24), cl.aofa(20)));
-			aal.aqdg(lbAneurismaEsquerdo2, cl.aofa(2));
-			pd.apgq(lbAneurismaEsquerdo2, ch.aoep(339803));
-			aed.aqko(lbAneurismaEsquerdo3, cl.aofa(0) != 0);
-			aai.aqda(lbAneurismaEsquerdo3, new Point(cl.aofa(454), cl.aofa(43)));
-			aaj.aqdc(lbAneurismaEsquerdo3, ch.aoep(389280));
-			aak.aqde(lbAneurismaEsquerdo3, new Size(cl.aofa(25), cl.aofa(20)));
-			aal.aqdg(lbAneurismaEsquerdo3, cl.aofa(3));
-			pd.apgq(lbAneurismaEsquerdo3, ch.aoep(339741));
-			aed.aqko(chkAneurismaEsquerdo, cl.aofa(0) != 0);
-			aai.aqda(chkAneurismaEsquerdo, new Point(cl.aofa(564), cl.aofa(207)));
-			aaj.aqdc(chkAneurismaEsquerdo, ch.aoep(389670));
-			aak.aqde(chkAneurismaEsquerdo, new Size(cl.aofa(286), cl.aofa(13)));
-			aal.aqdg(chkAneurismaEsquerdo, cl.aofa(4));
-			pd.apgq(chkAneurismaEsquerdo, ch.aoep(382031));
-			anr.ardo(cbAneurismaEsquerdo, ComboBoxStyle.DropDownList);
-			ant.ards(ade.aqiq(cbAneurismaEsquerdo), new object[]
+			});
+			nudAneurismaEsquerdo2.ValueChanged += aasy;
+			lbAneurismaEsquerdo1.Enabled = cl.aofa(0) != 0;
+			lbAneurismaEsquerdo1.Location = new Point(cl.aofa(486), cl.aofa(43));
+			lbAneurismaEsquerdo1.Name = ch.aoep(389340);
+			lbAneurismaEsquerdo1.Size = new Size(cl.aofa(18), cl.aofa(20));
+			lbAneurismaEsquerdo1.TabIndex = cl.aofa(0);
+			lbAneurismaEsquerdo1.Text = ch.aoep(382095);
+			lbAneurismaEsquerdo2.Enabled = cl.aofa(0) != 0;
+			lbAneurismaEsquerdo2.Location = new Point(cl.aofa(221), cl.aofa(43));
+			lbAneurismaEsquerdo2.Name = ch.aoep(389352);
+			lbAneurismaEsquerdo2.Size = new Size(cl.aofa(24), cl.aofa(20));
+			lbAneurismaEsquerdo2.TabIndex = cl.aofa(2);
+			lbAneurismaEsquerdo2.Text = ch.aoep(339803);
+			lbAneurismaEsquerdo3.Enabled = cl.aofa(0) != 0;
+			lbAneurismaEsquerdo3.Location = new Point(cl.aofa(454), cl.aofa(43));
+			lbAneurismaEsquerdo3.Name = ch.aoep(389280);
+			lbAneurismaEsquerdo3.Size = new Size(cl.aofa(25), cl.aofa(20));
+			lbAneurismaEsquerdo3.TabIndex = cl.aofa(3);
+			lbAneurismaEsquerdo3.Text = ch.aoep(339741);
+			chkAneurismaEsquerdo.Enabled = cl.aofa(0) != 0;
+			chkAneurismaEsquerdo.Location = new Point(cl.aofa(564), cl.aofa(207));
+			chkAneurismaEsquerdo.Name = ch.aoep(389670);
+			chkAneurismaEsquerdo.Size = new Size(cl.aofa(286), cl.aofa(13));
+			chkAneurismaEsquerdo.TabIndex = cl.aofa(4);
+			chkAneurismaEsquerdo.Text = ch.aoep(382031);
+			cbAneurismaEsquerdo.DropDownStyle = ComboBoxStyle.DropDownList;
+			cbAneurismaEsquerdo.Items.AddRange(new object[]
 			{
 				ch.aoep(382079),
 				ch.aoep(328780),
@@ -2762,355 +2762,355 @@ using System.Windows.Forms;
 				ch.aoep(328860),
 				ch.aoep(334366)
 			});
-			aai.aqda(cbAneurismaEsquerdo, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(cbAneurismaEsquerdo, ch.aoep(391901));
-			aak.aqde(cbAneurismaEsquerdo, new Size(cl.aofa(153), cl.aofa(26)));
-			aal.aqdg(cbAneurismaEsquerdo, cl.aofa(7));
-			anu.ardu(cbAneurismaEsquerdo, aasd);
-			anh.arcu(pnPseudoaneurismaEsquerdo, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), chkTituloPseudoaneurismaEsquerdo);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), nudPseudoaneurismaEsquerdo1);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), nudPseudoaneurismaEsquerdo2);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), nudPseudoaneurismaEsquerdo3);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), lbPseudoaneurismaEsquerdo1);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), lbPseudoaneurismaEsquerdo2);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), lbPseudoaneurismaEsquerdo3);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), lbPseudoaneurismaEsquerdo4);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), lbPseudoaneurismaEsquerdo5);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), chkPseudoaneurismaEsquerdo);
-			aaw.aqec(nl.apdk(pnPseudoaneurismaEsquerdo), cbPseudoaneurismaEsquerdo);
-			aai.aqda(pnPseudoaneurismaEsquerdo, new Point(cl.aofa(4), cl.aofa(612)));
-			aaj.aqdc(pnPseudoaneurismaEsquerdo, ch.aoep(391935));
-			aak.aqde(pnPseudoaneurismaEsquerdo, new Size(cl.aofa(179), cl.aofa(229)));
-			aal.aqdg(pnPseudoaneurismaEsquerdo, cl.aofa(5));
-			ann.ardg(chkTituloPseudoaneurismaEsquerdo, Appearance.Button);
-			ano.ardi(chkTituloPseudoaneurismaEsquerdo, bnl.atdd());
-			ang.arcs(chkTituloPseudoaneurismaEsquerdo, DockStyle.Top);
-			pv.apia(chkTituloPseudoaneurismaEsquerdo, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloPseudoaneurismaEsquerdo, anp.ardk());
-			aai.aqda(chkTituloPseudoaneurismaEsquerdo, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloPseudoaneurismaEsquerdo, ch.aoep(391856));
-			aak.aqde(chkTituloPseudoaneurismaEsquerdo, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloPseudoaneurismaEsquerdo, cl.aofa(50));
-			pd.apgq(chkTituloPseudoaneurismaEsquerdo, ch.aoep(382689));
-			amx.arcc(chkTituloPseudoaneurismaEsquerdo, cl.aofa(0) != 0);
-			anv.ardw(chkTituloPseudoaneurismaEsquerdo, aasq);
-			aek.aqlc(nudPseudoaneurismaEsquerdo1, cl.aofa(2));
-			aed.aqko(nudPseudoaneurismaEsquerdo1, cl.aofa(0) != 0);
-			aai.aqda(nudPseudoaneurismaEsquerdo1, new Point(cl.aofa(110), cl.aofa(194)));
-			aaj.aqdc(nudPseudoaneurismaEsquerdo1, ch.aoep(392158));
-			aak.aqde(nudPseudoaneurismaEsquerdo1, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudPseudoaneurismaEsquerdo1, cl.aofa(9));
-			anx.area(nudPseudoaneurismaEsquerdo1, aasw);
-			aek.aqlc(nudPseudoaneurismaEsquerdo2, cl.aofa(2));
-			aed.aqko(nudPseudoaneurismaEsquerdo2, cl.aofa(0) != 0);
-			aai.aqda(nudPseudoaneurismaEsquerdo2, new Point(cl.aofa(488), cl.aofa(63)));
-			aaj.aqdc(nudPseudoaneurismaEsquerdo2, ch.aoep(392175));
-			aak.aqde(nudPseudoaneurismaEsquerdo2, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudPseudoaneurismaEsquerdo2, cl.aofa(7));
-			ty.apqg(nudPseudoaneurismaEsquerdo2, new decimal(new int[]
+			cbAneurismaEsquerdo.Location = new Point(cl.aofa(9), cl.aofa(63));
+			cbAneurismaEsquerdo.Name = ch.aoep(391901);
+			cbAneurismaEsquerdo.Size = new Size(cl.aofa(153), cl.aofa(26));
+			cbAneurismaEsquerdo.TabIndex = cl.aofa(7);
+			cbAneurismaEsquerdo.SelectedIndexChanged += aasd;
+			pnPseudoaneurismaEsquerdo.BorderStyle = BorderStyle.FixedSingle;
+			pnPseudoaneurismaEsquerdo.Controls.Add(chkTituloPseudoaneurismaEsquerdo);
+			pnPseudoaneurismaEsquerdo.Controls.Add(nudPseudoaneurismaEsquerdo1);
+			pnPseudoaneurismaEsquerdo.Controls.Add(nudPseudoaneurismaEsquerdo2);
+			pnPseudoaneurismaEsquerdo.Controls.Add(nudPseudoaneurismaEsquerdo3);
+			pnPseudoaneurismaEsquerdo.Controls.Add(lbPseudoaneurismaEsquerdo1);
+			pnPseudoaneurismaEsquerdo.Controls.Add(lbPseudoaneurismaEsquerdo2);
+			pnPseudoaneurismaEsquerdo.Controls.Add(lbPseudoaneurismaEsquerdo3);
+			pnPseudoaneurismaEsquerdo.Controls.Add(lbPseudoaneurismaEsquerdo4);
+			pnPseudoaneurismaEsquerdo.Controls.Add(lbPseudoaneurismaEsquerdo5);
+			pnPseudoaneurismaEsquerdo.Controls.Add(chkPseudoaneurismaEsquerdo);
+			pnPseudoaneurismaEsquerdo.Controls.Add(cbPseudoaneurismaEsquerdo);
+			pnPseudoaneurismaEsquerdo.Location = new Point(cl.aofa(4), cl.aofa(612));
+			pnPseudoaneurismaEsquerdo.Name = ch.aoep(391935);
+			pnPseudoaneurismaEsquerdo.Size = new Size(cl.aofa(179), cl.aofa(229));
+			pnPseudoaneurismaEsquerdo.TabIndex = cl.aofa(5);
+			chkTituloPseudoaneurismaEsquerdo.Appearance = Appearance.Button;
+			chkTituloPseudoaneurismaEsquerdo.BackColor = bnl.atdd();
+			chkTituloPseudoaneurismaEsquerdo.Dock = DockStyle.Top;
+			chkTituloPseudoaneurismaEsquerdo.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloPseudoaneurismaEsquerdo.ForeColor = anp.ardk();
+			chkTituloPseudoaneurismaEsquerdo.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloPseudoaneurismaEsquerdo.Name = ch.aoep(391856);
+			chkTituloPseudoaneurismaEsquerdo.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloPseudoaneurismaEsquerdo.TabIndex = cl.aofa(50);
+			chkTituloPseudoaneurismaEsquerdo.Text = ch.aoep(382689);
+			chkTituloPseudoaneurismaEsquerdo.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			chkTituloPseudoaneurismaEsquerdo.CheckedChanged += aasq;
+			nudPseudoaneurismaEsquerdo1.DecimalPlaces = cl.aofa(2);
+			nudPseudoaneurismaEsquerdo1.Enabled = cl.aofa(0) != 0;
+			nudPseudoaneurismaEsquerdo1.Location = new Point(cl.aofa(110), cl.aofa(194));
+			nudPseudoaneurismaEsquerdo1.Name = ch.aoep(392158);
+			nudPseudoaneurismaEsquerdo1.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudPseudoaneurismaEsquerdo1.TabIndex = cl.aofa(9);
+			nudPseudoaneurismaEsquerdo1.ValueChanged += aasw;
+			nudPseudoaneurismaEsquerdo2.DecimalPlaces = cl.aofa(2);
+			nudPseudoaneurismaEsquerdo2.Enabled = cl.aofa(0) != 0;
+			nudPseudoaneurismaEsquerdo2.Location = new Point(cl.aofa(488), cl.aofa(63));
+			nudPseudoaneurismaEsquerdo2.Name = ch.aoep(392175);
+			nudPseudoaneurismaEsquerdo2.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudPseudoaneurismaEsquerdo2.TabIndex = cl.aofa(7);
+			nudPseudoaneurismaEsquerdo2.Value = new decimal(new int[]
 			{
 				cl.aofa(3),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudPseudoaneurismaEsquerdo2, aasu);
-			aek.aqlc(nudPseudoaneurismaEsquerdo3, cl.aofa(2));
-			aed.aqko(nudPseudoaneurismaEsquerdo3, cl.aofa(0) != 0);
-			aai.aqda(nudPseudoaneurismaEsquerdo3, new Point(cl.aofa(280), cl.aofa(63)));
-			aaj.aqdc(nudPseudoaneurismaEsquerdo3, ch.aoep(386278));
-			aak.aqde(nudPseudoaneurismaEsquerdo3, new Size(cl.aofa(189), cl.aofa(18)));
-			aal.aqdg(nudPseudoaneurismaEsquerdo3, cl.aofa(8));
-			ty.apqg(nudPseudoaneurismaEsquerdo3, new decimal(new int[]
+			});
+			nudPseudoaneurismaEsquerdo2.ValueChanged += aasu;
+			nudPseudoaneurismaEsquerdo3.DecimalPlaces = cl.aofa(2);
+			nudPseudoaneurismaEsquerdo3.Enabled = cl.aofa(0) != 0;
+			nudPseudoaneurismaEsquerdo3.Location = new Point(cl.aofa(280), cl.aofa(63));
+			nudPseudoaneurismaEsquerdo3.Name = ch.aoep(386278);
+			nudPseudoaneurismaEsquerdo3.Size = new Size(cl.aofa(189), cl.aofa(18));
+			nudPseudoaneurismaEsquerdo3.TabIndex = cl.aofa(8);
+			nudPseudoaneurismaEsquerdo3.Value = new decimal(new int[]
 			{
 				cl.aofa(4),
 				cl.aofa(0),
 				cl.aofa(0),
 				cl.aofa(0)
-			}));
-			anx.area(nudPseudoaneurismaEsquerdo3, aasv);
-			aed.aqko(lbPseudoaneurismaEsquerdo1, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaEsquerdo1, new Point(cl.aofa(221), cl.aofa(43)));
-			aaj.aqdc(lbPseudoaneurismaEsquerdo1, ch.aoep(386232));
-			aak.aqde(lbPseudoaneurismaEsquerdo1, new Size(cl.aofa(24), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaEsquerdo1, cl.aofa(0));
-			pd.apgq(lbPseudoaneurismaEsquerdo1, ch.aoep(339803));
-			aed.aqko(lbPseudoaneurismaEsquerdo2, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaEsquerdo2, new Point(cl.aofa(454), cl.aofa(43)));
-			aaj.aqdc(lbPseudoaneurismaEsquerdo2, ch.aoep(386096));
-			aak.aqde(lbPseudoaneurismaEsquerdo2, new Size(cl.aofa(25), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaEsquerdo2, cl.aofa(2));
-			pd.apgq(lbPseudoaneurismaEsquerdo2, ch.aoep(339741));
-			aed.aqko(lbPseudoaneurismaEsquerdo3, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaEsquerdo3, new Point(cl.aofa(486), cl.aofa(43)));
-			aaj.aqdc(lbPseudoaneurismaEsquerdo3, ch.aoep(386378));
-			aak.aqde(lbPseudoaneurismaEsquerdo3, new Size(cl.aofa(18), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaEsquerdo3, cl.aofa(3));
-			pd.apgq(lbPseudoaneurismaEsquerdo3, ch.aoep(382095));
-			aed.aqko(lbPseudoaneurismaEsquerdo4, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaEsquerdo4, new Point(cl.aofa(379), cl.aofa(90)));
-			aaj.aqdc(lbPseudoaneurismaEsquerdo4, ch.aoep(386309));
-			aak.aqde(lbPseudoaneurismaEsquerdo4, new Size(cl.aofa(234), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaEsquerdo4, cl.aofa(4));
-			pd.apgq(lbPseudoaneurismaEsquerdo4, ch.aoep(383185));
-			aed.aqko(lbPseudoaneurismaEsquerdo5, cl.aofa(0) != 0);
-			aai.aqda(lbPseudoaneurismaEsquerdo5, new Point(cl.aofa(86), cl.aofa(90)));
-			aaj.aqdc(lbPseudoaneurismaEsquerdo5, ch.aoep(386741));
-			aak.aqde(lbPseudoaneurismaEsquerdo5, new Size(cl.aofa(25), cl.aofa(20)));
-			aal.aqdg(lbPseudoaneurismaEsquerdo5, cl.aofa(5));
-			pd.apgq(lbPseudoaneurismaEsquerdo5, ch.aoep(339741));
-			aai.aqda(chkPseudoaneurismaEsquerdo, new Point(cl.aofa(153), cl.aofa(217)));
-			aaj.aqdc(chkPseudoaneurismaEsquerdo, ch.aoep(387025));
-			aak.aqde(chkPseudoaneurismaEsquerdo, new Size(cl.aofa(730), cl.aofa(13)));
-			aal.aqdg(chkPseudoaneurismaEsquerdo, cl.aofa(1));
-			pd.apgq(chkPseudoaneurismaEsquerdo, ch.aoep(383099));
-			anv.ardw(chkPseudoaneurismaEsquerdo, aaqx);
-			anr.ardo(cbPseudoaneurismaEsquerdo, ComboBoxStyle.DropDownList);
-			ant.ards(ade.aqiq(cbPseudoaneurismaEsquerdo), new object[]
+			});
+			nudPseudoaneurismaEsquerdo3.ValueChanged += aasv;
+			lbPseudoaneurismaEsquerdo1.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaEsquerdo1.Location = new Point(cl.aofa(221), cl.aofa(43));
+			lbPseudoaneurismaEsquerdo1.Name = ch.aoep(386232);
+			lbPseudoaneurismaEsquerdo1.Size = new Size(cl.aofa(24), cl.aofa(20));
+			lbPseudoaneurismaEsquerdo1.TabIndex = cl.aofa(0);
+			lbPseudoaneurismaEsquerdo1.Text = ch.aoep(339803);
+			lbPseudoaneurismaEsquerdo2.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaEsquerdo2.Location = new Point(cl.aofa(454), cl.aofa(43));
+			lbPseudoaneurismaEsquerdo2.Name = ch.aoep(386096);
+			lbPseudoaneurismaEsquerdo2.Size = new Size(cl.aofa(25), cl.aofa(20));
+			lbPseudoaneurismaEsquerdo2.TabIndex = cl.aofa(2);
+			lbPseudoaneurismaEsquerdo2.Text = ch.aoep(339741);
+			lbPseudoaneurismaEsquerdo3.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaEsquerdo3.Location = new Point(cl.aofa(486), cl.aofa(43));
+			lbPseudoaneurismaEsquerdo3.Name = ch.aoep(386378);
+			lbPseudoaneurismaEsquerdo3.Size = new Size(cl.aofa(18), cl.aofa(20));
+			lbPseudoaneurismaEsquerdo3.TabIndex = cl.aofa(3);
+			lbPseudoaneurismaEsquerdo3.Text = ch.aoep(382095);
+			lbPseudoaneurismaEsquerdo4.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaEsquerdo4.Location = new Point(cl.aofa(379), cl.aofa(90));
+			lbPseudoaneurismaEsquerdo4.Name = ch.aoep(386309);
+			lbPseudoaneurismaEsquerdo4.Size = new Size(cl.aofa(234), cl.aofa(20));
+			lbPseudoaneurismaEsquerdo4.TabIndex = cl.aofa(4);
+			lbPseudoaneurismaEsquerdo4.Text = ch.aoep(383185);
+			lbPseudoaneurismaEsquerdo5.Enabled = cl.aofa(0) != 0;
+			lbPseudoaneurismaEsquerdo5.Location = new Point(cl.aofa(86), cl.aofa(90));
+			lbPseudoaneurismaEsquerdo5.Name = ch.aoep(386741);
+			lbPseudoaneurismaEsquerdo5.Size = new Size(cl.aofa(25), cl.aofa(20));
+			lbPseudoaneurismaEsquerdo5.TabIndex = cl.aofa(5);
+			lbPseudoaneurismaEsquerdo5.Text = ch.aoep(339741);
+			chkPseudoaneurismaEsquerdo.Location = new Point(cl.aofa(153), cl.aofa(217));
+			chkPseudoaneurismaEsquerdo.Name = ch.aoep(387025);
+			chkPseudoaneurismaEsquerdo.Size = new Size(cl.aofa(730), cl.aofa(13));
+			chkPseudoaneurismaEsquerdo.TabIndex = cl.aofa(1);
+			chkPseudoaneurismaEsquerdo.Text = ch.aoep(383099);
+			chkPseudoaneurismaEsquerdo.CheckedChanged += aaqx;
+			cbPseudoaneurismaEsquerdo.DropDownStyle = ComboBoxStyle.DropDownList;
+			cbPseudoaneurismaEsquerdo.Items.AddRange(new object[]
 			{
 				ch.aoep(382079),
 				ch.aoep(334416),
 				ch.aoep(328860),
 				ch.aoep(383523)
 			});
-			aai.aqda(cbPseudoaneurismaEsquerdo, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(cbPseudoaneurismaEsquerdo, ch.aoep(385227));
-			aak.aqde(cbPseudoaneurismaEsquerdo, new Size(cl.aofa(421), cl.aofa(26)));
-			aal.aqdg(cbPseudoaneurismaEsquerdo, cl.aofa(10));
-			anu.ardu(cbPseudoaneurismaEsquerdo, aasc);
-			abn.aqfk(flRotuloEsquerdo, AnchorStyles.Top);
-			aaw.aqec(nl.apdk(flRotuloEsquerdo), pnRotuloEsquerdo);
-			aai.aqda(flRotuloEsquerdo, new Point(cl.aofa(177), cl.aofa(90)));
-			aaj.aqdc(flRotuloEsquerdo, ch.aoep(385193));
-			aak.aqde(flRotuloEsquerdo, new Size(cl.aofa(177), cl.aofa(38)));
-			aal.aqdg(flRotuloEsquerdo, cl.aofa(3));
-			anh.arcu(pnRotuloEsquerdo, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnRotuloEsquerdo), chkTituloRotuloEsquerdo);
-			aai.aqda(pnRotuloEsquerdo, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnRotuloEsquerdo, ch.aoep(385098));
-			aak.aqde(pnRotuloEsquerdo, new Size(cl.aofa(179), cl.aofa(14)));
-			aal.aqdg(pnRotuloEsquerdo, cl.aofa(0));
-			ann.ardg(chkTituloRotuloEsquerdo, Appearance.Button);
-			ano.ardi(chkTituloRotuloEsquerdo, aag.aqcw(cl.aofa(171), cl.aofa(172), cl.aofa(173)));
-			ang.arcs(chkTituloRotuloEsquerdo, DockStyle.Top);
-			pv.apia(chkTituloRotuloEsquerdo, aax.aqee(ch.aoep(354312), cl.aofc(0), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloRotuloEsquerdo, bnk.atdb());
-			aai.aqda(chkTituloRotuloEsquerdo, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloRotuloEsquerdo, ch.aoep(385038));
-			aak.aqde(chkTituloRotuloEsquerdo, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloRotuloEsquerdo, cl.aofa(5));
-			pd.apgq(chkTituloRotuloEsquerdo, ch.aoep(385083));
-			amx.arcc(chkTituloRotuloEsquerdo, cl.aofa(0) != 0);
-			abn.aqfk(flRotuloDireito, AnchorStyles.Top);
-			aaw.aqec(nl.apdk(flRotuloDireito), pnRotuloDireito);
-			aai.aqda(flRotuloDireito, new Point(cl.aofa(163), cl.aofa(90)));
-			aaj.aqdc(flRotuloDireito, ch.aoep(385489));
-			aak.aqde(flRotuloDireito, new Size(cl.aofa(177), cl.aofa(38)));
-			aal.aqdg(flRotuloDireito, cl.aofa(4));
-			anh.arcu(pnRotuloDireito, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnRotuloDireito), chkTituloRotuloDireito);
-			aai.aqda(pnRotuloDireito, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnRotuloDireito, ch.aoep(385474));
-			aak.aqde(pnRotuloDireito, new Size(cl.aofa(179), cl.aofa(14)));
-			aal.aqdg(pnRotuloDireito, cl.aofa(0));
-			ann.ardg(chkTituloRotuloDireito, Appearance.Button);
-			ano.ardi(chkTituloRotuloDireito, aag.aqcw(cl.aofa(171), cl.aofa(172), cl.aofa(173)));
-			ang.arcs(chkTituloRotuloDireito, DockStyle.Top);
-			pv.apia(chkTituloRotuloDireito, aax.aqee(ch.aoep(354312), cl.aofc(0), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloRotuloDireito, bnk.atdb());
-			aai.aqda(chkTituloRotuloDireito, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloRotuloDireito, ch.aoep(385532));
-			aak.aqde(chkTituloRotuloDireito, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloRotuloDireito, cl.aofa(5));
-			pd.apgq(chkTituloRotuloDireito, ch.aoep(385507));
-			amx.arcc(chkTituloRotuloDireito, cl.aofa(0) != 0);
-			abn.aqfk(flLado, AnchorStyles.Top);
-			aaw.aqec(nl.apdk(flLado), pnLado);
-			aai.aqda(flLado, new Point(cl.aofa(163), cl.aofa(0)));
-			aaj.aqdc(flLado, ch.aoep(385456));
-			aak.aqde(flLado, new Size(cl.aofa(177), cl.aofa(90)));
-			aal.aqdg(flLado, cl.aofa(5));
-			anh.arcu(pnLado, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnLado), chkTituloLado);
-			aaw.aqec(nl.apdk(pnLado), rbDireito);
-			aaw.aqec(nl.apdk(pnLado), rbEsquerdo);
-			aaw.aqec(nl.apdk(pnLado), rbBilateral);
-			aai.aqda(pnLado, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnLado, ch.aoep(385373));
-			aak.aqde(pnLado, new Size(cl.aofa(179), cl.aofa(203)));
-			aal.aqdg(pnLado, cl.aofa(0));
-			ann.ardg(chkTituloLado, Appearance.Button);
-			ano.ardi(chkTituloLado, aag.aqcw(cl.aofa(171), cl.aofa(172), cl.aofa(173)));
-			ang.arcs(chkTituloLado, DockStyle.Top);
-			pv.apia(chkTituloLado, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloLado, anp.ardk());
-			aai.aqda(chkTituloLado, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloLado, ch.aoep(385737));
-			aak.aqde(chkTituloLado, new Size(cl.aofa(180), cl.aofa(50)));
-			aal.aqdg(chkTituloLado, cl.aofa(50));
-			pd.apgq(chkTituloLado, ch.aoep(385612));
-			amx.arcc(chkTituloLado, cl.aofa(0) != 0);
-			pv.apia(rbDireito, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			aai.aqda(rbDireito, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(rbDireito, ch.aoep(385588));
-			aak.aqde(rbDireito, new Size(cl.aofa(80), cl.aofa(13)));
-			aal.aqdg(rbDireito, cl.aofa(0));
-			pd.apgq(rbDireito, ch.aoep(385958));
-			aof.areq(rbDireito, aart);
-			pv.apia(rbEsquerdo, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			aai.aqda(rbEsquerdo, new Point(cl.aofa(215), cl.aofa(63)));
-			aaj.aqdc(rbEsquerdo, ch.aoep(387919));
-			aak.aqde(rbEsquerdo, new Size(cl.aofa(109), cl.aofa(13)));
-			aal.aqdg(rbEsquerdo, cl.aofa(2));
-			pd.apgq(rbEsquerdo, ch.aoep(368145));
-			aof.areq(rbEsquerdo, aaru);
-			adk.aqjc(rbBilateral, cl.aofa(2) != 0);
-			pv.apia(rbBilateral, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			aai.aqda(rbBilateral, new Point(cl.aofa(728), cl.aofa(63)));
-			aaj.aqdc(rbBilateral, ch.aoep(368511));
-			aak.aqde(rbBilateral, new Size(cl.aofa(482), cl.aofa(13)));
-			aal.aqdg(rbBilateral, cl.aofa(3));
-			aoe.areo(rbBilateral, cl.aofa(2) != 0);
-			pd.apgq(rbBilateral, ch.aoep(366673));
-			aof.areq(rbBilateral, aarv);
-			aaw.aqec(nl.apdk(pnRetorno), chkTituloRetorno);
-			aaw.aqec(nl.apdk(pnRetorno), dtpData);
-			aaw.aqec(nl.apdk(pnRetorno), chkIncluirData);
-			aaw.aqec(nl.apdk(pnRetorno), rbRecomendacao2);
-			aaw.aqec(nl.apdk(pnRetorno), rbRecomendacao3);
-			aaw.aqec(nl.apdk(pnRetorno), rbRecomendacaoNenhuma);
-			aaw.aqec(nl.apdk(pnRetorno), rbRecomendacao1);
-			aaw.aqec(nl.apdk(pnRetorno), tbInformacoes);
-			aai.aqda(pnRetorno, new Point(cl.aofa(4), cl.aofa(4)));
-			aaj.aqdc(pnRetorno, ch.aoep(366611));
-			aak.aqde(pnRetorno, new Size(cl.aofa(440), cl.aofa(190)));
-			aal.aqdg(pnRetorno, cl.aofa(0));
-			ann.ardg(chkTituloRetorno, Appearance.Button);
-			ano.ardi(chkTituloRetorno, aag.aqcw(cl.aofa(171), cl.aofa(172), cl.aofa(173)));
-			ang.arcs(chkTituloRetorno, DockStyle.Top);
-			pv.apia(chkTituloRetorno, aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0)));
-			ns.apdy(chkTituloRetorno, anp.ardk());
-			aai.aqda(chkTituloRetorno, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(chkTituloRetorno, ch.aoep(367016));
-			aak.aqde(chkTituloRetorno, new Size(cl.aofa(440), cl.aofa(50)));
-			aal.aqdg(chkTituloRetorno, cl.aofa(25));
-			pd.apgq(chkTituloRetorno, ch.aoep(332461));
-			amx.arcc(chkTituloRetorno, cl.aofa(0) != 0);
-			aed.aqko(dtpData, cl.aofa(0) != 0);
-			aoh.areu(dtpData, DateTimePickerFormat.Short);
-			aai.aqda(dtpData, new Point(cl.aofa(441), cl.aofa(32)));
-			aaj.aqdc(dtpData, ch.aoep(363901));
-			aak.aqde(dtpData, new Size(cl.aofa(115), cl.aofa(18)));
-			aal.aqdg(dtpData, cl.aofa(7));
-			aed.aqko(chkIncluirData, cl.aofa(0) != 0);
-			aai.aqda(chkIncluirData, new Point(cl.aofa(310), cl.aofa(63)));
-			aaj.aqdc(chkIncluirData, ch.aoep(363787));
-			aak.aqde(chkIncluirData, new Size(cl.aofa(298), cl.aofa(13)));
-			aal.aqdg(chkIncluirData, cl.aofa(0));
-			pd.apgq(chkIncluirData, ch.aoep(364162));
-			aai.aqda(rbRecomendacao2, new Point(cl.aofa(9), cl.aofa(211)));
-			aaj.aqdc(rbRecomendacao2, ch.aoep(364105));
-			aak.aqde(rbRecomendacao2, new Size(cl.aofa(352), cl.aofa(13)));
-			aal.aqdg(rbRecomendacao2, cl.aofa(2));
-			pd.apgq(rbRecomendacao2, ch.aoep(364434));
-			aof.areq(rbRecomendacao2, aarw);
-			aai.aqda(rbRecomendacao3, new Point(cl.aofa(9), cl.aofa(244)));
-			aaj.aqdc(rbRecomendacao3, ch.aoep(362708));
-			aak.aqde(rbRecomendacao3, new Size(cl.aofa(39), cl.aofa(13)));
-			aal.aqdg(rbRecomendacao3, cl.aofa(3));
-			pd.apgq(rbRecomendacao3, ch.aoep(362584));
-			aof.areq(rbRecomendacao3, aarx);
-			adk.aqjc(rbRecomendacaoNenhuma, cl.aofa(2) != 0);
-			aai.aqda(rbRecomendacaoNenhuma, new Point(cl.aofa(9), cl.aofa(63)));
-			aaj.aqdc(rbRecomendacaoNenhuma, ch.aoep(363176));
-			aak.aqde(rbRecomendacaoNenhuma, new Size(cl.aofa(47), cl.aofa(13)));
-			aal.aqdg(rbRecomendacaoNenhuma, cl.aofa(4));
-			aoe.areo(rbRecomendacaoNenhuma, cl.aofa(2) != 0);
-			pd.apgq(rbRecomendacaoNenhuma, ch.aoep(363053));
-			aof.areq(rbRecomendacaoNenhuma, aary);
-			aai.aqda(rbRecomendacao1, new Point(cl.aofa(9), cl.aofa(62)));
-			aaj.aqdc(rbRecomendacao1, ch.aoep(363348));
-			aak.aqde(rbRecomendacao1, new Size(cl.aofa(432), cl.aofa(13)));
-			aal.aqdg(rbRecomendacao1, cl.aofa(5));
-			pd.apgq(rbRecomendacao1, ch.aoep(363388));
-			aof.areq(rbRecomendacao1, aarz);
-			aed.aqko(tbInformacoes, cl.aofa(0) != 0);
-			aai.aqda(tbInformacoes, new Point(cl.aofa(25), cl.aofa(86)));
-			aoi.arew(tbInformacoes, cl.aofa(2) != 0);
-			aaj.aqdc(tbInformacoes, ch.aoep(373966));
-			aak.aqde(tbInformacoes, new Size(cl.aofa(409), cl.aofa(203)));
-			aal.aqdg(tbInformacoes, cl.aofa(1));
-			anh.arcu(flRetorno, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(flRetorno), pnRetorno);
-			aai.aqda(flRetorno, new Point(cl.aofa(363), cl.aofa(443)));
-			aaj.aqdc(flRetorno, ch.aoep(374218));
-			aak.aqde(flRetorno, new Size(cl.aofa(444), cl.aofa(190)));
-			aal.aqdg(flRetorno, cl.aofa(7));
-			adp.aqjm(flRetorno, cl.aofa(0) != 0);
-			abn.aqfk(pnContainer, AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-			anf.arcq(pnContainer, cl.aofa(2) != 0);
-			anh.arcu(pnContainer, BorderStyle.FixedSingle);
-			aaw.aqec(nl.apdk(pnContainer), pnPrincipal);
-			aai.aqda(pnContainer, new Point(cl.aofa(0), cl.aofa(0)));
-			aaj.aqdc(pnContainer, ch.aoep(374253));
-			aak.aqde(pnContainer, new Size(cl.aofa(445), cl.aofa(446)));
-			aal.aqdg(pnContainer, cl.aofa(8));
-			aas.aqdu(this, new SizeF(cl.aofc(5), cl.aofc(6)));
-			aat.aqdw(this, AutoScaleMode.Font);
-			aau.aqdy(this, new Size(cl.aofa(447), cl.aofa(448)));
-			aaw.aqec(aav.aqea(this), flRetorno);
-			aaw.aqec(aav.aqea(this), btComando1);
-			aaw.aqec(aav.aqea(this), btComando2);
-			aaw.aqec(aav.aqea(this), btComando3);
-			aaw.aqec(aav.aqea(this), btComando4);
-			aaw.aqec(aav.aqea(this), btComando5);
-			aaw.aqec(aav.aqea(this), btGerarLaudo);
-			aaw.aqec(aav.aqea(this), pnContainer);
-			aay.aqeg(this, FormBorderStyle.None);
-			aaz.aqei(this, cl.aofa(0) != 0);
-			aba.aqek(this, cl.aofa(0) != 0);
-			abb.aqem(this, StringTable.Get(-417297105));
-			aoj.arey(this, cl.aofa(0) != 0);
-			abc.aqeo(this, cl.aofa(0) != 0);
-			pd.apgq(this, ch.aoep(374119));
-			aok.arfa(this, aapl);
-			aol.arfc(this, aapp);
-			aom.arfe(pnPrincipal, cl.aofa(0) != 0);
-			aom.arfe(flFluxo, cl.aofa(0) != 0);
-			aom.arfe(pnFluxo, cl.aofa(0) != 0);
-			aom.arfe(flDireito, cl.aofa(0) != 0);
-			aom.arfe(pnDireitoA, cl.aofa(0) != 0);
-			aom.arfe(pnDireitoB, cl.aofa(0) != 0);
-			aom.arfe(pnDireitoC, cl.aofa(0) != 0);
-			aom.arfe(pnAneurismaDireito, cl.aofa(0) != 0);
-			aon.arfg(nudAneurismaDireito1);
-			aon.arfg(nudAneurismaDireito2);
-			aom.arfe(pnPseudoaneurismaDireito, cl.aofa(0) != 0);
-			aon.arfg(nudPseudoaneurismaDireito1);
-			aon.arfg(nudPseudoaneurismaDireito2);
-			aon.arfg(nudPseudoaneurismaDireito3);
-			aom.arfe(flEsquerdo, cl.aofa(0) != 0);
-			aom.arfe(pnEsquerdoA, cl.aofa(0) != 0);
-			aom.arfe(pnEsquerdoB, cl.aofa(0) != 0);
-			aom.arfe(pnEsquerdoC, cl.aofa(0) != 0);
-			aom.arfe(pnAneurismaEsquerdo, cl.aofa(0) != 0);
-			aon.arfg(nudAneurismaEsquerdo1);
-			aon.arfg(nudAneurismaEsquerdo2);
-			aom.arfe(pnPseudoaneurismaEsquerdo, cl.aofa(0) != 0);
-			aon.arfg(nudPseudoaneurismaEsquerdo1);
-			aon.arfg(nudPseudoaneurismaEsquerdo2);
-			aon.arfg(nudPseudoaneurismaEsquerdo3);
-			aom.arfe(flRotuloEsquerdo, cl.aofa(0) != 0);
-			aom.arfe(pnRotuloEsquerdo, cl.aofa(0) != 0);
-			aom.arfe(flRotuloDireito, cl.aofa(0) != 0);
-			aom.arfe(pnRotuloDireito, cl.aofa(0) != 0);
-			aom.arfe(flLado, cl.aofa(0) != 0);
-			aom.arfe(pnLado, cl.aofa(0) != 0);
-			aom.arfe(pnRetorno, cl.aofa(0) != 0);
-			aoo.arfi(pnRetorno);
-			aom.arfe(flRetorno, cl.aofa(0) != 0);
-			aom.arfe(pnContainer, cl.aofa(0) != 0);
-			abe.aqes(this, cl.aofa(0) != 0);
+			cbPseudoaneurismaEsquerdo.Location = new Point(cl.aofa(9), cl.aofa(63));
+			cbPseudoaneurismaEsquerdo.Name = ch.aoep(385227);
+			cbPseudoaneurismaEsquerdo.Size = new Size(cl.aofa(421), cl.aofa(26));
+			cbPseudoaneurismaEsquerdo.TabIndex = cl.aofa(10);
+			cbPseudoaneurismaEsquerdo.SelectedIndexChanged += aasc;
+			flRotuloEsquerdo.Anchor = AnchorStyles.Top;
+			flRotuloEsquerdo.Controls.Add(pnRotuloEsquerdo);
+			flRotuloEsquerdo.Location = new Point(cl.aofa(177), cl.aofa(90));
+			flRotuloEsquerdo.Name = ch.aoep(385193);
+			flRotuloEsquerdo.Size = new Size(cl.aofa(177), cl.aofa(38));
+			flRotuloEsquerdo.TabIndex = cl.aofa(3);
+			pnRotuloEsquerdo.BorderStyle = BorderStyle.FixedSingle;
+			pnRotuloEsquerdo.Controls.Add(chkTituloRotuloEsquerdo);
+			pnRotuloEsquerdo.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnRotuloEsquerdo.Name = ch.aoep(385098);
+			pnRotuloEsquerdo.Size = new Size(cl.aofa(179), cl.aofa(14));
+			pnRotuloEsquerdo.TabIndex = cl.aofa(0);
+			chkTituloRotuloEsquerdo.Appearance = Appearance.Button;
+			chkTituloRotuloEsquerdo.BackColor = Color.FromArgb(cl.aofa(171), cl.aofa(172), cl.aofa(173));
+			chkTituloRotuloEsquerdo.Dock = DockStyle.Top;
+			chkTituloRotuloEsquerdo.Font = aax.aqee(ch.aoep(354312), cl.aofc(0), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloRotuloEsquerdo.ForeColor = bnk.atdb();
+			chkTituloRotuloEsquerdo.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloRotuloEsquerdo.Name = ch.aoep(385038);
+			chkTituloRotuloEsquerdo.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloRotuloEsquerdo.TabIndex = cl.aofa(5);
+			chkTituloRotuloEsquerdo.Text = ch.aoep(385083);
+			chkTituloRotuloEsquerdo.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			flRotuloDireito.Anchor = AnchorStyles.Top;
+			flRotuloDireito.Controls.Add(pnRotuloDireito);
+			flRotuloDireito.Location = new Point(cl.aofa(163), cl.aofa(90));
+			flRotuloDireito.Name = ch.aoep(385489);
+			flRotuloDireito.Size = new Size(cl.aofa(177), cl.aofa(38));
+			flRotuloDireito.TabIndex = cl.aofa(4);
+			pnRotuloDireito.BorderStyle = BorderStyle.FixedSingle;
+			pnRotuloDireito.Controls.Add(chkTituloRotuloDireito);
+			pnRotuloDireito.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnRotuloDireito.Name = ch.aoep(385474);
+			pnRotuloDireito.Size = new Size(cl.aofa(179), cl.aofa(14));
+			pnRotuloDireito.TabIndex = cl.aofa(0);
+			chkTituloRotuloDireito.Appearance = Appearance.Button;
+			chkTituloRotuloDireito.BackColor = Color.FromArgb(cl.aofa(171), cl.aofa(172), cl.aofa(173));
+			chkTituloRotuloDireito.Dock = DockStyle.Top;
+			chkTituloRotuloDireito.Font = aax.aqee(ch.aoep(354312), cl.aofc(0), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloRotuloDireito.ForeColor = bnk.atdb();
+			chkTituloRotuloDireito.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloRotuloDireito.Name = ch.aoep(385532);
+			chkTituloRotuloDireito.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloRotuloDireito.TabIndex = cl.aofa(5);
+			chkTituloRotuloDireito.Text = ch.aoep(385507);
+			chkTituloRotuloDireito.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			flLado.Anchor = AnchorStyles.Top;
+			flLado.Controls.Add(pnLado);
+			flLado.Location = new Point(cl.aofa(163), cl.aofa(0));
+			flLado.Name = ch.aoep(385456);
+			flLado.Size = new Size(cl.aofa(177), cl.aofa(90));
+			flLado.TabIndex = cl.aofa(5);
+			pnLado.BorderStyle = BorderStyle.FixedSingle;
+			pnLado.Controls.Add(chkTituloLado);
+			pnLado.Controls.Add(rbDireito);
+			pnLado.Controls.Add(rbEsquerdo);
+			pnLado.Controls.Add(rbBilateral);
+			pnLado.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnLado.Name = ch.aoep(385373);
+			pnLado.Size = new Size(cl.aofa(179), cl.aofa(203));
+			pnLado.TabIndex = cl.aofa(0);
+			chkTituloLado.Appearance = Appearance.Button;
+			chkTituloLado.BackColor = Color.FromArgb(cl.aofa(171), cl.aofa(172), cl.aofa(173));
+			chkTituloLado.Dock = DockStyle.Top;
+			chkTituloLado.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloLado.ForeColor = anp.ardk();
+			chkTituloLado.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloLado.Name = ch.aoep(385737);
+			chkTituloLado.Size = new Size(cl.aofa(180), cl.aofa(50));
+			chkTituloLado.TabIndex = cl.aofa(50);
+			chkTituloLado.Text = ch.aoep(385612);
+			chkTituloLado.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			rbDireito.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			rbDireito.Location = new Point(cl.aofa(9), cl.aofa(63));
+			rbDireito.Name = ch.aoep(385588);
+			rbDireito.Size = new Size(cl.aofa(80), cl.aofa(13));
+			rbDireito.TabIndex = cl.aofa(0);
+			rbDireito.Text = ch.aoep(385958);
+			rbDireito.CheckedChanged += aart;
+			rbEsquerdo.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			rbEsquerdo.Location = new Point(cl.aofa(215), cl.aofa(63));
+			rbEsquerdo.Name = ch.aoep(387919);
+			rbEsquerdo.Size = new Size(cl.aofa(109), cl.aofa(13));
+			rbEsquerdo.TabIndex = cl.aofa(2);
+			rbEsquerdo.Text = ch.aoep(368145);
+			rbEsquerdo.CheckedChanged += aaru;
+			rbBilateral.Checked = cl.aofa(2) != 0;
+			rbBilateral.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			rbBilateral.Location = new Point(cl.aofa(728), cl.aofa(63));
+			rbBilateral.Name = ch.aoep(368511);
+			rbBilateral.Size = new Size(cl.aofa(482), cl.aofa(13));
+			rbBilateral.TabIndex = cl.aofa(3);
+			rbBilateral.TabStop = cl.aofa(2) != 0;
+			rbBilateral.Text = ch.aoep(366673);
+			rbBilateral.CheckedChanged += aarv;
+			pnRetorno.Controls.Add(chkTituloRetorno);
+			pnRetorno.Controls.Add(dtpData);
+			pnRetorno.Controls.Add(chkIncluirData);
+			pnRetorno.Controls.Add(rbRecomendacao2);
+			pnRetorno.Controls.Add(rbRecomendacao3);
+			pnRetorno.Controls.Add(rbRecomendacaoNenhuma);
+			pnRetorno.Controls.Add(rbRecomendacao1);
+			pnRetorno.Controls.Add(tbInformacoes);
+			pnRetorno.Location = new Point(cl.aofa(4), cl.aofa(4));
+			pnRetorno.Name = ch.aoep(366611);
+			pnRetorno.Size = new Size(cl.aofa(440), cl.aofa(190));
+			pnRetorno.TabIndex = cl.aofa(0);
+			chkTituloRetorno.Appearance = Appearance.Button;
+			chkTituloRetorno.BackColor = Color.FromArgb(cl.aofa(171), cl.aofa(172), cl.aofa(173));
+			chkTituloRetorno.Dock = DockStyle.Top;
+			chkTituloRetorno.Font = aax.aqee(ch.aoep(354312), cl.aofc(4), FontStyle.Bold, GraphicsUnit.Point, (byte)cl.aofa(0));
+			chkTituloRetorno.ForeColor = anp.ardk();
+			chkTituloRetorno.Location = new Point(cl.aofa(0), cl.aofa(0));
+			chkTituloRetorno.Name = ch.aoep(367016);
+			chkTituloRetorno.Size = new Size(cl.aofa(440), cl.aofa(50));
+			chkTituloRetorno.TabIndex = cl.aofa(25);
+			chkTituloRetorno.Text = ch.aoep(332461);
+			chkTituloRetorno.UseVisualStyleBackColor = cl.aofa(0) != 0;
+			dtpData.Enabled = cl.aofa(0) != 0;
+			dtpData.Format = DateTimePickerFormat.Short;
+			dtpData.Location = new Point(cl.aofa(441), cl.aofa(32));
+			dtpData.Name = ch.aoep(363901);
+			dtpData.Size = new Size(cl.aofa(115), cl.aofa(18));
+			dtpData.TabIndex = cl.aofa(7);
+			chkIncluirData.Enabled = cl.aofa(0) != 0;
+			chkIncluirData.Location = new Point(cl.aofa(310), cl.aofa(63));
+			chkIncluirData.Name = ch.aoep(363787);
+			chkIncluirData.Size = new Size(cl.aofa(298), cl.aofa(13));
+			chkIncluirData.TabIndex = cl.aofa(0);
+			chkIncluirData.Text = ch.aoep(364162);
+			rbRecomendacao2.Location = new Point(cl.aofa(9), cl.aofa(211));
+			rbRecomendacao2.Name = ch.aoep(364105);
+			rbRecomendacao2.Size = new Size(cl.aofa(352), cl.aofa(13));
+			rbRecomendacao2.TabIndex = cl.aofa(2);
+			rbRecomendacao2.Text = ch.aoep(364434);
+			rbRecomendacao2.CheckedChanged += aarw;
+			rbRecomendacao3.Location = new Point(cl.aofa(9), cl.aofa(244));
+			rbRecomendacao3.Name = ch.aoep(362708);
+			rbRecomendacao3.Size = new Size(cl.aofa(39), cl.aofa(13));
+			rbRecomendacao3.TabIndex = cl.aofa(3);
+			rbRecomendacao3.Text = ch.aoep(362584);
+			rbRecomendacao3.CheckedChanged += aarx;
+			rbRecomendacaoNenhuma.Checked = cl.aofa(2) != 0;
+			rbRecomendacaoNenhuma.Location = new Point(cl.aofa(9), cl.aofa(63));
+			rbRecomendacaoNenhuma.Name = ch.aoep(363176);
+			rbRecomendacaoNenhuma.Size = new Size(cl.aofa(47), cl.aofa(13));
+			rbRecomendacaoNenhuma.TabIndex = cl.aofa(4);
+			rbRecomendacaoNenhuma.TabStop = cl.aofa(2) != 0;
+			rbRecomendacaoNenhuma.Text = ch.aoep(363053);
+			rbRecomendacaoNenhuma.CheckedChanged += aary;
+			rbRecomendacao1.Location = new Point(cl.aofa(9), cl.aofa(62));
+			rbRecomendacao1.Name = ch.aoep(363348);
+			rbRecomendacao1.Size = new Size(cl.aofa(432), cl.aofa(13));
+			rbRecomendacao1.TabIndex = cl.aofa(5);
+			rbRecomendacao1.Text = ch.aoep(363388);
+			rbRecomendacao1.CheckedChanged += aarz;
+			tbInformacoes.Enabled = cl.aofa(0) != 0;
+			tbInformacoes.Location = new Point(cl.aofa(25), cl.aofa(86));
+			tbInformacoes.Multiline = cl.aofa(2) != 0;
+			tbInformacoes.Name = ch.aoep(373966);
+			tbInformacoes.Size = new Size(cl.aofa(409), cl.aofa(203));
+			tbInformacoes.TabIndex = cl.aofa(1);
+			flRetorno.BorderStyle = BorderStyle.FixedSingle;
+			flRetorno.Controls.Add(pnRetorno);
+			flRetorno.Location = new Point(cl.aofa(363), cl.aofa(443));
+			flRetorno.Name = ch.aoep(374218);
+			flRetorno.Size = new Size(cl.aofa(444), cl.aofa(190));
+			flRetorno.TabIndex = cl.aofa(7);
+			flRetorno.Visible = cl.aofa(0) != 0;
+			pnContainer.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			pnContainer.AutoScroll = cl.aofa(2) != 0;
+			pnContainer.BorderStyle = BorderStyle.FixedSingle;
+			pnContainer.Controls.Add(pnPrincipal);
+			pnContainer.Location = new Point(cl.aofa(0), cl.aofa(0));
+			pnContainer.Name = ch.aoep(374253);
+			pnContainer.Size = new Size(cl.aofa(445), cl.aofa(446));
+			pnContainer.TabIndex = cl.aofa(8);
+			this.AutoScaleDimensions = new SizeF(cl.aofc(5), cl.aofc(6));
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.ClientSize = new Size(cl.aofa(447), cl.aofa(448));
+			this.Controls.Add(flRetorno);
+			this.Controls.Add(btComando1);
+			this.Controls.Add(btComando2);
+			this.Controls.Add(btComando3);
+			this.Controls.Add(btComando4);
+			this.Controls.Add(btComando5);
+			this.Controls.Add(btGerarLaudo);
+			this.Controls.Add(pnContainer);
+			this.FormBorderStyle = FormBorderStyle.None;
+			this.MaximizeBox = cl.aofa(0) != 0;
+			this.MinimizeBox = cl.aofa(0) != 0;
+			this.Name = StringTable.Get(-417297105);
+			this.ShowIcon = cl.aofa(0) != 0;
+			this.ShowInTaskbar = cl.aofa(0) != 0;
+			this.Text = ch.aoep(374119);
+			this.Load += aapl;
+			this.Paint += aapp;
+			pnPrincipal.ResumeLayout(cl.aofa(0) != 0);
+			flFluxo.ResumeLayout(cl.aofa(0) != 0);
+			pnFluxo.ResumeLayout(cl.aofa(0) != 0);
+			flDireito.ResumeLayout(cl.aofa(0) != 0);
+			pnDireitoA.ResumeLayout(cl.aofa(0) != 0);
+			pnDireitoB.ResumeLayout(cl.aofa(0) != 0);
+			pnDireitoC.ResumeLayout(cl.aofa(0) != 0);
+			pnAneurismaDireito.ResumeLayout(cl.aofa(0) != 0);
+			nudAneurismaDireito1.EndInit();
+			nudAneurismaDireito2.EndInit();
+			pnPseudoaneurismaDireito.ResumeLayout(cl.aofa(0) != 0);
+			nudPseudoaneurismaDireito1.EndInit();
+			nudPseudoaneurismaDireito2.EndInit();
+			nudPseudoaneurismaDireito3.EndInit();
+			flEsquerdo.ResumeLayout(cl.aofa(0) != 0);
+			pnEsquerdoA.ResumeLayout(cl.aofa(0) != 0);
+			pnEsquerdoB.ResumeLayout(cl.aofa(0) != 0);
+			pnEsquerdoC.ResumeLayout(cl.aofa(0) != 0);
+			pnAneurismaEsquerdo.ResumeLayout(cl.aofa(0) != 0);
+			nudAneurismaEsquerdo1.EndInit();
+			nudAneurismaEsquerdo2.EndInit();
+			pnPseudoaneurismaEsquerdo.ResumeLayout(cl.aofa(0) != 0);
+			nudPseudoaneurismaEsquerdo1.EndInit();
+			nudPseudoaneurismaEsquerdo2.EndInit();
+			nudPseudoaneurismaEsquerdo3.EndInit();
+			flRotuloEsquerdo.ResumeLayout(cl.aofa(0) != 0);
+			pnRotuloEsquerdo.ResumeLayout(cl.aofa(0) != 0);
+			flRotuloDireito.ResumeLayout(cl.aofa(0) != 0);
+			pnRotuloDireito.ResumeLayout(cl.aofa(0) != 0);
+			flLado.ResumeLayout(cl.aofa(0) != 0);
+			pnLado.ResumeLayout(cl.aofa(0) != 0);
+			pnRetorno.ResumeLayout(cl.aofa(0) != 0);
+			pnRetorno.PerformLayout();
+			flRetorno.ResumeLayout(cl.aofa(0) != 0);
+			pnContainer.ResumeLayout(cl.aofa(0) != 0);
+			this.ResumeLayout(cl.aofa(0) != 0);
 		}
 	}
