@@ -146,7 +146,7 @@ public partial class ChildFormFifteen
 
 	/// <summary>
 	/// The reset button: the main window starts a new document, then the tab resets itself. The
-	/// report handler calls it too (through dpz.axid) when the comments setting asks for a reset.
+	/// report handler calls it too when the comments setting asks for a reset.
 	/// </summary>
 	internal void aaps(object sender, EventArgs e)
 	{
