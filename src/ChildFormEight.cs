@@ -63,7 +63,7 @@ public sealed class ChildFormEight : Form
 		}
 	}
 
-	// MainForm4.6.cs (INI) reads the settings as Option01..13, MainForm4.13.cs (XML) as imm..imy;
+	// MainForm4.IniSettings.cs (INI) reads the settings as Option01..13, MainForm4.XmlSettings.cs (XML) as imm..imy;
 	// both name the same thirteen values. 01 is a number, 05 the normal conclusion, 08 the
 	// include-title flag, 09 the paragraph order, 10 the line-skip flag, 11 the line skip derived
 	// from it, 12 the title.

@@ -17,7 +17,7 @@ public partial class ChildFormEleven
         DisplaySettings.LayOutTab(this, sobre, Panel_Fixo_ActiveForm, RadGroupBox3, 920, new Control[] { Panel_Fixo_ActiveForm2 });
     }
 
-    // MainForm4.6.cs (INI) and MainForm4.13.cs (XML) load and write the thirteen settings under
+    // MainForm4.IniSettings.cs (INI) and MainForm4.XmlSettings.cs (XML) load and write the thirteen settings under
     // two sets of names; both stand for the form's own properties.
     public static string Option01() => ConclusaoPreferidaCistoPeriventricular;
 

@@ -18,7 +18,7 @@ public partial class ChildFormFifteen
 			new Control[] { flLado, flFluxo }, new Control[] { flRotuloDireito, flRotuloEsquerdo }, new Control[] { flDireito, flEsquerdo });
 	}
 
-	// MainForm4.6.cs (INI) and MainForm4.13.cs (XML) load and write the eight settings under two
+	// MainForm4.IniSettings.cs (INI) and MainForm4.XmlSettings.cs (XML) load and write the eight settings under two
 	// sets of names; both stand for the form's own properties.
 	public static string Option01() => CitarArtFibular;
 

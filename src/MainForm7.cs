@@ -683,7 +683,7 @@ public sealed partial class MainForm7 : Form
 
 
     // The report code reads the settings under these names; MainForm4 loads them under OptionNN
-    // (MainForm4.6.cs) and rbo..rcc (MainForm4.13.cs). All are the fifteen values above:
+    // (MainForm4.IniSettings.cs) and rbo..rcc (MainForm4.XmlSettings.cs). All are the fifteen values above:
     // OptionNN and the NNth of rbo..rcc are SettingValueNN. Setting 10 is the bullet mode that
     // MainForm4 turns into the bullet (setting 11).
     private static string GetDetailSummaryB() => SettingValue1;

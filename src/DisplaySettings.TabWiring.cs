@@ -109,7 +109,7 @@ public partial class DisplaySettings
         return right;
     }
 
-    // MainForm4.6.cs (INI) and MainForm4.13.cs (XML) load and write the thirteen settings under
+    // MainForm4.IniSettings.cs (INI) and MainForm4.XmlSettings.cs (XML) load and write the thirteen settings under
     // two sets of names; both stand for the form's own properties.
     public static string Option01() => Conclusao_Preferida_para_Hernia_de_Spiegel;
 
