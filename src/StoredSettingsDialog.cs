@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// The body shared by the settings dialogs that no version of the program holds (issue 6): the
+/// The body shared by the settings dialogs that no version of the program holds: the
 /// configuration dialog of each exam tab, and the general settings of the main window. Each edits
 /// stored settings, the values that MainForm4.LoadSettings loads into statics and
 /// MainForm4.WriteSystemReport writes back: one row per setting, labelled with the setting's name

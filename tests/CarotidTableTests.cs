@@ -5,8 +5,8 @@ using Xunit;
 using static TestWindows;
 
 /// <summary>
-/// The carotid tab's two side buttons open the carotid table picture (issue 21); the table
-/// pictures' save link (issue 24).
+/// The carotid tab's two side buttons open the carotid table picture; the table
+/// pictures' save link.
 /// </summary>
 public class CarotidTableTests
 {

@@ -8,7 +8,7 @@ using Xunit;
 using static TestWindows;
 
 /// <summary>
-/// The dialogs of issue 6, each opened from its caller as a user opens it behind the licence check
+/// The dialogs, each opened from its caller as a user opens it behind the licence check
 /// (a menu item of the main window, a button of an exam tab), doing its job, and the settings it
 /// saves read back by the tab that uses them.
 /// </summary>

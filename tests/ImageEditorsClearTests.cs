@@ -5,8 +5,8 @@ using Xunit;
 using static TestWindows;
 
 /// <summary>
-/// The image editors' Clear (issue 21): answered Yes, it brings the blank page back; their
-/// undo, eraser and highlighter (issue 24).
+/// The image editors' Clear: answered Yes, it brings the blank page back; their
+/// undo, eraser and highlighter.
 /// </summary>
 public class ImageEditorsClearTests
 {

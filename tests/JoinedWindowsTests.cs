@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Windows of another version joined under the names the program opens them by (issue 17). The
+/// Windows of another version joined under the names the program opens them by. The
 /// second reference picture of MainForm3, now the joined diastasis table, is opened from its button
 /// in DialogsTests.
 /// </summary>

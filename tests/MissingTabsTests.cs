@@ -4,7 +4,7 @@ using Xunit;
 using static TestWindows;
 
 /// <summary>
-/// The four exam tabs joined for issue 5, filled in by a user behind the licence check: each
+/// The four joined exam tabs, filled in by a user behind the licence check: each
 /// builds its report through MainForm4's stamp into the main window's editor.
 /// </summary>
 public class MissingTabsTests

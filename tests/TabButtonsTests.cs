@@ -7,7 +7,7 @@ using DevExpress.XtraRichEdit;
 using Xunit;
 
 /// <summary>
-/// The buttons and events of issue 15 as a user meets them on the exam tabs in the main window
+/// The buttons and events as a user meets them on the exam tabs in the main window
 /// behind the licence check: each tab's settings button, MainForm8's new-exam button, and the
 /// events of MainForm2, MainForm3 and MainForm8 that their views wire.
 /// </summary>

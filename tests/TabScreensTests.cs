@@ -8,7 +8,7 @@ using Xunit;
 using static TestWindows;
 
 /// <summary>
-/// Screens as a user sees them (issue 18): the joined tabs whose view places its controls through
+/// Screens as a user sees them: the joined tabs whose view places its controls through
 /// hidden values, hosted in the main window, and the front-image editor after a stroke.
 /// </summary>
 public class TabScreensTests

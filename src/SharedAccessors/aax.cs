@@ -1,4 +1,4 @@
-// Stand-in: forwarder of the joined exam forms (issue 5): the obfuscated call of the Font constructor.
+// Stand-in: forwarder of the joined exam forms: the obfuscated call of the Font constructor.
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it returns a blank image (a button image).
+// Stand-in: hidden-value accessor of the joined exam forms: it returns a blank image (a button image).
 using System.Drawing;
 
 public static class anc

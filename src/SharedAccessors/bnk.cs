@@ -1,4 +1,4 @@
-// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it returns a plain system colour (a fore colour).
+// Stand-in: hidden-value accessor of the joined exam forms: it returns a plain system colour (a fore colour).
 using System.Drawing;
 
 public static class bnk

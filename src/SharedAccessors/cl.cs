@@ -1,4 +1,4 @@
-// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it returns the number it is given.
+// Stand-in: hidden-value accessor of the joined exam forms: it returns the number it is given.
 public static class cl
 {
 	public static int aofa(int n) => n;

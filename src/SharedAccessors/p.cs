@@ -1,4 +1,4 @@
-// Stand-in: hidden-value accessor of the joined exam forms (issue 5); per PLAN 'Hidden values' it holds the placeholder "p.member" for each report text of the second table.
+// Stand-in: hidden-value accessor of the joined exam forms: it holds the placeholder "p.member" for each report text of the second table.
 public static class p
 {
 	public static readonly string ieh = "p.ieh";

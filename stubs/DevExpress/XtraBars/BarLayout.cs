@@ -1,5 +1,5 @@
 // Stand-in for the layout part of the DevExpress toolbars (DevExpress.XtraBars) that designer code
-// of the settings dialogs uses (issue 6): the links that put items on a bar or in a sub-menu, the
+// of the settings dialogs uses: the links that put items on a bar or in a sub-menu, the
 // docking of a bar, the manager's item and editor collections, and the item kinds and enums such
 // code names. A link shows its item on its bar; docking values are kept as given.
 using System.Collections.ObjectModel;

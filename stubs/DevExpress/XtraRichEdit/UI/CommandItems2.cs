@@ -1,5 +1,5 @@
 // Stand-in for the rest of the DevExpress rich-text editor's toolbar items and bars
-// (DevExpress.XtraRichEdit.UI) that the designer code of the settings dialogs builds (issue 6):
+// (DevExpress.XtraRichEdit.UI) that the designer code of the settings dialogs builds:
 // items whose command a RichTextBox can do (cut, copy, paste, zoom, print, new, save as, clear
 // formatting, view) do it on the controller's editor; the rest are plain items.
 using System;
