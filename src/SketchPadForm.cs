@@ -191,7 +191,6 @@ public sealed class SketchPadForm : Form
         // No is the default button, so pressing Enter does not clear.
         if (MessageBox.Show(StringTable.dqf(-417194607) + Environment.NewLine + Environment.NewLine + StringTable.dqf(-417194618), StringTable.dqf(-417194629), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.ServiceNotification) == DialogResult.Yes)
         {
-            canvasGraphics.Clip = new Region();
             ClearCanvas();
             // Only a highlighter tool restores its clip; the gray highlighter uses its own mask.
             if (currentPen == highlighterPen)
@@ -494,8 +493,9 @@ public sealed class SketchPadForm : Form
 
     private void ClearCanvas()
     {
-        // Redraws the default page resource rather than the image passed to the constructor. The
-        // clear button removes the clip first, so the whole page is reset.
+        // Redraws the default page resource rather than the image passed to the constructor, with
+        // no clip, so the whole page is reset.
+        canvasGraphics.ResetClip();
         canvasGraphics.DrawImage(AppResources.daa(), 0, 0);
         canvasBox.Invalidate();
     }
