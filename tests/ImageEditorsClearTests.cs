@@ -23,16 +23,11 @@ public class ImageEditorsClearTests
         int stroke = 0, cleared = 0;
         WhenShown(type, () => Field<Button>(form, button).PerformClick(), editor =>
         {
-            PictureBox canvas = Field<PictureBox>(editor, canvasName);
             Invoke(Field<PictureBox>(editor, penName), "OnClick", EventArgs.Empty);
-            Invoke(canvas, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 50, 50, 0));
-            Invoke(canvas, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 100, 100, 0));
-            Invoke(canvas, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
-            Bitmap page = Field<Bitmap>(editor, "canvasBitmap");
-            int x = (int)(100 * Field<float>(editor, "scaleX")), y = (int)(100 * Field<float>(editor, "scaleY"));
-            stroke = page.GetPixel(x, y).ToArgb();
+            Stroke(Field<PictureBox>(editor, canvasName), 100);
+            stroke = Pixel(editor, 100);
             MessageBoxes.Answer(DialogResult.Yes, () => Field<Button>(editor, "clearButton").PerformClick());
-            cleared = page.GetPixel(x, y).ToArgb();
+            cleared = Pixel(editor, 100);
         });
         CloseTab(form);
         Assert.Equal(Color.Red.ToArgb(), stroke);
