@@ -186,12 +186,12 @@ public sealed partial class OptionsForm11 : Form
 		else
 		{
 			// OptionCheck20 is not changed here, so only its own handler decides what it disables.
-			ValueInput20.Enabled = true;
 			OptionCheck07.Enabled = true;
-			// ValueInput19, ValueInput18 and their labels stay off while OptionCheck07 is ticked,
-			// matching SetSectionEnabledByCheck.
+			// ValueInput20, ValueInput19, ValueInput18 and their labels stay off while OptionCheck07
+			// is ticked, matching SetSectionEnabledByCheck.
 			if (!OptionCheck07.Checked)
 			{
+				ValueInput20.Enabled = true;
 				InfoLabel17.Enabled = true;
 				ValueInput19.Enabled = true;
 				InfoLabel16.Enabled = true;
@@ -553,8 +553,8 @@ public sealed partial class OptionsForm11 : Form
 			OptionCheck24.Checked = false;
 		}
 		// This runs whether OptionCheck20 was ticked or unticked, so unticking it re-enables the
-		// whole input group. ValueInput19, ValueInput18 and OptionCheck07 are included, regardless
-		// of OptionCheck07's current tick.
+		// whole input group, OptionCheck07 included. ValueInput18 to 20 and their labels stay off
+		// while OptionCheck07 is ticked, matching SetSectionEnabledByCheck.
 		ValueInput26.Enabled = !OptionCheck20.Checked;
 		InfoLabel25.Enabled = !OptionCheck20.Checked;
 		ValueInput25.Enabled = !OptionCheck20.Checked;
@@ -562,17 +562,17 @@ public sealed partial class OptionsForm11 : Form
 		ValueInput24.Enabled = !OptionCheck20.Checked;
 		InfoLabel23.Enabled = !OptionCheck20.Checked;
 		InfoLabel19.Enabled = !OptionCheck20.Checked;
-		InfoLabel15.Enabled = !OptionCheck20.Checked;
+		InfoLabel15.Enabled = !OptionCheck20.Checked && !OptionCheck07.Checked;
 		ValueInput21.Enabled = !OptionCheck20.Checked;
-		ValueInput18.Enabled = !OptionCheck20.Checked;
+		ValueInput18.Enabled = !OptionCheck20.Checked && !OptionCheck07.Checked;
 		InfoLabel20.Enabled = !OptionCheck20.Checked;
-		InfoLabel16.Enabled = !OptionCheck20.Checked;
+		InfoLabel16.Enabled = !OptionCheck20.Checked && !OptionCheck07.Checked;
 		ValueInput22.Enabled = !OptionCheck20.Checked;
-		ValueInput19.Enabled = !OptionCheck20.Checked;
+		ValueInput19.Enabled = !OptionCheck20.Checked && !OptionCheck07.Checked;
 		InfoLabel21.Enabled = !OptionCheck20.Checked;
-		InfoLabel17.Enabled = !OptionCheck20.Checked;
+		InfoLabel17.Enabled = !OptionCheck20.Checked && !OptionCheck07.Checked;
 		ValueInput23.Enabled = !OptionCheck20.Checked;
-		ValueInput20.Enabled = !OptionCheck20.Checked;
+		ValueInput20.Enabled = !OptionCheck20.Checked && !OptionCheck07.Checked;
 		OptionCheck07.Enabled = !OptionCheck20.Checked;
 	}
 
@@ -666,7 +666,7 @@ public sealed partial class OptionsForm11 : Form
 		{
 			OptionRadio01.Enabled = false;
 			OptionRadio02.Enabled = false;
-			OptionRadio03.Enabled = true;
+			OptionRadio03.Enabled = false;
 			OptionCheck08.Enabled = false;
 			InfoLabel28.Enabled = false;
 			OptionCheck17.Enabled = false;

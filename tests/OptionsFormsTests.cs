@@ -157,6 +157,68 @@ public class OptionsFormsTests
         }
     }
 
+    [Fact]
+    public void OptionsForm11_unticking_OptionCheck09_turns_off_each_control_of_its_group()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        OptionsForm11.SetStringValue37(StringTable.Get(-417160645));
+        OptionsForm11.SetStringValue43(StringTable.Get(-417160645));
+        OptionsForm11 form = TestWindows.OpenTab<OptionsForm11>(main);
+        try
+        {
+            CheckBox group = TestWindows.Field<CheckBox>(form, "OptionCheck09");
+            group.Checked = true;
+            Assert.True(TestWindows.Field<RadioButton>(form, "OptionRadio03").Enabled);
+            group.Checked = false;
+            foreach (string radio in new[] { "OptionRadio01", "OptionRadio02", "OptionRadio03" })
+            {
+                Assert.False(TestWindows.Field<RadioButton>(form, radio).Enabled, radio);
+            }
+            Assert.False(TestWindows.Field<CheckBox>(form, "OptionCheck08").Enabled);
+        }
+        finally
+        {
+            TestWindows.CloseTab(form);
+        }
+    }
+
+    [Fact]
+    public void OptionsForm11_OptionCheck07_keeps_its_inputs_off_when_OptionCheck21_or_OptionCheck20_is_unticked()
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        OptionsForm11.SetStringValue37(StringTable.Get(-417160645));
+        OptionsForm11.SetStringValue43(StringTable.Get(-417160645));
+        OptionsForm11 form = TestWindows.OpenTab<OptionsForm11>(main);
+        try
+        {
+            string[] inputs = { "ValueInput20", "ValueInput19", "ValueInput18" };
+            string[] labels = { "InfoLabel17", "InfoLabel16", "InfoLabel15" };
+            TestWindows.Field<CheckBox>(form, "OptionCheck07").Checked = true;
+            foreach (string mode in new[] { "OptionCheck21", "OptionCheck20" })
+            {
+                CheckBox box = TestWindows.Field<CheckBox>(form, mode);
+                box.Checked = true;
+                box.Checked = false;
+                Assert.True(TestWindows.Field<CheckBox>(form, "OptionCheck07").Enabled, mode);
+                foreach (string input in inputs)
+                {
+                    Assert.False(TestWindows.Field<NumericUpDown>(form, input).Enabled, mode + " " + input);
+                }
+                foreach (string label in labels)
+                {
+                    Assert.False(TestWindows.Field<Label>(form, label).Enabled, mode + " " + label);
+                }
+            }
+            // Unticked, OptionCheck07 turns them all back on.
+            TestWindows.Field<CheckBox>(form, "OptionCheck07").Checked = false;
+            Assert.All(inputs, input => Assert.True(TestWindows.Field<NumericUpDown>(form, input).Enabled, input));
+        }
+        finally
+        {
+            TestWindows.CloseTab(form);
+        }
+    }
+
     /// <summary>
     /// Runs the action and closes each modal window it opens, returning their type names.
     /// </summary>
