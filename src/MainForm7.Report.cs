@@ -487,7 +487,7 @@ public sealed partial class MainForm7 : Form
                 // Only the first two tokens of PairTemplate are filled; the rest are empty.
                 if (choiceRadio21.Checked) { MainForm4.GetRecentFiles()[findingsIndex] += GetBullet() + StringTable.Get(-416981339) + AppUtilities.ReplaceTokens(StringTable2.PairTemplate, ScaledValue(amountInput13), ScaledValue(amountInput14), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty); }
                 if (choiceRadio18.Checked) { MainForm4.GetRecentFiles()[findingsIndex] += GetBullet() + StringTable.Get(-416981339) + StringTable2.GroupSuffix; }
-                // ScaledValue throws if amountInput15 does not parse as a number.
+                // ScaledValue reads an empty or non-numeric amountInput15 as 0.
                 if (optionCheck01.Checked) { MainForm4.GetRecentFiles()[findingsIndex] += GetBullet() + StringTable.Get(-416981346) + ScaledValue(amountInput15) + StringTable.Get(-417134148); }
             }
 
@@ -1488,20 +1488,20 @@ public sealed partial class MainForm7 : Form
 
     /// <summary>
     /// Parses the control's text and divides it by the global scale. For example, with text "12"
-    /// and a scale of 10, the result is 1.2, formatted with this format string. float.Parse uses
-    /// the current culture and throws on empty or non-numeric text. A scale of zero does not throw,
+    /// and a scale of 10, the result is 1.2, formatted with this format string. float.TryParse uses
+    /// the current culture and reads empty or non-numeric text as 0. A scale of zero does not throw,
     /// because float division gives infinity instead.
     /// </summary>
     private string ScaledValue(Control input)
     {
-        float value = float.Parse(input.Text) / MainForm4.GetScale();
+        float.TryParse(input.Text, out float value);
+        value /= MainForm4.GetScale();
         return value.ToString(StringTable.Get(-417124109));
     }
 
     /// <summary>
     /// Writes one bullet holding three scaled values joined by the same inner separator and
-    /// followed by a closing text. Any of the three inputs that fails to parse throws before
-    /// anything is appended.
+    /// followed by a closing text. Any of the three inputs that fails to parse reads as 0.
     /// </summary>
     private string MeasureText(string label, string template, string separator, Control first, Control second, Control third)
     {
