@@ -6,15 +6,16 @@ namespace SharedResources
     public partial class FormJoelho : Form
     {
         /// <summary>
-        /// Turns a measurement box's text into report text. Convert.ToSingle parses with the
-        /// current culture and throws FormatException on empty or non-numeric text. Float division
+        /// Turns a measurement box's text into report text. float.TryParse parses with the
+        /// current culture and reads empty or non-numeric text as 0. Float division
         /// by a FatorMedida() of zero gives Infinity or NaN rather than throwing.
         /// </summary>
         private string FormatarMedida(Control ctlMedida)
         {
             // Example: if the box holds 12 and FatorMedida() returns 10, this gives 1.2, which is
             // then formatted with the pattern from Texto(303083).
-            float fltMedida = Convert.ToSingle(ctlMedida.Text) / FatorMedida();
+            float.TryParse(ctlMedida.Text, out float fltMedida);
+            fltMedida /= FatorMedida();
             return fltMedida.ToString(Texto(303083));
         }
 
@@ -25,8 +26,7 @@ namespace SharedResources
         /// </summary>
         private void tsBtnFinalizar_Click(object sender, EventArgs e)
         {
-            // Stored values are written before any report text is built, so they are saved even if
-            // a later measurement fails to parse and throws.
+            // Stored values are written before any report text is built.
             if (SalvarValoresAoFinalizar()) { GravarValores(this, LerValores(this)); }
 
             // The section indices are looked up again inside each side's block. Both sides use the
