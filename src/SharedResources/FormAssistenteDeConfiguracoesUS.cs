@@ -15,7 +15,7 @@ namespace SharedResources {
             lfl = UserSettings.GetPage2Flag2();
             lfm = UserSettings.GetPage2Flag3();
             lfn = UserSettings.GetPage2Flag4();
-            lfx = string.Empty;
+            lfx = UserSettings.GetSaveTemplateOption();
             lzy.Text = UserSettings.GetPage5Text();
             lfo = UserSettings.GetPage3List();
             lfp = UserSettings.GetPage3Position();
@@ -186,6 +186,7 @@ namespace SharedResources {
             lmf.Text = lgn;
             lmg.Text = lgo;
             lkn.Checked = lgl == StringPool.Get(18176);
+            lko.Checked = lgp != StringPool.Get(18176);
             if (lgm == StringPool.Get(16479)) {
                 llv.Checked = true;
             } else {
