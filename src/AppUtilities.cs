@@ -2703,6 +2703,12 @@ public static class AppUtilities
         return float.TryParse(AtaTxt, out _);
 
     }
+    // An amount box left empty, or holding text that is no number, reads as 0.
+    public static float ToFloat(string AtaTxt)
+    {
+        float.TryParse(AtaTxt, out float AtaValor);
+        return AtaValor;
+    }
     public static bool IsDecimalText(string AtaNumVal)
     {
         if (string.IsNullOrWhiteSpace(AtaNumVal))

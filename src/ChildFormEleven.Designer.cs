@@ -254,24 +254,24 @@ using System.Windows.Forms;
                 }
                 if(somaFossa + somaLinhaMedia == 1) {
                     if(somaFossa == 1) {
-                        medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                        medida = AppUtilities.ToFloat(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
                         MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498117) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosFossa, somaFossa) + ch.aoep(499421);
                     } else {
-                        medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                        medida = AppUtilities.ToFloat(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
                         MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498117) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
                     }
                 }
                 if(somaFossa + somaLinhaMedia > 1) {
                     if(somaFossa > 0 && somaLinhaMedia > 0) {
-                        medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                        medida = AppUtilities.ToFloat(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
                         MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosFossa, somaFossa) + ch.aoep(497798) + AppUtilities.FormatListValue(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
                     } else {
                         if(somaFossa > 0) {
-                            medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                            medida = AppUtilities.ToFloat(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
                             MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosFossa, somaFossa) + ch.aoep(499421);
                         }
                         if(somaLinhaMedia > 0) {
-                            medida = float.Parse(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
+                            medida = AppUtilities.ToFloat(nud_USTransfontanela_ParenquimaEspessura.Text) / MainForm4.GetScale();
                             MainForm4.GetRecentFiles()[idxParagrafo2] += ChildFormEleven.SLCran + ch.aoep(498100) + medida.ToString(ch.aoep(498171)) + ch.aoep(498150) + AppUtilities.FormatListValue(ladosLinhaMedia, somaLinhaMedia) + ch.aoep(499552);
                         }
                     }

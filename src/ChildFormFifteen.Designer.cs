@@ -866,13 +866,13 @@ using System.Windows.Forms;
 				}
 				else if (cbAneurismaDireito.Text != ch.aoep(269292) && cbAneurismaEsquerdo.Text != ch.aoep(269292) && rbBilateral.Checked)
 				{
-					valor = float.Parse(nudAneurismaDireito1.Text) / MainForm4.GetScale();
+					valor = AppUtilities.ToFloat(nudAneurismaDireito1.Text) / MainForm4.GetScale();
 					string medidaDireita1 = valor.ToString(ch.aoep(265381));
-					valor = float.Parse(nudAneurismaDireito2.Text) / MainForm4.GetScale();
+					valor = AppUtilities.ToFloat(nudAneurismaDireito2.Text) / MainForm4.GetScale();
 					string medidaDireita2 = valor.ToString(ch.aoep(265381));
-					valor = float.Parse(nudAneurismaEsquerdo1.Text) / MainForm4.GetScale();
+					valor = AppUtilities.ToFloat(nudAneurismaEsquerdo1.Text) / MainForm4.GetScale();
 					string medidaEsquerda1 = valor.ToString(ch.aoep(265381));
-					valor = float.Parse(nudAneurismaEsquerdo2.Text) / MainForm4.GetScale();
+					valor = AppUtilities.ToFloat(nudAneurismaEsquerdo2.Text) / MainForm4.GetScale();
 					string medidaEsquerda2 = valor.ToString(ch.aoep(265381));
 					MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 					{
@@ -920,9 +920,9 @@ using System.Windows.Forms;
 						{
 							complementoDireito = string.Empty;
 						}
-						valor = float.Parse(nudAneurismaDireito1.Text) / MainForm4.GetScale();
+						valor = AppUtilities.ToFloat(nudAneurismaDireito1.Text) / MainForm4.GetScale();
 						string medida1 = valor.ToString(ch.aoep(265381));
-						valor = float.Parse(nudAneurismaDireito2.Text) / MainForm4.GetScale();
+						valor = AppUtilities.ToFloat(nudAneurismaDireito2.Text) / MainForm4.GetScale();
 						string medida2 = valor.ToString(ch.aoep(265381));
 						MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 						{
@@ -955,9 +955,9 @@ using System.Windows.Forms;
 						{
 							complementoDireito = string.Empty;
 						}
-						valor = float.Parse(nudAneurismaEsquerdo1.Text) / MainForm4.GetScale();
+						valor = AppUtilities.ToFloat(nudAneurismaEsquerdo1.Text) / MainForm4.GetScale();
 						string medida1 = valor.ToString(ch.aoep(265381));
-						valor = float.Parse(nudAneurismaEsquerdo2.Text) / MainForm4.GetScale();
+						valor = AppUtilities.ToFloat(nudAneurismaEsquerdo2.Text) / MainForm4.GetScale();
 						string medida2 = valor.ToString(ch.aoep(265381));
 						MainForm4.GetRecentFiles()[indiceAneurismas] = string.Concat(new string[]
 						{
@@ -996,11 +996,11 @@ using System.Windows.Forms;
 				{
 					complementoDireito = string.Empty;
 				}
-				valor = float.Parse(nudPseudoaneurismaDireito1.Text) / MainForm4.GetScale();
+				valor = AppUtilities.ToFloat(nudPseudoaneurismaDireito1.Text) / MainForm4.GetScale();
 				string medida1 = valor.ToString(ch.aoep(265381));
-				valor = float.Parse(nudPseudoaneurismaDireito2.Text) / MainForm4.GetScale();
+				valor = AppUtilities.ToFloat(nudPseudoaneurismaDireito2.Text) / MainForm4.GetScale();
 				string medida2 = valor.ToString(ch.aoep(265381));
-				valor = float.Parse(nudPseudoaneurismaDireito3.Text) / MainForm4.GetScale();
+				valor = AppUtilities.ToFloat(nudPseudoaneurismaDireito3.Text) / MainForm4.GetScale();
 				string medida3 = valor.ToString(ch.aoep(265381));
 				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = MainForm4.GetRecentFiles()[indicePseudoaneurismas] + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.itn, cbPseudoaneurismaDireito.Text + complementoDireito, medida1, medida2, medida3, string.Empty, string.Empty, string.Empty);
 			}
@@ -1014,11 +1014,11 @@ using System.Windows.Forms;
 				{
 					complementoEsquerdo = string.Empty;
 				}
-				valor = float.Parse(nudPseudoaneurismaEsquerdo1.Text) / MainForm4.GetScale();
+				valor = AppUtilities.ToFloat(nudPseudoaneurismaEsquerdo1.Text) / MainForm4.GetScale();
 				string medida1 = valor.ToString(ch.aoep(265381));
-				valor = float.Parse(nudPseudoaneurismaEsquerdo2.Text) / MainForm4.GetScale();
+				valor = AppUtilities.ToFloat(nudPseudoaneurismaEsquerdo2.Text) / MainForm4.GetScale();
 				string medida2 = valor.ToString(ch.aoep(265381));
-				valor = float.Parse(nudPseudoaneurismaEsquerdo3.Text) / MainForm4.GetScale();
+				valor = AppUtilities.ToFloat(nudPseudoaneurismaEsquerdo3.Text) / MainForm4.GetScale();
 				string medida3 = valor.ToString(ch.aoep(265381));
 				MainForm4.GetRecentFiles()[indicePseudoaneurismas] = MainForm4.GetRecentFiles()[indicePseudoaneurismas] + ChildFormFifteen.SLArt + AppUtilities.ReplaceTokens(p.itn, cbPseudoaneurismaEsquerdo.Text + complementoEsquerdo, medida1, medida2, medida3, string.Empty, string.Empty, string.Empty);
 			}

@@ -792,7 +792,7 @@ public sealed partial class ConfigurationForm : Form
     // The entry is scaled by 10 / GetScale(); for example 25 with a scale of 10 gives 25, and with
     // a scale of 5 gives 50. float.Parse uses the current culture and throws on empty or
     // non-numeric text, and a scale of zero yields infinity.
-    float value = float.Parse(input.Text) * (10f / MainForm4.GetScale());
+    float value = AppUtilities.ToFloat(input.Text) * (10f / MainForm4.GetScale());
     return value.ToString(Lookup(-417124109));
   }
 

@@ -236,7 +236,7 @@ using System.Windows.Forms;
         /// </summary>
         private static string FormatarMedida(System.Windows.Forms.NumericUpDown nud)
         {
-            float medida = float.Parse(nud.Text) / MainForm4.GetScale();
+            float medida = AppUtilities.ToFloat(nud.Text) / MainForm4.GetScale();
             return medida.ToString(ch.aoep(404266));
         }
 

@@ -138,7 +138,7 @@ public sealed partial class MainForm : Form
                             // divided by GetScale before formatting. For example, "25" with a
                             // scale of 10 gives 2.5. A scale of zero does not throw in float
                             // arithmetic; it yields infinity or NaN.
-                            itemsA += StringTable.GetString(-417249333) + (float.Parse(NumberInput17.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                            itemsA += StringTable.GetString(-417249333) + (AppUtilities.ToFloat(NumberInput17.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
                         }
                     }
                 }
@@ -151,7 +151,7 @@ public sealed partial class MainForm : Form
                     }
                     if (OptionCheckBox11.Checked)
                     {
-                        itemsA += StringTable.GetString(-417249333) + (float.Parse(NumberInput17.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                        itemsA += StringTable.GetString(-417249333) + (AppUtilities.ToFloat(NumberInput17.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
                     }
                 }
                 MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + itemsA;
@@ -160,21 +160,21 @@ public sealed partial class MainForm : Form
             {
                 // Three measured values are joined with the same separator between them. Each
                 // value is parsed and scaled in the same way as above.
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249419) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput15.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput14.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput13.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249419) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput15.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput14.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput13.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio36.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249467) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput24.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput23.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput22.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249467) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput24.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput23.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput22.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio34.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput21.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput20.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput19.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput21.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput20.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput19.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio33.Checked)
             {
                 // Only the first token of the template is filled. The remaining six replacements
                 // are empty strings.
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, (float.Parse(NumberInput18.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, (AppUtilities.ToFloat(NumberInput18.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 // The sentence ending depends on OptionCheckBox13, so exactly one of the two
                 // endings is always appended.
                 if (OptionCheckBox13.Checked)
@@ -196,11 +196,11 @@ public sealed partial class MainForm : Form
             }
             if (OptionRadio48.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249701) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput30.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput32.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput31.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249701) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput30.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput32.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput31.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionCheckBox17.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249735) + (float.Parse(NumberInput16.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249735) + (AppUtilities.ToFloat(NumberInput16.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             // Either or both options can be set. When both are set, the second piece is appended
             // to the first with its own joining text. When only the second is set, it uses its
@@ -656,7 +656,7 @@ public sealed partial class MainForm : Form
                         itemsB += StringTable.GetString(-417249286);
                         if (OptionCheckBox04.Checked)
                         {
-                            itemsB += StringTable.GetString(-417249333) + (float.Parse(NumberInput05.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                            itemsB += StringTable.GetString(-417249333) + (AppUtilities.ToFloat(NumberInput05.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
                         }
                     }
                 }
@@ -669,26 +669,26 @@ public sealed partial class MainForm : Form
                     }
                     if (OptionCheckBox04.Checked)
                     {
-                        itemsB += StringTable.GetString(-417249333) + (float.Parse(NumberInput05.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                        itemsB += StringTable.GetString(-417249333) + (AppUtilities.ToFloat(NumberInput05.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
                     }
                 }
                 MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + itemsB;
             }
             if (OptionRadio04.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249419) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput03.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput02.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput01.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249419) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput03.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput02.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput01.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio18.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249467) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput12.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput11.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput10.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249467) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput12.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput11.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput10.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio15.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput09.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput08.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput07.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput09.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput08.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput07.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio14.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, (float.Parse(NumberInput06.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249513) + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, (AppUtilities.ToFloat(NumberInput06.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 if (OptionCheckBox06.Checked)
                 {
                     MainForm4.GetRecentFiles()[sectionIndex1] += StringTable.GetString(-417249546);
@@ -707,11 +707,11 @@ public sealed partial class MainForm : Form
             }
             if (OptionRadio46.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249701) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (float.Parse(NumberInput27.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput29.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(NumberInput28.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249701) + StringTable2.MeasureText + StringTable.GetString(-417080706) + (AppUtilities.ToFloat(NumberInput27.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput29.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(NumberInput28.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionCheckBox16.Checked)
             {
-                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249735) + (float.Parse(NumberInput04.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
+                MainForm4.GetRecentFiles()[sectionIndex1] += GetConfigValue16() + StringTable.GetString(-417249735) + (AppUtilities.ToFloat(NumberInput04.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
             }
             if (OptionRadio03.Checked || OptionRadio17.Checked)
             {

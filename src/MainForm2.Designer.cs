@@ -169,15 +169,15 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 							{
 								if (upperItems.Contains(StringTable.Get(-416823861)))
 								{
-									upperDetail = StringTable.Get(-416823873) + (float.Parse(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+									upperDetail = StringTable.Get(-416823873) + (AppUtilities.ToFloat(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 								}
 								if (upperItems.Contains(StringTable.Get(-416823948)))
 								{
-									upperDetail = StringTable.Get(-416823873) + (float.Parse(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+									upperDetail = StringTable.Get(-416823873) + (AppUtilities.ToFloat(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 								}
 								if (upperItems.Contains(StringTable.Get(-416823960)))
 								{
-									upperDetail = StringTable.Get(-416823873) + (float.Parse(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+									upperDetail = StringTable.Get(-416823873) + (AppUtilities.ToFloat(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 								}
 							}
 						}
@@ -191,17 +191,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 							upperDetail = StringTable.Get(-416824056);
 							if (upperItems.Contains(StringTable.Get(-416823861)) && optionCheck33.Checked)
 							{
-								upperDetail = upperDetail + StringTable.Get(-417127372) + (float.Parse(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
+								upperDetail = upperDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
 								partCount++;
 							}
 							if (upperItems.Contains(StringTable.Get(-416823948)) && optionCheck29.Checked)
 							{
-								upperDetail = upperDetail + StringTable.Get(-417127372) + (float.Parse(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
+								upperDetail = upperDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
 								partCount++;
 							}
 							if (upperItems.Contains(StringTable.Get(-416823960)) && optionCheck26.Checked)
 							{
-								upperDetail = upperDetail + StringTable.Get(-417127372) + (float.Parse(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
+								upperDetail = upperDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
 								partCount++;
 							}
 							upperDetail = AppUtilities.FormatListValue(upperDetail, partCount);
@@ -217,15 +217,15 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 						upperDetail = StringTable.Get(-416824238) + upperDetail + StringTable.Get(-417122754);
 						if (upperItems.Contains(StringTable.Get(-416823861)) && optionCheck33.Checked && optionCheck33.Enabled)
 						{
-							upperDetail = upperDetail + StringTable.Get(-417080706) + (float.Parse(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+							upperDetail = upperDetail + StringTable.Get(-417080706) + (AppUtilities.ToFloat(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 						}
 						if (upperItems.Contains(StringTable.Get(-416823948)) && optionCheck29.Checked && optionCheck29.Enabled)
 						{
-							upperDetail = upperDetail + StringTable.Get(-417080706) + (float.Parse(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+							upperDetail = upperDetail + StringTable.Get(-417080706) + (AppUtilities.ToFloat(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 						}
 						if (upperItems.Contains(StringTable.Get(-416823960)) && optionCheck26.Checked && optionCheck26.Enabled)
 						{
-							upperDetail = upperDetail + StringTable.Get(-417080706) + (float.Parse(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+							upperDetail = upperDetail + StringTable.Get(-417080706) + (AppUtilities.ToFloat(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 						}
 						upperDetail += StringTable.Get(-417125895);
 					}
@@ -235,17 +235,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 						upperDetail = StringTable.Get(-416824238) + upperDetail + StringTable.Get(-417122754);
 						if (upperItems.Contains(StringTable.Get(-416823861)) && optionCheck33.Checked && optionCheck33.Enabled)
 						{
-							upperDetail = upperDetail + StringTable.Get(-417127372) + (float.Parse(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
+							upperDetail = upperDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput41.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
 							partCount++;
 						}
 						if (upperItems.Contains(StringTable.Get(-416823948)) && optionCheck29.Checked && optionCheck29.Enabled)
 						{
-							upperDetail = upperDetail + StringTable.Get(-417127372) + (float.Parse(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
+							upperDetail = upperDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
 							partCount++;
 						}
 						if (upperItems.Contains(StringTable.Get(-416823960)) && optionCheck26.Checked && optionCheck26.Enabled)
 						{
-							upperDetail = upperDetail + StringTable.Get(-417127372) + (float.Parse(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
+							upperDetail = upperDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
 							partCount++;
 						}
 						upperDetail = AppUtilities.FormatListValue(upperDetail, partCount);
@@ -256,16 +256,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio52.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416824257), StringTable.Get(-417080706) + selectCombo16.Text.Replace(StringTable.Get(-417331403), string.Empty), (float.Parse(numericInput46.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput43.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput42.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416824257), StringTable.Get(-417080706) + selectCombo16.Text.Replace(StringTable.Get(-417331403), string.Empty), (AppUtilities.ToFloat(numericInput46.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput43.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput42.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio50.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416824319) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput44.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416824319) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput44.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck36.Checked)
 				{
 					if (enabledOption8.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput45.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput45.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -276,16 +276,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio46.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823366), StringTable.Get(-417080706) + selectCombo14.Text.Replace(StringTable.Get(-417331403), string.Empty), (float.Parse(numericInput35.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput39.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput40.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823366), StringTable.Get(-417080706) + selectCombo14.Text.Replace(StringTable.Get(-417331403), string.Empty), (AppUtilities.ToFloat(numericInput35.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput39.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput40.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio44.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823396) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput36.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823396) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput36.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck32.Checked)
 				{
 					if (enabledOption7.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput37.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput37.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -296,16 +296,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio39.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823427), StringTable.Get(-417080706) + selectCombo11.Text.Replace(StringTable.Get(-417331403), string.Empty), (float.Parse(numericInput31.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput30.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput29.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823427), StringTable.Get(-417080706) + selectCombo11.Text.Replace(StringTable.Get(-417331403), string.Empty), (AppUtilities.ToFloat(numericInput31.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput30.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput29.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio37.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823488) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput32.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823488) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput32.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck28.Checked)
 				{
 					if (enabledOption6.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput33.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput33.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -416,16 +416,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio36.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823688), string.Empty, (float.Parse(numericInput28.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput25.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput24.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823688), string.Empty, (AppUtilities.ToFloat(numericInput28.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput25.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput24.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio34.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823611) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput26.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823611) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput26.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck23.Checked)
 				{
 					if (enabledOption5.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput27.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput27.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -987,15 +987,15 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 							{
 								if (lowerItems.Contains(StringTable.Get(-416823861)))
 								{
-									lowerDetail = StringTable.Get(-416823873) + (float.Parse(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+									lowerDetail = StringTable.Get(-416823873) + (AppUtilities.ToFloat(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 								}
 								if (lowerItems.Contains(StringTable.Get(-416823948)))
 								{
-									lowerDetail = StringTable.Get(-416823873) + (float.Parse(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+									lowerDetail = StringTable.Get(-416823873) + (AppUtilities.ToFloat(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 								}
 								if (lowerItems.Contains(StringTable.Get(-416823960)))
 								{
-									lowerDetail = StringTable.Get(-416823873) + (float.Parse(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+									lowerDetail = StringTable.Get(-416823873) + (AppUtilities.ToFloat(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 								}
 							}
 						}
@@ -1009,17 +1009,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 							lowerDetail = StringTable.Get(-416824056);
 							if (lowerItems.Contains(StringTable.Get(-416823861)) && optionCheck16.Checked)
 							{
-								lowerDetail = lowerDetail + StringTable.Get(-417127372) + (float.Parse(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
+								lowerDetail = lowerDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
 								partCount++;
 							}
 							if (lowerItems.Contains(StringTable.Get(-416823948)) && optionCheck11.Checked)
 							{
-								lowerDetail = lowerDetail + StringTable.Get(-417127372) + (float.Parse(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
+								lowerDetail = lowerDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
 								partCount++;
 							}
 							if (lowerItems.Contains(StringTable.Get(-416823960)) && optionCheck07.Checked)
 							{
-								lowerDetail = lowerDetail + StringTable.Get(-417127372) + (float.Parse(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
+								lowerDetail = lowerDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
 								partCount++;
 							}
 							lowerDetail = AppUtilities.FormatListValue(lowerDetail, partCount);
@@ -1035,15 +1035,15 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 						lowerDetail = StringTable.Get(-416824238) + lowerDetail + StringTable.Get(-417122754);
 						if (lowerItems.Contains(StringTable.Get(-416823861)) && optionCheck16.Checked && optionCheck16.Enabled)
 						{
-							lowerDetail = lowerDetail + StringTable.Get(-417080706) + (float.Parse(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+							lowerDetail = lowerDetail + StringTable.Get(-417080706) + (AppUtilities.ToFloat(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 						}
 						if (lowerItems.Contains(StringTable.Get(-416823948)) && optionCheck11.Checked && optionCheck11.Enabled)
 						{
-							lowerDetail = lowerDetail + StringTable.Get(-417080706) + (float.Parse(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+							lowerDetail = lowerDetail + StringTable.Get(-417080706) + (AppUtilities.ToFloat(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 						}
 						if (lowerItems.Contains(StringTable.Get(-416823960)) && optionCheck07.Checked && optionCheck07.Enabled)
 						{
-							lowerDetail = lowerDetail + StringTable.Get(-417080706) + (float.Parse(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+							lowerDetail = lowerDetail + StringTable.Get(-417080706) + (AppUtilities.ToFloat(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 						}
 						lowerDetail += StringTable.Get(-417125895);
 					}
@@ -1053,17 +1053,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 						lowerDetail = StringTable.Get(-416824238) + lowerDetail + StringTable.Get(-417122754);
 						if (lowerItems.Contains(StringTable.Get(-416823861)) && optionCheck16.Checked && optionCheck16.Enabled)
 						{
-							lowerDetail = lowerDetail + StringTable.Get(-417127372) + (float.Parse(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
+							lowerDetail = lowerDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824158);
 							partCount++;
 						}
 						if (lowerItems.Contains(StringTable.Get(-416823948)) && optionCheck11.Checked && optionCheck11.Enabled)
 						{
-							lowerDetail = lowerDetail + StringTable.Get(-417127372) + (float.Parse(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
+							lowerDetail = lowerDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824161);
 							partCount++;
 						}
 						if (lowerItems.Contains(StringTable.Get(-416823960)) && optionCheck07.Checked && optionCheck07.Enabled)
 						{
-							lowerDetail = lowerDetail + StringTable.Get(-417127372) + (float.Parse(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
+							lowerDetail = lowerDetail + StringTable.Get(-417127372) + (AppUtilities.ToFloat(numericInput06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416824204);
 							partCount++;
 						}
 						lowerDetail = AppUtilities.FormatListValue(lowerDetail, partCount);
@@ -1074,16 +1074,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio26.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416824257), StringTable.Get(-417080706) + selectCombo07.Text.Replace(StringTable.Get(-417331403), string.Empty), (float.Parse(numericInput22.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput21.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput20.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416824257), StringTable.Get(-417080706) + selectCombo07.Text.Replace(StringTable.Get(-417331403), string.Empty), (AppUtilities.ToFloat(numericInput22.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput21.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput20.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio24.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416824319) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput23.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416824319) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput23.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck18.Checked)
 				{
 					if (enabledOption4.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput19.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput19.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -1094,16 +1094,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio20.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823366), StringTable.Get(-417080706) + selectCombo05.Text.Replace(StringTable.Get(-417331403), string.Empty), (float.Parse(numericInput17.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput14.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput13.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823366), StringTable.Get(-417080706) + selectCombo05.Text.Replace(StringTable.Get(-417331403), string.Empty), (AppUtilities.ToFloat(numericInput17.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput14.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput13.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio18.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823396) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput15.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823396) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput15.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck14.Checked)
 				{
 					if (enabledOption3.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput16.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput16.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -1114,16 +1114,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio14.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823427), StringTable.Get(-417080706) + selectCombo03.Text.Replace(StringTable.Get(-417331403), string.Empty), (float.Parse(numericInput09.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput08.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput07.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823427), StringTable.Get(-417080706) + selectCombo03.Text.Replace(StringTable.Get(-417331403), string.Empty), (AppUtilities.ToFloat(numericInput09.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput08.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput07.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio12.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823488) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput10.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823488) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput10.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck10.Checked)
 				{
 					if (enabledOption2.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput11.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput11.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{
@@ -1234,16 +1234,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (choiceRadio10.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823688), string.Empty, (float.Parse(numericInput05.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput02.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(numericInput01.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + AppUtilities.ReplaceTokens(StringTable2.MeasureTemplate, StringTable.Get(-416823688), string.Empty, (AppUtilities.ToFloat(numericInput05.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput02.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(numericInput01.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty);
 			}
 			if (choiceRadio08.Checked)
 			{
-				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823611) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (float.Parse(numericInput04.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+				MainForm4.GetRecentFiles()[mainIndex] += GetSettingL() + StringTable.Get(-416823611) + AppUtilities.ReplaceTokens(StringTable2.SingleMeasureTemplate, (AppUtilities.ToFloat(numericInput04.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
 				if (optionCheck05.Checked)
 				{
 					if (enabledOption1.Checked)
 					{
-						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (float.Parse(numericInput03.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
+						MainForm4.GetRecentFiles()[mainIndex] += StringTable.Get(-417109584) + (AppUtilities.ToFloat(numericInput03.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416823318);
 					}
 					else
 					{

@@ -62,14 +62,14 @@ public sealed partial class MainForm8 : Form
 		// report.
 		string Scaled(Control spin)
 		{
-			return (float.Parse(spin.Text) / MainForm4.GetScale()).ToString(numberFormat);
+			return (AppUtilities.ToFloat(spin.Text) / MainForm4.GetScale()).ToString(numberFormat);
 		}
 
 		// Like Scaled but multiplied by 10, with a unit suffix appended. For example, "24" with a
 		// scale of 8 gives 30.
 		string Tenths(Control spin)
 		{
-			return (float.Parse(spin.Text) * (10f / MainForm4.GetScale())).ToString(numberFormat) + StringTable.dqf(-417138776);
+			return (AppUtilities.ToFloat(spin.Text) * (10f / MainForm4.GetScale())).ToString(numberFormat) + StringTable.dqf(-417138776);
 		}
 
 		MainForm4.LogColorSettings();
@@ -429,11 +429,11 @@ public sealed partial class MainForm8 : Form
 					// matches this key, otherwise 0.523. For example, 10×20×30 with 0.523 and a
 					// column count of 1 gives 3138. A column count of zero makes the float
 					// division give infinity rather than throw.
-					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (float.Parse(Spin14.Text) * float.Parse(Spin15.Text) * float.Parse(Spin16.Text) * 0.71f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
+					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (AppUtilities.ToFloat(Spin14.Text) * AppUtilities.ToFloat(Spin15.Text) * AppUtilities.ToFloat(Spin16.Text) * 0.71f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
 				}
 				else
 				{
-					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (float.Parse(Spin14.Text) * float.Parse(Spin15.Text) * float.Parse(Spin16.Text) * 0.523f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
+					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (AppUtilities.ToFloat(Spin14.Text) * AppUtilities.ToFloat(Spin15.Text) * AppUtilities.ToFloat(Spin16.Text) * 0.523f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
 				}
 			}
 		}
@@ -444,11 +444,11 @@ public sealed partial class MainForm8 : Form
 			{
 				if (GetSetting10() == StringTable.dqf(-417240066))
 				{
-					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (float.Parse(Spin04.Text) * float.Parse(Spin05.Text) * float.Parse(Spin06.Text) * 0.71f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
+					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (AppUtilities.ToFloat(Spin04.Text) * AppUtilities.ToFloat(Spin05.Text) * AppUtilities.ToFloat(Spin06.Text) * 0.71f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
 				}
 				else
 				{
-					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (float.Parse(Spin04.Text) * float.Parse(Spin05.Text) * float.Parse(Spin06.Text) * 0.523f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
+					MainForm4.GetRecentFiles()[num21] += StringTable.dqf(-416996540) + (AppUtilities.ToFloat(Spin04.Text) * AppUtilities.ToFloat(Spin05.Text) * AppUtilities.ToFloat(Spin06.Text) * 0.523f / MainForm4.GetColumnCount()).ToString(numberFormat) + StringTable.dqf(-417136016);
 				}
 			}
 		}

@@ -145,21 +145,21 @@ public sealed partial class OptionsForm2 : Form
             // float.Parse throws on empty or non-numeric text and uses the current culture. A
             // blank or malformed field therefore aborts generation part way, after earlier
             // sections were appended.
-            MainForm4.GetRecentFiles()[generalSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.HideEmptyTemplate, (float.Parse(numDecimalS.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalR.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalQ.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            MainForm4.GetRecentFiles()[generalSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.HideEmptyTemplate, (AppUtilities.ToFloat(numDecimalS.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalR.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalQ.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }
         if (chkSortItems.Checked)
         {
-            MainForm4.GetRecentFiles()[extraSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.SortItemsTemplate, (float.Parse(numDecimalP.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numDecimalO.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numDecimalN.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty);
+            MainForm4.GetRecentFiles()[extraSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.SortItemsTemplate, (AppUtilities.ToFloat(numDecimalP.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numDecimalO.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numDecimalN.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty);
         }
         if (chkExtraEnable.Checked)
         {
-            MainForm4.GetRecentFiles()[extraSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.ExtraTemplate, (float.Parse(numExtraB.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numExtraC.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numExtraA.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numExtraD.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty);
+            MainForm4.GetRecentFiles()[extraSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.ExtraTemplate, (AppUtilities.ToFloat(numExtraB.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numExtraC.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numExtraA.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numExtraD.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty);
         }
         if (chkRegionEnable.Checked)
         {
             if (chkNotify.Checked)
             {
-                MainForm4.GetRecentFiles()[detailSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.RegionRateTemplate, cmbRegion.Text, (float.Parse(numPrimaryRate.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                MainForm4.GetRecentFiles()[detailSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.RegionRateTemplate, cmbRegion.Text, (AppUtilities.ToFloat(numPrimaryRate.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
             else
             {
@@ -175,17 +175,17 @@ public sealed partial class OptionsForm2 : Form
                 selectedCount++;
                 // Each ticked row appends one triple of scaled values to sizeList. FormatListValue
                 // receives the count so it can format one entry or several.
-                sizeList = sizeList + StringTable.GetString(-417127372) + (float.Parse(numDecimalL.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalK.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalJ.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                sizeList = sizeList + StringTable.GetString(-417127372) + (AppUtilities.ToFloat(numDecimalL.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalK.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalJ.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
             }
             if (chkCompactMode.Checked)
             {
                 selectedCount++;
-                sizeList = sizeList + StringTable.GetString(-417127372) + (float.Parse(numDecimalI.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalH.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalG.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                sizeList = sizeList + StringTable.GetString(-417127372) + (AppUtilities.ToFloat(numDecimalI.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalH.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalG.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
             }
             if (chkShowHints.Checked)
             {
                 selectedCount++;
-                sizeList = sizeList + StringTable.GetString(-417127372) + (float.Parse(numDecimalF.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalE.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (float.Parse(numDecimalD.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
+                sizeList = sizeList + StringTable.GetString(-417127372) + (AppUtilities.ToFloat(numDecimalF.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalE.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalD.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592);
             }
             // At least one of the three size rows must be ticked when the list option is on.
             // selectedCount also chooses the single or multi template below and the matching
@@ -216,13 +216,13 @@ public sealed partial class OptionsForm2 : Form
         // The volume is length × width × height × 0.523, computed from the raw field values before
         // scaling. Example: 40 × 30 × 20 gives 24000 × 0.523 = 12552. Elsewhere it is divided by
         // GetColumnCount(), while each dimension is divided by GetScale() instead.
-        volume = float.Parse(numDecimalC.Text) * float.Parse(numDecimalB.Text) * float.Parse(numDecimalA.Text) * 0.523f;
+        volume = AppUtilities.ToFloat(numDecimalC.Text) * AppUtilities.ToFloat(numDecimalB.Text) * AppUtilities.ToFloat(numDecimalA.Text) * 0.523f;
         if (chkEnableCache.Checked)
         {
             // The three dimensions are printed as entered divided by GetScale(), but the volume
             // token is the raw product divided by GetColumnCount(). Changing the scaling of one
             // does not change the other.
-            MainForm4.GetRecentFiles()[mainSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.CacheTemplate, (float.Parse(numDecimalC.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numDecimalB.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (float.Parse(numDecimalA.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (volume / MainForm4.GetColumnCount()).ToString(StringTable.GetString(-417124109)), cmbTheme.Text, string.Empty, string.Empty);
+            MainForm4.GetRecentFiles()[mainSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.CacheTemplate, (AppUtilities.ToFloat(numDecimalC.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numDecimalB.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (AppUtilities.ToFloat(numDecimalA.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)), (volume / MainForm4.GetColumnCount()).ToString(StringTable.GetString(-417124109)), cmbTheme.Text, string.Empty, string.Empty);
         }
         // Validation of the two advanced combo boxes runs only after the dimension sections have
         // already been appended. When one of these messages shows, those sections remain in the

@@ -214,7 +214,7 @@ public sealed partial class OptionsForm3 : Form
 
       if (OptionCheck2.Checked)
       {
-        double volume = float.Parse(Spinner2.Text) * float.Parse(Spinner3.Text) * float.Parse(Spinner4.Text) * 0.523f;
+        double volume = AppUtilities.ToFloat(Spinner2.Text) * AppUtilities.ToFloat(Spinner3.Text) * AppUtilities.ToFloat(Spinner4.Text) * 0.523f;
         AppendLine(volumeIndex, Fill(StringTable2.VolumeTemplate, ChoiceBox04.Text, ChoiceBox05.Text, Scaled(Spinner2), Scaled(Spinner3), Scaled(Spinner4), (volume / MainForm4.GetColumnCount()).ToString(Phrase(-417124109))));
       }
 
@@ -548,7 +548,7 @@ public sealed partial class OptionsForm3 : Form
 
       if (OptionCheck99.Checked)
       {
-        double volume = float.Parse(Spinner20.Text) * float.Parse(Spinner21.Text) * float.Parse(Spinner22.Text) * 0.523f;
+        double volume = AppUtilities.ToFloat(Spinner20.Text) * AppUtilities.ToFloat(Spinner21.Text) * AppUtilities.ToFloat(Spinner22.Text) * 0.523f;
         AppendLine(volumeIndex, Fill(StringTable2.VolumeTemplate, ChoiceBox14.Text, ChoiceBox15.Text, Scaled(Spinner20), Scaled(Spinner21), Scaled(Spinner22), (volume / MainForm4.GetColumnCount()).ToString(Phrase(-417124109))));
       }
 
@@ -763,7 +763,7 @@ public sealed partial class OptionsForm3 : Form
 
     string Scaled(Control box)
     {
-      float value = float.Parse(box.Text) / MainForm4.GetScale();
+      float value = AppUtilities.ToFloat(box.Text) / MainForm4.GetScale();
       return value.ToString(Phrase(-417124109));
     }
 

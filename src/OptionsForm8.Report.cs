@@ -185,7 +185,7 @@ public sealed partial class OptionsForm8 : Form
 				// shared -417124109 format. For example, with a scale of 2, a spin text of "10"
 				// gives 5 before formatting. float.Parse follows the current culture and throws on
 				// text it cannot parse, which ends the whole handler before anything is combined.
-				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331852) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (float.Parse(ValueSpin32.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin31.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin33.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331852) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin32.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin31.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin33.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio29.Checked)
 			{
@@ -193,7 +193,7 @@ public sealed partial class OptionsForm8 : Form
 			}
 			if (ChoiceRadio28.Checked)
 			{
-				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331880) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (float.Parse(ValueSpin30.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin29.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin28.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331880) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin30.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin29.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin28.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio26.Checked)
 			{
@@ -201,7 +201,7 @@ public sealed partial class OptionsForm8 : Form
 			}
 			if (ChoiceRadio25.Checked)
 			{
-				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331912) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (float.Parse(ValueSpin27.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin26.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin25.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331912) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin27.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin26.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin25.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio24.Checked)
 			{
@@ -324,7 +324,7 @@ public sealed partial class OptionsForm8 : Form
 								// form below uses different per-side suffixes (-417332152 and
 								// -417332188), so the two branches do not produce the same text
 								// for the same dose.
-								encounterDoseOnly = (float.Parse(ValueSpin36.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+								encounterDoseOnly = (AppUtilities.ToFloat(ValueSpin36.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 								MainForm4.GetRecentFiles()[medicationIndex] += PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.MedicationDoseTemplate, SelectCombo18.Text, StringTable.Get(-417332141), encounterDoseOnly, string.Empty, string.Empty, string.Empty, string.Empty);
 							}
 							else
@@ -336,7 +336,7 @@ public sealed partial class OptionsForm8 : Form
 						{
 							if (OptionCheck43.Checked)
 							{
-								activeDoseOnly = (float.Parse(ValueSpin35.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+								activeDoseOnly = (AppUtilities.ToFloat(ValueSpin35.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 								MainForm4.GetRecentFiles()[medicationIndex] += PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.MedicationDoseTemplate, SelectCombo17.Text, StringTable.Get(-417332131), activeDoseOnly, string.Empty, string.Empty, string.Empty, string.Empty);
 							}
 							else
@@ -351,12 +351,12 @@ public sealed partial class OptionsForm8 : Form
 								encounterDose = string.Empty;
 								if (OptionCheck44.Checked)
 								{
-									encounterDose = (float.Parse(ValueSpin36.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332152);
+									encounterDose = (AppUtilities.ToFloat(ValueSpin36.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332152);
 								}
 								activeDose = string.Empty;
 								if (OptionCheck43.Checked)
 								{
-									activeDose = (float.Parse(ValueSpin35.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332188);
+									activeDose = (AppUtilities.ToFloat(ValueSpin35.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332188);
 								}
 								// Combined dose: the encounter part, then the -417109584 joiner
 								// only when both parts exist, then the active part. With only
@@ -437,7 +437,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += PresetTwelve() + StringTable.Get(-417331310);
 					if (OptionCheck12.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (float.Parse(ValueSpin34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (AppUtilities.ToFloat(ValueSpin34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331384);
 					if (SelectCombo15.Text != StringTable.Get(-417331403))
@@ -447,7 +447,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331451);
 					if (OptionCheck10.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (float.Parse(ValueSpin24.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (AppUtilities.ToFloat(ValueSpin24.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417125895);
 				}
@@ -456,7 +456,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += PresetTwelve() + StringTable.Get(-417331458);
 					if (OptionCheck12.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (float.Parse(ValueSpin34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (AppUtilities.ToFloat(ValueSpin34.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417125895);
 				}
@@ -470,7 +470,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331451);
 					if (OptionCheck10.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (float.Parse(ValueSpin24.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (AppUtilities.ToFloat(ValueSpin24.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417125895);
 				}
@@ -489,12 +489,12 @@ public sealed partial class OptionsForm8 : Form
 				// The coma score template gets three combo texts and then three scaled spin
 				// values, in that token order. Reordering the arguments changes which value lands
 				// in which template token.
-				scoreEntry = scoreEntry + PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.ComaScoreTemplate, SelectCombo12.Text, SelectCombo10.Text, SelectCombo11.Text, (float.Parse(ValueSpin23.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(ValueSpin22.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(ValueSpin21.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty);
+				scoreEntry = scoreEntry + PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.ComaScoreTemplate, SelectCombo12.Text, SelectCombo10.Text, SelectCombo11.Text, (AppUtilities.ToFloat(ValueSpin23.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(ValueSpin22.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(ValueSpin21.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty);
 			}
 			if (OptionCheck09.Checked)
 			{
 				ref string ordersEntry = ref MainForm4.GetRecentFiles()[ordersIndex];
-				ordersEntry = ordersEntry + PresetTwelve() + StringTable.Get(-417331594) + SelectCombo13.Text + StringTable.Get(-417331620) + SelectCombo14.Text + StringTable.Get(-417132552) + SelectCombo09.Text + StringTable.Get(-417122754) + (float.Parse(ValueSpin20.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin19.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				ordersEntry = ordersEntry + PresetTwelve() + StringTable.Get(-417331594) + SelectCombo13.Text + StringTable.Get(-417331620) + SelectCombo14.Text + StringTable.Get(-417132552) + SelectCombo09.Text + StringTable.Get(-417122754) + (AppUtilities.ToFloat(ValueSpin20.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin19.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin18.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			// The first detailed pass is combined into the stamp, then the slots are cleared so
 			// the summary pass below starts empty. Without the reset, the detailed text would be
@@ -859,7 +859,7 @@ public sealed partial class OptionsForm8 : Form
 			}
 			if (ChoiceRadio09.Checked)
 			{
-				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331852) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (float.Parse(ValueSpin17.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin16.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin15.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331852) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin17.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin16.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin15.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio07.Checked)
 			{
@@ -867,7 +867,7 @@ public sealed partial class OptionsForm8 : Form
 			}
 			if (ChoiceRadio06.Checked)
 			{
-				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331880) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (float.Parse(ValueSpin13.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin11.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331880) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin13.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin12.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin11.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio04.Checked)
 			{
@@ -875,7 +875,7 @@ public sealed partial class OptionsForm8 : Form
 			}
 			if (ChoiceRadio03.Checked)
 			{
-				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331912) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (float.Parse(ValueSpin09.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin08.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin07.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331912) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin09.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin08.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin07.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio02.Checked)
 			{
@@ -978,7 +978,7 @@ public sealed partial class OptionsForm8 : Form
 						{
 							if (OptionCheck55.Checked)
 							{
-								secondEncounterDoseOnly = (float.Parse(ValueSpin38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+								secondEncounterDoseOnly = (AppUtilities.ToFloat(ValueSpin38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 								MainForm4.GetRecentFiles()[medicationIndex] += PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.MedicationDoseTemplate, SelectCombo32.Text, StringTable.Get(-417332141), secondEncounterDoseOnly, string.Empty, string.Empty, string.Empty, string.Empty);
 							}
 							else
@@ -990,7 +990,7 @@ public sealed partial class OptionsForm8 : Form
 						{
 							if (OptionCheck54.Checked)
 							{
-								secondActiveDoseOnly = (float.Parse(ValueSpin37.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+								secondActiveDoseOnly = (AppUtilities.ToFloat(ValueSpin37.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 								MainForm4.GetRecentFiles()[medicationIndex] += PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.MedicationDoseTemplate, SelectCombo31.Text, StringTable.Get(-417332131), secondActiveDoseOnly, string.Empty, string.Empty, string.Empty, string.Empty);
 							}
 							else
@@ -1005,12 +1005,12 @@ public sealed partial class OptionsForm8 : Form
 								secondEncounterDose = string.Empty;
 								if (OptionCheck55.Checked)
 								{
-									secondEncounterDose = (float.Parse(ValueSpin38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332152);
+									secondEncounterDose = (AppUtilities.ToFloat(ValueSpin38.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332152);
 								}
 								secondActiveDose = string.Empty;
 								if (OptionCheck54.Checked)
 								{
-									secondActiveDose = (float.Parse(ValueSpin37.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332188);
+									secondActiveDose = (AppUtilities.ToFloat(ValueSpin37.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417332188);
 								}
 								secondCombinedDose = secondEncounterDose;
 								if (OptionCheck54.Checked && !string.IsNullOrEmpty(secondCombinedDose))
@@ -1080,7 +1080,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += PresetTwelve() + StringTable.Get(-417331310);
 					if (OptionCheck06.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (float.Parse(ValueSpin14.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (AppUtilities.ToFloat(ValueSpin14.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331384);
 					if (SelectCombo07.Text != StringTable.Get(-417331403))
@@ -1090,7 +1090,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331451);
 					if (OptionCheck03.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (float.Parse(ValueSpin10.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331348) + (AppUtilities.ToFloat(ValueSpin10.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417331389);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417125895);
 				}
@@ -1099,7 +1099,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += PresetTwelve() + StringTable.Get(-417331458);
 					if (OptionCheck06.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (float.Parse(ValueSpin14.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (AppUtilities.ToFloat(ValueSpin14.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417125895);
 				}
@@ -1113,7 +1113,7 @@ public sealed partial class OptionsForm8 : Form
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417331451);
 					if (OptionCheck03.Checked)
 					{
-						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (float.Parse(ValueSpin10.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
+						MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417249333) + (AppUtilities.ToFloat(ValueSpin10.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122592);
 					}
 					MainForm4.GetRecentFiles()[vitalsIndex] += StringTable.Get(-417125895);
 				}
@@ -1125,13 +1125,13 @@ public sealed partial class OptionsForm8 : Form
 			if (OptionCheck01.Checked)
 			{
 				ref string secondScoreEntry = ref MainForm4.GetRecentFiles()[scoreIndex];
-				secondScoreEntry = secondScoreEntry + PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.ComaScoreTemplate, SelectCombo04.Text, SelectCombo02.Text, SelectCombo03.Text, (float.Parse(ValueSpin06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(ValueSpin05.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (float.Parse(ValueSpin04.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty);
+				secondScoreEntry = secondScoreEntry + PresetTwelve() + AppUtilities.ReplaceTokens(StringTable2.ComaScoreTemplate, SelectCombo04.Text, SelectCombo02.Text, SelectCombo03.Text, (AppUtilities.ToFloat(ValueSpin06.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(ValueSpin05.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), (AppUtilities.ToFloat(ValueSpin04.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), string.Empty);
 			}
 			if (OptionCheck02.Checked)
 			{
 				// Unlike the first layout, this appends directly with += instead of through a ref
 				// local. The result is the same.
-				MainForm4.GetRecentFiles()[ordersIndex] += PresetTwelve() + StringTable.Get(-417331594) + SelectCombo05.Text + StringTable.Get(-417331620) + SelectCombo06.Text + StringTable.Get(-417132552) + SelectCombo01.Text + StringTable.Get(-417122754) + (float.Parse(ValueSpin03.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin02.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (float.Parse(ValueSpin01.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
+				MainForm4.GetRecentFiles()[ordersIndex] += PresetTwelve() + StringTable.Get(-417331594) + SelectCombo05.Text + StringTable.Get(-417331620) + SelectCombo06.Text + StringTable.Get(-417132552) + SelectCombo01.Text + StringTable.Get(-417122754) + (AppUtilities.ToFloat(ValueSpin03.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin02.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin01.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			MainForm4.AppendCombinedParts();
 			MainForm4.ResetRecentFiles();

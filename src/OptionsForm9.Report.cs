@@ -237,7 +237,7 @@ public sealed partial class OptionsForm9 : Form
 				// 25 with a scale of 5 gives 50, and 25 with a scale of 20 gives 12.5. float.Parse
 				// uses the current culture and throws on text that does not parse, and a scale of
 				// zero yields infinity rather than an exception.
-				MainForm4.GetRecentFiles()[comboLine] += StringTable.dqf(-417284615) + (float.Parse(DecimalAmount25.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+				MainForm4.GetRecentFiles()[comboLine] += StringTable.dqf(-417284615) + (AppUtilities.ToFloat(DecimalAmount25.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 			}
 			// The closing fragment is appended whether or not the measurement above was added, so
 			// the optional measurement sits inside the sentence.
@@ -1321,27 +1321,27 @@ public sealed partial class OptionsForm9 : Form
 					MainForm4.GetRecentFiles()[gradeLine] += StoredValue8() + StringTable.dqf(-417298757);
 					if (OptionCheck01.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (float.Parse(DecimalAmount01.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (AppUtilities.ToFloat(DecimalAmount01.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck02.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (float.Parse(DecimalAmount02.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (AppUtilities.ToFloat(DecimalAmount02.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck03.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (float.Parse(DecimalAmount03.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (AppUtilities.ToFloat(DecimalAmount03.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck04.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (float.Parse(DecimalAmount04.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (AppUtilities.ToFloat(DecimalAmount04.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck05.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (float.Parse(DecimalAmount05.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (AppUtilities.ToFloat(DecimalAmount05.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck06.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (float.Parse(DecimalAmount06.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (AppUtilities.ToFloat(DecimalAmount06.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 				}
 				if (OptionCheck07.Checked || OptionCheck08.Checked || OptionCheck09.Checked || OptionCheck10.Checked || OptionCheck11.Checked || OptionCheck12.Checked)
@@ -1349,27 +1349,27 @@ public sealed partial class OptionsForm9 : Form
 					MainForm4.GetRecentFiles()[gradeLine] += StoredValue8() + StringTable.dqf(-417293925);
 					if (OptionCheck07.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (float.Parse(DecimalAmount07.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (AppUtilities.ToFloat(DecimalAmount07.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck08.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (float.Parse(DecimalAmount08.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (AppUtilities.ToFloat(DecimalAmount08.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck09.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (float.Parse(DecimalAmount09.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (AppUtilities.ToFloat(DecimalAmount09.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck10.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (float.Parse(DecimalAmount10.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (AppUtilities.ToFloat(DecimalAmount10.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck11.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (float.Parse(DecimalAmount11.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (AppUtilities.ToFloat(DecimalAmount11.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck12.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (float.Parse(DecimalAmount12.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (AppUtilities.ToFloat(DecimalAmount12.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 				}
 			}
@@ -1380,27 +1380,27 @@ public sealed partial class OptionsForm9 : Form
 					MainForm4.GetRecentFiles()[gradeLine] += StoredValue8() + StringTable.dqf(-417293973);
 					if (OptionCheck24.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (float.Parse(DecimalAmount13.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (AppUtilities.ToFloat(DecimalAmount13.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck25.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (float.Parse(DecimalAmount14.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (AppUtilities.ToFloat(DecimalAmount14.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck26.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (float.Parse(DecimalAmount15.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (AppUtilities.ToFloat(DecimalAmount15.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck27.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (float.Parse(DecimalAmount16.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (AppUtilities.ToFloat(DecimalAmount16.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck28.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (float.Parse(DecimalAmount17.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (AppUtilities.ToFloat(DecimalAmount17.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck29.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (float.Parse(DecimalAmount18.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (AppUtilities.ToFloat(DecimalAmount18.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 				}
 				if (OptionCheck30.Checked || OptionCheck31.Checked || OptionCheck32.Checked || OptionCheck33.Checked || OptionCheck34.Checked || OptionCheck35.Checked)
@@ -1408,27 +1408,27 @@ public sealed partial class OptionsForm9 : Form
 					MainForm4.GetRecentFiles()[gradeLine] += StoredValue8() + StringTable.dqf(-417294022);
 					if (OptionCheck30.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (float.Parse(DecimalAmount19.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298805) + (AppUtilities.ToFloat(DecimalAmount19.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck31.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (float.Parse(DecimalAmount20.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298836) + (AppUtilities.ToFloat(DecimalAmount20.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck32.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (float.Parse(DecimalAmount21.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298896) + (AppUtilities.ToFloat(DecimalAmount21.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck33.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (float.Parse(DecimalAmount22.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417298919) + (AppUtilities.ToFloat(DecimalAmount22.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck34.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (float.Parse(DecimalAmount23.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293850) + (AppUtilities.ToFloat(DecimalAmount23.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					if (OptionCheck35.Checked)
 					{
-						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (float.Parse(DecimalAmount24.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						MainForm4.GetRecentFiles()[gradeLine] += StringTable.dqf(-417293874) + (AppUtilities.ToFloat(DecimalAmount24.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 				}
 			}

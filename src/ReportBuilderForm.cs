@@ -684,7 +684,7 @@ public sealed class ReportBuilderForm : Form
 			// Sizes are divided by the main form's scale before formatting. For example, size 5.0
 			// with scale 2 gives 2.5. float.Parse reads the box text in the current culture.
 			ref string reference = ref MainForm4.GetRecentFiles()[num4];
-			reference = reference + StoredValue14() + AppUtilities.ReplaceTokens(StringTable2.fmi, orientationComboBox.Text, alignmentComboBox.Text, layoutTypeComboBox.Text, (float.Parse(sizeXInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)), (float.Parse(sizeYInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)), string.Empty, string.Empty);
+			reference = reference + StoredValue14() + AppUtilities.ReplaceTokens(StringTable2.fmi, orientationComboBox.Text, alignmentComboBox.Text, layoutTypeComboBox.Text, (AppUtilities.ToFloat(sizeXInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)), (AppUtilities.ToFloat(sizeYInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)), string.Empty, string.Empty);
 			// The first style entry adds a fixed fragment. Any other style is embedded by its
 			// display text.
 			if (styleComboBox.Text == StringTable.dqf(-417123911))
@@ -719,12 +719,12 @@ public sealed class ReportBuilderForm : Form
 					if (StoredValue09() != StringTable.dqf(-417081370))
 					{
 						ref string reference2 = ref MainForm4.GetRecentFiles()[num5];
-						reference2 = reference2 + StringTable.dqf(-417189288) + StringTable2.fuo + StringTable.dqf(-416874378) + (float.Parse(leftFirstLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-416874389) + (float.Parse(rightFirstLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						reference2 = reference2 + StringTable.dqf(-417189288) + StringTable2.fuo + StringTable.dqf(-416874378) + (AppUtilities.ToFloat(leftFirstLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-416874389) + (AppUtilities.ToFloat(rightFirstLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					else
 					{
 						ref string reference3 = ref MainForm4.GetRecentFiles()[num5];
-						reference3 = reference3 + StringTable.dqf(-417189288) + StringTable2.fuo + StringTable.dqf(-416874378) + (float.Parse(leftFirstLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-416874403) + (float.Parse(rightFirstLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-417122592);
+						reference3 = reference3 + StringTable.dqf(-417189288) + StringTable2.fuo + StringTable.dqf(-416874378) + (AppUtilities.ToFloat(leftFirstLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-416874403) + (AppUtilities.ToFloat(rightFirstLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-417122592);
 					}
 					MainForm4.GetRecentFiles()[num5] += StringTable.dqf(-417188226);
 					MainForm4.GetRecentFiles()[num5] += StringTable.dqf(-417188278);
@@ -732,12 +732,12 @@ public sealed class ReportBuilderForm : Form
 					if (StoredValue09() != StringTable.dqf(-417081370))
 					{
 						ref string reference4 = ref MainForm4.GetRecentFiles()[num5];
-						reference4 = reference4 + StringTable.dqf(-417189288) + string.Empty + StringTable.dqf(-416874441) + (float.Parse(leftSecondLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-416874459) + (float.Parse(rightSecondLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
+						reference4 = reference4 + StringTable.dqf(-417189288) + string.Empty + StringTable.dqf(-416874441) + (AppUtilities.ToFloat(leftSecondLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-416874459) + (AppUtilities.ToFloat(rightSecondLimitInput.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 					}
 					else
 					{
 						ref string reference5 = ref MainForm4.GetRecentFiles()[num5];
-						reference5 = reference5 + StringTable.dqf(-417189288) + string.Empty + StringTable.dqf(-416874441) + (float.Parse(leftSecondLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-416874472) + (float.Parse(rightSecondLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-417122592);
+						reference5 = reference5 + StringTable.dqf(-417189288) + string.Empty + StringTable.dqf(-416874441) + (AppUtilities.ToFloat(leftSecondLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-416874472) + (AppUtilities.ToFloat(rightSecondLimitInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-417122592);
 					}
 				}
 				MainForm4.GetRecentFiles()[num5] += StringTable.dqf(-417188226);

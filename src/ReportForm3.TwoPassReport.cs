@@ -362,22 +362,22 @@ public sealed partial class ReportForm3 : Form
             // entry throws. Each value is divided by the main form's scale before formatting. For
             // example, 40 with a scale of 2 prints 20.
             MainForm4.SetStamp(MainForm4.GetStamp() + "<lineBreak tag=\"bottom\"/>" + StoredText23() + StringTable.Get(-416838910) +
-              (float.Parse(meanSliceBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(meanHeightBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(meanWidthBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
+              (AppUtilities.ToFloat(meanSliceBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(meanHeightBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(meanWidthBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
           }
           else
           {
             MainForm4.SetStamp(MainForm4.GetStamp() + "<lineBreak tag=\"bottom\"/>" + StoredText23() + StringTable.Get(-416838971) +
-              (float.Parse(meanSliceBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(meanHeightBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(meanWidthBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
+              (AppUtilities.ToFloat(meanSliceBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(meanHeightBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(meanWidthBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
             // Measured dimensions add an overhang sentence built from the two choice boxes and the
             // top and bottom overhang, each divided by the same scale.
             MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417080706) + StringTable2.OverhangText + StringTable.Get(-417080706) +
               ChoiceComboBox02.Text + StringTable.Get(-417126474) + ChoiceComboBox03.Text + StringTable.Get(-417122754) +
-              (float.Parse(overhangTopBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(overhangBottomBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
+              (AppUtilities.ToFloat(overhangTopBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(overhangBottomBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
           }
         }
         else
@@ -397,8 +397,8 @@ public sealed partial class ReportForm3 : Form
               "<lineBreak/>");
             MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-417080706) + StringTable2.OverhangText + StringTable.Get(-417080706) +
               ChoiceComboBox02.Text + StringTable.Get(-417126474) + ChoiceComboBox03.Text + StringTable.Get(-417122754) +
-              (float.Parse(overhangTopBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(overhangBottomBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
+              (AppUtilities.ToFloat(overhangTopBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(overhangBottomBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
           }
         }
       }
@@ -654,9 +654,9 @@ public sealed partial class ReportForm3 : Form
           if (OptionCheckBox33.Checked)
           {
             MainForm4.SetStamp(MainForm4.GetStamp() + AppUtilities.ReplaceTokens(StringTable2.RestrictThicknessText,
-              (float.Parse(dateStamp01) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)),
-              (float.Parse(dateStamp02) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)),
-              (float.Parse(dateStamp03) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), "", "", "", ""));
+              (AppUtilities.ToFloat(dateStamp01) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)),
+              (AppUtilities.ToFloat(dateStamp02) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)),
+              (AppUtilities.ToFloat(dateStamp03) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)), "", "", "", ""));
           }
         }
       }
@@ -669,16 +669,16 @@ public sealed partial class ReportForm3 : Form
           if (isRangeSet)
           {
             MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-416838294) +
-              (float.Parse(dateStamp01) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp02) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp03) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416838346));
+              (AppUtilities.ToFloat(dateStamp01) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp02) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp03) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416838346));
           }
           if (isTitleDirty)
           {
             MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-416838294) +
-              (float.Parse(dateStamp04) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp05) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp06) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416838369));
+              (AppUtilities.ToFloat(dateStamp04) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp05) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp06) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416838369));
           }
         }
         else
@@ -693,12 +693,12 @@ public sealed partial class ReportForm3 : Form
           if (isRangeSet)
           {
             MainForm4.SetStamp(MainForm4.GetStamp() + StringTable.Get(-416838432) +
-              (float.Parse(dateStamp01) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp02) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp03) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416838518) +
-              (float.Parse(dateStamp04) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp05) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
-              (float.Parse(dateStamp06) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
+              (AppUtilities.ToFloat(dateStamp01) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp02) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp03) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-416838518) +
+              (AppUtilities.ToFloat(dateStamp04) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp05) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +
+              (AppUtilities.ToFloat(dateStamp06) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148));
           }
         }
       }
@@ -727,7 +727,7 @@ public sealed partial class ReportForm3 : Form
           // The ellipsoid volume is the product of the three axes times 0.523, for example 2 × 3 ×
           // 4 × 0.523 = 12.552. The volume is parsed from the box texts while the printed axes use
           // the boxes' Value, and it is divided by GetColumnCount rather than by the scale.
-          double ellipsoidVolume = float.Parse(objectSizeXBox.Text) * float.Parse(objectSizeYBox.Text) * float.Parse(objectSizeZBox.Text) * 0.523f;
+          double ellipsoidVolume = AppUtilities.ToFloat(objectSizeXBox.Text) * AppUtilities.ToFloat(objectSizeYBox.Text) * AppUtilities.ToFloat(objectSizeZBox.Text) * 0.523f;
           MainForm4.SetStamp(MainForm4.GetStamp() + StoredText23() + AppUtilities.ReplaceTokens(StringTable2.ObjectEllipsoidText, ChoiceComboBox01.Text,
             ((double)objectSizeXBox.Value / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)),
             ((double)objectSizeYBox.Value / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)),

@@ -91,14 +91,14 @@ public sealed partial class SettingsForm4 : Form
         MainForm4.ResetSections();
         // A zero here stops the run before any section text is written. This value is later the
         // divisor of the first ratio, both in the warning check and in the tables.
-        if (int.Parse(valueSpin11.Text) == 0)
+        if (AppUtilities.ToFloat(valueSpin11.Text) == 0)
         {
             MessageBox.Show(StringTable.Get(-417187001), LocalizedText.GetCaption(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
         }
         // Same rule for the second ratio's divisor. With either value at zero, the run ends after
         // the warning box and nothing is shown in the main form.
-        if (int.Parse(valueSpin07.Text) == 0)
+        if (AppUtilities.ToFloat(valueSpin07.Text) == 0)
         {
             MessageBox.Show(StringTable.Get(-417187130), LocalizedText.GetCaption(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
@@ -792,13 +792,13 @@ public sealed partial class SettingsForm4 : Form
         // or the second above 39, or their ratio must be at least 2. Example: 250 over 120 gives
         // about 2.08, which warns; 124 and 39 alone do not. The divisor cannot be zero here
         // because of the checks near the top.
-        if (int.Parse(valueSpin15.Text) > 124 || int.Parse(valueSpin16.Text) > 39 || (float.Parse(valueSpin15.Text) / float.Parse(valueSpin11.Text) >= 2f))
+        if (AppUtilities.ToFloat(valueSpin15.Text) > 124 || AppUtilities.ToFloat(valueSpin16.Text) > 39 || (AppUtilities.ToFloat(valueSpin15.Text) / AppUtilities.ToFloat(valueSpin11.Text) >= 2f))
         {
             append = append + Environment.NewLine + StringTable.Get(-417186771);
         }
         // Same three rules for the second set of values, using the second divisor checked at the
         // top.
-        if (int.Parse(valueSpin05.Text) > 124 || int.Parse(valueSpin06.Text) > 39 || (float.Parse(valueSpin05.Text) / float.Parse(valueSpin07.Text) >= 2f))
+        if (AppUtilities.ToFloat(valueSpin05.Text) > 124 || AppUtilities.ToFloat(valueSpin06.Text) > 39 || (AppUtilities.ToFloat(valueSpin05.Text) / AppUtilities.ToFloat(valueSpin07.Text) >= 2f))
         {
             append = append + Environment.NewLine + StringTable.Get(-417185805);
         }
@@ -913,7 +913,7 @@ public sealed partial class SettingsForm4 : Form
                     // The ratio row uses the same division as the first warning check and is
                     // formatted with a fixed format string. Example: 250 / 120 gives about 2.0833
                     // before formatting. The trailing separator leaves an empty second cell.
-                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel05 + StringTable.Get(-417127682) + (float.Parse(valueSpin15.Text) / float.Parse(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
+                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel05 + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin15.Text) / AppUtilities.ToFloat(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189317);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188399);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188541);
@@ -945,7 +945,7 @@ public sealed partial class SettingsForm4 : Form
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188541);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188652);
                     // Second ratio, using the divisor checked at the top.
-                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel10 + StringTable.Get(-417127682) + (float.Parse(valueSpin05.Text) / float.Parse(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
+                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel10 + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin05.Text) / AppUtilities.ToFloat(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417106143);
                     // The table's closing line puts the image path and the config path into the
                     // markup.
@@ -983,7 +983,7 @@ public sealed partial class SettingsForm4 : Form
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188226);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188278);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188325);
-                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel05 + StringTable.Get(-417127682) + (float.Parse(valueSpin15.Text) / float.Parse(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
+                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel05 + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin15.Text) / AppUtilities.ToFloat(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188226);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188278);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188325);
@@ -1009,7 +1009,7 @@ public sealed partial class SettingsForm4 : Form
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188226);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188278);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188325);
-                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel10 + StringTable.Get(-417127682) + (float.Parse(valueSpin05.Text) / float.Parse(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
+                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel10 + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin05.Text) / AppUtilities.ToFloat(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417106143);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188088) + MainForm4.GetImagePath() + StringTable.Get(-417128284) + MainForm4.GetConfigPath() + StringTable.Get(-417128315);
                 }
@@ -1077,7 +1077,7 @@ public sealed partial class SettingsForm4 : Form
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188652);
                     // Both ratios go in one row, each formatted with the same format string as in
                     // the first layout.
-                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel19 + StringTable.Get(-417127682) + (float.Parse(valueSpin15.Text) / float.Parse(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682) + (float.Parse(valueSpin05.Text) / float.Parse(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
+                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel19 + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin15.Text) / AppUtilities.ToFloat(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin05.Text) / AppUtilities.ToFloat(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417199691);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188088) + MainForm4.GetImagePath() + StringTable.Get(-417128284) + MainForm4.GetConfigPath() + StringTable.Get(-417128315);
                 }
@@ -1129,7 +1129,7 @@ public sealed partial class SettingsForm4 : Form
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188226);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188278);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188325);
-                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel19 + StringTable.Get(-417127682) + (float.Parse(valueSpin15.Text) / float.Parse(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682) + (float.Parse(valueSpin05.Text) / float.Parse(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
+                    MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417189288) + StringTable2.TableLabel19 + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin15.Text) / AppUtilities.ToFloat(valueSpin11.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682) + (AppUtilities.ToFloat(valueSpin05.Text) / AppUtilities.ToFloat(valueSpin07.Text)).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417127682);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417199691);
                     MainForm4.GetRecentFiles()[tableIndex] += StringTable.Get(-417188088) + MainForm4.GetImagePath() + StringTable.Get(-417128284) + MainForm4.GetConfigPath() + StringTable.Get(-417128315);
                 }

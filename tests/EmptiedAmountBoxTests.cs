@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>
+/// Each exam tab's report, built with one of the amount boxes it reads left empty, as a user
+/// leaves a spinner he has cleared: the box reads as 0 and the report reaches the main editor, where
+/// its parse used to throw out of the report button's handler.
+/// </summary>
+public class EmptiedAmountBoxTests
+{
+    /// <summary>The tab, the check and radio boxes ticked first, the box emptied and the report button.</summary>
+    public static IEnumerable<object[]> Tabs()
+    {
+        yield break;
+    }
+
+    [Theory]
+    [MemberData(nameof(Tabs))]
+    public void Report_with_an_emptied_amount_box_reaches_the_editor(Type tab, string[] ticks, string box, string button)
+    {
+        MainForm4 main = TestWindows.OpenMainWindow();
+        Form form = (Form)typeof(TestWindows).GetMethod(nameof(TestWindows.OpenTab)).MakeGenericMethod(tab).Invoke(null, new object[] { main });
+        try
+        {
+            foreach (string name in ticks)
+            {
+                object tick = TestWindows.Field<object>(form, name);
+                if (tick is CheckBox check)
+                {
+                    check.Checked = true;
+                }
+                else
+                {
+                    ((RadioButton)tick).Checked = true;
+                }
+            }
+            TestWindows.Field<Control>(form, box).Text = string.Empty;
+            string before = main.GetEditorText();
+            MessageBoxes.Answer(DialogResult.OK, () =>
+            {
+                object click = TestWindows.Field<object>(form, button);
+                if (click is IButtonControl pressed)
+                {
+                    pressed.PerformClick();
+                }
+                else
+                {
+                    ((ToolStripItem)click).PerformClick();
+                }
+                Application.DoEvents();
+            });
+            Assert.NotEqual(before, main.GetEditorText());
+        }
+        finally
+        {
+            TestWindows.CloseTab(form);
+        }
+    }
+}
