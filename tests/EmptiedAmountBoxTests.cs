@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,7 +37,10 @@ public class EmptiedAmountBoxTests
                     ((RadioButton)tick).Checked = true;
                 }
             }
-            TestWindows.Field<Control>(form, box).Text = string.Empty;
+            // As the user deletes the text: Mono's NumericUpDown puts its value back when its own
+            // Text is set, not when its edit box is emptied.
+            Control spinner = TestWindows.Field<Control>(form, box);
+            (spinner.Controls.OfType<TextBox>().FirstOrDefault() ?? spinner).Text = string.Empty;
             string before = main.GetEditorText();
             MessageBoxes.Answer(DialogResult.OK, () =>
             {
