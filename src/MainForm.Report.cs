@@ -133,8 +133,8 @@ public sealed partial class MainForm : Form
                         itemsA += StringTable.GetString(-417249286);
                         if (OptionCheckBox11.Checked)
                         {
-                            // float.Parse uses the current culture and throws on empty or
-                            // non-numeric input, which ends the whole method. The parsed value is
+                            // AppUtilities.ToFloat uses the current culture and reads empty or
+                            // non-numeric input as 0. The parsed value is
                             // divided by GetScale before formatting. For example, "25" with a
                             // scale of 10 gives 2.5. A scale of zero does not throw in float
                             // arithmetic; it yields infinity or NaN.

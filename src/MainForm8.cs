@@ -58,8 +58,7 @@ public sealed partial class MainForm8 : Form
 
 		// Converts a spin value from pixels to display units by dividing by the scale. For
 		// example, "24" with a scale of 8 gives 3 before numberFormat is applied. The text is
-		// parsed with float.Parse, so a value that cannot be parsed throws and stops the whole
-		// report.
+		// parsed with AppUtilities.ToFloat, so a value that cannot be parsed reads as 0.
 		string Scaled(Control spin)
 		{
 			return (AppUtilities.ToFloat(spin.Text) / MainForm4.GetScale()).ToString(numberFormat);

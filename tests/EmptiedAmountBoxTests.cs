@@ -13,7 +13,9 @@ public class EmptiedAmountBoxTests
     /// <summary>The tab, the check and radio boxes ticked first, the box emptied and the report button.</summary>
     public static IEnumerable<object[]> Tabs()
     {
-        yield break;
+        yield return new object[] { typeof(MainForm), new[] { "OptionRadio39", "OptionCheckBox17" }, "NumberInput16", "ActionButton06" };
+        yield return new object[] { typeof(MainForm2), new[] { "choiceRadio53", "choiceRadio50" }, "numericInput44", "actionButton6" };
+        yield return new object[] { typeof(MainForm8), new string[0], "Spin14", "ToggleButton" };
     }
 
     [Theory]
