@@ -1366,8 +1366,8 @@ public sealed partial class ReportForm3 : Form
                 if (!extendedModeCheck.Checked)
                 {
                     sections = MainForm4.GetRecentFiles();
-                    // Each dimension is divided by MainForm4.GetScale(). float.Parse throws on
-                    // non-numeric box text.
+                    // Each dimension is divided by MainForm4.GetScale(). Empty or non-numeric box
+                    // text reads as 0.
                     sections[modeOneIndex] += StringTable.GetString(-417187839) + StoredText23() + StringTable.GetString(-416838910) + (AppUtilities.ToFloat(((Control)dimensionBox1).Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(((Control)dimensionBox2).Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(((Control)dimensionBox3).Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417134148);
                 }
                 else

@@ -358,8 +358,8 @@ public sealed partial class ReportForm3 : Form
         {
           if (!measuredDimensionsCheck.Checked)
           {
-            // The text boxes are parsed with float.Parse in the current culture, so a non-numeric
-            // entry throws. Each value is divided by the main form's scale before formatting. For
+            // The text boxes are parsed in the current culture, and an empty or non-numeric entry
+            // reads as 0. Each value is divided by the main form's scale before formatting. For
             // example, 40 with a scale of 2 prints 20.
             MainForm4.SetStamp(MainForm4.GetStamp() + "<lineBreak tag=\"bottom\"/>" + StoredText23() + StringTable.Get(-416838910) +
               (AppUtilities.ToFloat(meanSliceBox.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) +

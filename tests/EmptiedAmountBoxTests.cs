@@ -13,7 +13,7 @@ public class EmptiedAmountBoxTests
     /// <summary>The tab, the check and radio boxes ticked first, the box emptied and the report button.</summary>
     public static IEnumerable<object[]> Tabs()
     {
-        yield break;
+        yield return new object[] { typeof(SettingsForm4), new string[0], "valueSpin15", "actionButton6" };
     }
 
     [Theory]
