@@ -142,9 +142,8 @@ public sealed partial class OptionsForm2 : Form
         }
         if (chkHideEmpty.Checked)
         {
-            // float.Parse throws on empty or non-numeric text and uses the current culture. A
-            // blank or malformed field therefore aborts generation part way, after earlier
-            // sections were appended.
+            // AppUtilities.ToFloat uses the current culture and reads empty or non-numeric text
+            // as 0, so a blank or malformed field prints 0 rather than aborting generation.
             MainForm4.GetRecentFiles()[generalSection] += GetSharedText15() + AppUtilities.ReplaceTokens(StringTable2.HideEmptyTemplate, (AppUtilities.ToFloat(numDecimalS.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalR.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122771) + (AppUtilities.ToFloat(numDecimalQ.Text) / MainForm4.GetScale()).ToString(StringTable.GetString(-417124109)) + StringTable.GetString(-417122592), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }
         if (chkSortItems.Checked)

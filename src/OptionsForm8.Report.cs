@@ -183,8 +183,8 @@ public sealed partial class OptionsForm8 : Form
 			{
 				// The three spin values are divided by MainForm4.GetScale() and formatted with the
 				// shared -417124109 format. For example, with a scale of 2, a spin text of "10"
-				// gives 5 before formatting. float.Parse follows the current culture and throws on
-				// text it cannot parse, which ends the whole handler before anything is combined.
+				// gives 5 before formatting. AppUtilities.ToFloat follows the current culture and
+				// reads text it cannot parse, such as an emptied box, as 0.
 				MainForm4.GetRecentFiles()[encounterIndex] = MainForm4.GetRecentFiles()[encounterIndex] + PresetTwelve() + StringTable.Get(-417331852) + StringTable2.GroupWidthTemplate + StringTable.Get(-417080706) + (AppUtilities.ToFloat(ValueSpin32.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin31.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417122771) + (AppUtilities.ToFloat(ValueSpin33.Text) / MainForm4.GetScale()).ToString(StringTable.Get(-417124109)) + StringTable.Get(-417134148);
 			}
 			if (ChoiceRadio29.Checked)

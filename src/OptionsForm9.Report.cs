@@ -234,9 +234,9 @@ public sealed partial class OptionsForm9 : Form
 			if (OptionCheck80.Checked)
 			{
 				// The entered value is scaled by 10 / GetScale() before formatting. For example,
-				// 25 with a scale of 5 gives 50, and 25 with a scale of 20 gives 12.5. float.Parse
-				// uses the current culture and throws on text that does not parse, and a scale of
-				// zero yields infinity rather than an exception.
+				// 25 with a scale of 5 gives 50, and 25 with a scale of 20 gives 12.5.
+				// AppUtilities.ToFloat uses the current culture and reads text that does not parse
+				// as 0, and a scale of zero yields infinity rather than an exception.
 				MainForm4.GetRecentFiles()[comboLine] += StringTable.dqf(-417284615) + (AppUtilities.ToFloat(DecimalAmount25.Text) * (10f / MainForm4.GetScale())).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417138776);
 			}
 			// The closing fragment is appended whether or not the measurement above was added, so

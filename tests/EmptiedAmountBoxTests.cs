@@ -13,7 +13,10 @@ public class EmptiedAmountBoxTests
     /// <summary>The tab, the check and radio boxes ticked first, the box emptied and the report button.</summary>
     public static IEnumerable<object[]> Tabs()
     {
-        yield break;
+        yield return new object[] { typeof(OptionsForm2), new[] { "chkEnableCache" }, "numDecimalC", "btnApply" };
+        yield return new object[] { typeof(OptionsForm3), new[] { "RadioOption13", "OptionCheck2" }, "Spinner2", "Button6" };
+        yield return new object[] { typeof(OptionsForm8), new[] { "ChoiceRadio45", "ChoiceRadio31" }, "ValueSpin33", "ActionButton1" };
+        yield return new object[] { typeof(OptionsForm9), new[] { "OptionCheck79", "OptionCheck80" }, "DecimalAmount25", "ApplyButton" };
     }
 
     [Theory]
