@@ -18,6 +18,10 @@ public class EmptiedAmountBoxTests
         yield return new object[] { typeof(MainForm2), new[] { "choiceRadio53", "choiceRadio50" }, "numericInput44", "actionButton6" };
         yield return new object[] { typeof(MainForm8), new string[0], "Spin14", "ToggleButton" };
         yield return new object[] { typeof(SettingsForm4), new string[0], "valueSpin15", "actionButton6" };
+        yield return new object[] { typeof(OptionsForm2), new[] { "chkEnableCache" }, "numDecimalC", "btnApply" };
+        yield return new object[] { typeof(OptionsForm3), new[] { "RadioOption13", "OptionCheck2" }, "Spinner2", "Button6" };
+        yield return new object[] { typeof(OptionsForm8), new[] { "ChoiceRadio45", "ChoiceRadio31" }, "ValueSpin33", "ActionButton1" };
+        yield return new object[] { typeof(OptionsForm9), new[] { "OptionCheck79", "OptionCheck80" }, "DecimalAmount25", "ApplyButton" };
     }
 
     [Theory]
