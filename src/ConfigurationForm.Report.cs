@@ -790,8 +790,8 @@ public sealed partial class ConfigurationForm : Form
 
   private static string ScaledValue(Control input) {
     // The entry is scaled by 10 / GetScale(); for example 25 with a scale of 10 gives 25, and with
-    // a scale of 5 gives 50. float.Parse uses the current culture and throws on empty or
-    // non-numeric text, and a scale of zero yields infinity.
+    // a scale of 5 gives 50. AppUtilities.ToFloat uses the current culture and reads empty or
+    // non-numeric text as 0, and a scale of zero yields infinity.
     float value = AppUtilities.ToFloat(input.Text) * (10f / MainForm4.GetScale());
     return value.ToString(Lookup(-417124109));
   }

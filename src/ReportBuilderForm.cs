@@ -682,7 +682,8 @@ public sealed class ReportBuilderForm : Form
 		if (customLayoutRadioButton.Checked)
 		{
 			// Sizes are divided by the main form's scale before formatting. For example, size 5.0
-			// with scale 2 gives 2.5. float.Parse reads the box text in the current culture.
+			// with scale 2 gives 2.5. AppUtilities.ToFloat reads the box text in the current
+			// culture, empty or non-numeric text as 0.
 			ref string reference = ref MainForm4.GetRecentFiles()[num4];
 			reference = reference + StoredValue14() + AppUtilities.ReplaceTokens(StringTable2.fmi, orientationComboBox.Text, alignmentComboBox.Text, layoutTypeComboBox.Text, (AppUtilities.ToFloat(sizeXInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)), (AppUtilities.ToFloat(sizeYInput.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)), string.Empty, string.Empty);
 			// The first style entry adds a fixed fragment. Any other style is embedded by its

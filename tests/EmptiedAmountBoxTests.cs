@@ -13,7 +13,11 @@ public class EmptiedAmountBoxTests
     /// <summary>The tab, the check and radio boxes ticked first, the box emptied and the report button.</summary>
     public static IEnumerable<object[]> Tabs()
     {
-        yield break;
+        yield return new object[] { typeof(ChildFormEleven), new[] { "cb_usTransfontanela_VVElve_VVD_Classif", "cb_USTransfontanela_FP_Normal" }, "nud_USTransfontanela_ParenquimaEspessura", "btn_Desabilitado11" };
+        yield return new object[] { typeof(ChildFormFifteen), new[] { "rbBilateral" }, "nudAneurismaDireito1", "btGerarLaudo" };
+        yield return new object[] { typeof(DisplaySettings), new[] { "rbRegIngSemMassas" }, "nudRegIngCicatrizVentralAcimaDaDireita", "btnRegIngVisualizarLaudoDaUltrassom" };
+        yield return new object[] { typeof(ConfigurationForm), new[] { "OptionCheckBox29" }, "NumericInput09", "ActionButton06" };
+        yield return new object[] { typeof(ReportBuilderForm), new[] { "customLayoutRadioButton" }, "sizeXInput", "generateButton" };
     }
 
     [Theory]
