@@ -22,6 +22,11 @@ public class EmptiedAmountBoxTests
         yield return new object[] { typeof(OptionsForm3), new[] { "RadioOption13", "OptionCheck2" }, "Spinner2", "Button6" };
         yield return new object[] { typeof(OptionsForm8), new[] { "ChoiceRadio45", "ChoiceRadio31" }, "ValueSpin33", "ActionButton1" };
         yield return new object[] { typeof(OptionsForm9), new[] { "OptionCheck79", "OptionCheck80" }, "DecimalAmount25", "ApplyButton" };
+        yield return new object[] { typeof(ChildFormEleven), new[] { "cb_usTransfontanela_VVElve_VVD_Classif", "cb_USTransfontanela_FP_Normal" }, "nud_USTransfontanela_ParenquimaEspessura", "btn_Desabilitado11" };
+        yield return new object[] { typeof(ChildFormFifteen), new[] { "rbBilateral" }, "nudAneurismaDireito1", "btGerarLaudo" };
+        yield return new object[] { typeof(DisplaySettings), new[] { "rbRegIngSemMassas" }, "nudRegIngCicatrizVentralAcimaDaDireita", "btnRegIngVisualizarLaudoDaUltrassom" };
+        yield return new object[] { typeof(ConfigurationForm), new[] { "OptionCheckBox29" }, "NumericInput09", "ActionButton06" };
+        yield return new object[] { typeof(ReportBuilderForm), new[] { "customLayoutRadioButton" }, "sizeXInput", "generateButton" };
     }
 
     [Theory]
