@@ -3,7 +3,7 @@ using System.Windows.Forms;
 public sealed partial class MainForm3 : Form
 {
     // Get the entered amount as text with its unit.
-    private string FormatValue() => (PresetValue68() == StringTable.dqf(-417093443)) ? amountBox.Text + StringTable.dqf(-417138776) : ((PresetValue67() == StringTable.dqf(-417093443)) ? ((AppUtilities.ToFloat(amountBox.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-417122592)) : ((AppUtilities.ToFloat(amountBox.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417122592)));
+    private string FormatValue() => (PresetValue68() == StringTable.dqf(-417093443)) ? amountBox.Text + StringTable.dqf(-417138776) : ((PresetValue67() == StringTable.dqf(-417093443)) ? ((float.Parse(amountBox.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417134707)) + StringTable.dqf(-417122592)) : ((float.Parse(amountBox.Text) / MainForm4.GetScale()).ToString(StringTable.dqf(-417124109)) + StringTable.dqf(-417122592)));
 
     // Update the details panel.
     private void UpdateDetailsPanel()

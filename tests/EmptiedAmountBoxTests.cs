@@ -16,6 +16,7 @@ public class EmptiedAmountBoxTests
     {
         yield return new object[] { typeof(MainForm), new[] { "OptionRadio39", "OptionCheckBox17" }, "NumberInput16", "ActionButton06" };
         yield return new object[] { typeof(MainForm2), new[] { "choiceRadio53", "choiceRadio50" }, "numericInput44", "actionButton6" };
+        yield return new object[] { typeof(MainForm7), new[] { "choiceRadio01", "choiceRadio17", "choiceRadio97" }, "amountInput08", "actionButton6" };
         yield return new object[] { typeof(MainForm8), new string[0], "Spin14", "ToggleButton" };
         yield return new object[] { typeof(SettingsForm4), new string[0], "valueSpin15", "actionButton6" };
         yield return new object[] { typeof(OptionsForm2), new[] { "chkEnableCache" }, "numDecimalC", "btnApply" };

@@ -91,29 +91,6 @@ public class ExamTabs7Tests
     }
 
     [Fact]
-    public void MainForm7_builds_its_report_with_an_emptied_amount_box()
-    {
-        MainForm4 main = TestWindows.OpenMainWindow();
-        MainForm7 form = OpenTab<MainForm7>(main);
-        try
-        {
-            // The first section's measured extra line, with its first amount box cleared.
-            Field<RadioButton>(form, "choiceRadio01").Checked = true;
-            Field<RadioButton>(form, "choiceRadio17").Checked = true;
-            Field<NumericUpDown>(form, "amountInput08").Text = string.Empty;
-            Field<RadioButton>(form, "choiceRadio97").Checked = true;
-            Click(form, "actionButton6");
-            string report = main.GetEditorText();
-            Assert.Contains(StringTable2.ExtraTemplateA, report);
-            Assert.Contains(StringTable2.ClosingText, report);
-        }
-        finally
-        {
-            TestWindows.CloseTab(form);
-        }
-    }
-
-    [Fact]
     public void Exam_tab_settings_saved_by_the_main_window_load_back()
     {
         MainForm4.LoadSettings();
