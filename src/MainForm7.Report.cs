@@ -1488,9 +1488,9 @@ public sealed partial class MainForm7 : Form
 
     /// <summary>
     /// Parses the control's text and divides it by the global scale. For example, with text "12"
-    /// and a scale of 10, the result is 1.2, formatted with this format string. AppUtilities.ToFloat uses
-    /// the current culture and reads empty or non-numeric text as 0. A scale of zero does not throw,
-    /// because float division gives infinity instead.
+    /// and a scale of 10, the result is 1.2, formatted with this format string. AppUtilities.ToFloat
+    /// uses the current culture and reads empty or non-numeric text as 0. A scale of zero does not
+    /// throw, because float division gives infinity instead.
     /// </summary>
     private string ScaledValue(Control input)
     {
