@@ -135,15 +135,22 @@ public class OptionsFormsTests
         }
     }
 
+    /// <summary>
+    /// The thyroid tab, opened with the same stand-in limit: the two lists its first paint fills
+    /// from its settings get the first entry LoadSettings gives them.
+    /// </summary>
+    private static OptionsForm11 OpenThyroidTab(MainForm4 main)
+    {
+        OptionsForm11.SetStringValue37(StringTable.Get(-417160645));
+        OptionsForm11.SetStringValue43(StringTable.Get(-417160645));
+        return TestWindows.OpenTab<OptionsForm11>(main);
+    }
+
     [Fact]
     public void OptionsForm11_opens_its_preview_and_splash_windows()
     {
         MainForm4 main = TestWindows.OpenMainWindow();
-        // The same stand-in limit: the two lists the tab's first paint fills from its settings get
-        // the first entry LoadSettings gives them.
-        OptionsForm11.SetStringValue37(StringTable.Get(-417160645));
-        OptionsForm11.SetStringValue43(StringTable.Get(-417160645));
-        OptionsForm11 form = TestWindows.OpenTab<OptionsForm11>(main);
+        OptionsForm11 form = OpenThyroidTab(main);
         try
         {
             Assert.Same(form, Application.OpenForms[StringTable.GetString(-416849306)]);
@@ -160,10 +167,7 @@ public class OptionsFormsTests
     [Fact]
     public void OptionsForm11_unticking_OptionCheck09_turns_off_each_control_of_its_group()
     {
-        MainForm4 main = TestWindows.OpenMainWindow();
-        OptionsForm11.SetStringValue37(StringTable.Get(-417160645));
-        OptionsForm11.SetStringValue43(StringTable.Get(-417160645));
-        OptionsForm11 form = TestWindows.OpenTab<OptionsForm11>(main);
+        OptionsForm11 form = OpenThyroidTab(TestWindows.OpenMainWindow());
         try
         {
             CheckBox group = TestWindows.Field<CheckBox>(form, "OptionCheck09");
@@ -185,21 +189,19 @@ public class OptionsFormsTests
     [Fact]
     public void OptionsForm11_OptionCheck07_keeps_its_inputs_off_when_OptionCheck21_or_OptionCheck20_is_unticked()
     {
-        MainForm4 main = TestWindows.OpenMainWindow();
-        OptionsForm11.SetStringValue37(StringTable.Get(-417160645));
-        OptionsForm11.SetStringValue43(StringTable.Get(-417160645));
-        OptionsForm11 form = TestWindows.OpenTab<OptionsForm11>(main);
+        OptionsForm11 form = OpenThyroidTab(TestWindows.OpenMainWindow());
         try
         {
             string[] inputs = { "ValueInput20", "ValueInput19", "ValueInput18" };
             string[] labels = { "InfoLabel17", "InfoLabel16", "InfoLabel15" };
-            TestWindows.Field<CheckBox>(form, "OptionCheck07").Checked = true;
+            CheckBox check07 = TestWindows.Field<CheckBox>(form, "OptionCheck07");
+            check07.Checked = true;
             foreach (string mode in new[] { "OptionCheck21", "OptionCheck20" })
             {
                 CheckBox box = TestWindows.Field<CheckBox>(form, mode);
                 box.Checked = true;
                 box.Checked = false;
-                Assert.True(TestWindows.Field<CheckBox>(form, "OptionCheck07").Enabled, mode);
+                Assert.True(check07.Enabled, mode);
                 foreach (string input in inputs)
                 {
                     Assert.False(TestWindows.Field<NumericUpDown>(form, input).Enabled, mode + " " + input);
@@ -210,7 +212,7 @@ public class OptionsFormsTests
                 }
             }
             // Unticked, OptionCheck07 turns them all back on.
-            TestWindows.Field<CheckBox>(form, "OptionCheck07").Checked = false;
+            check07.Checked = false;
             Assert.All(inputs, input => Assert.True(TestWindows.Field<NumericUpDown>(form, input).Enabled, input));
         }
         finally
